@@ -1,0 +1,96 @@
+using System;
+using System.Threading;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+	public class pencryp64 : GeneXus.Procedure.GXProcedure
+	{
+		public pencryp64( )
+		{
+			context = new GeneXus.Application.GxContext( );
+			DataStoreUtil.LoadDataStores( context);
+			IsMain = true ;
+			context.SetDefaultTheme("FennovanCarmine");
+		}
+		public pencryp64( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false ;
+		}
+
+		public void execute( string aP0_Texto ,
+                             out string aP1_textoEnc )
+		{
+			this.AV8Texto = aP0_Texto;
+			this.AV9textoEnc = "" ;
+			initialize();
+			executePrivate();
+			aP1_textoEnc=this.AV9textoEnc;
+		}
+
+		public string executeUdp( string aP0_Texto )
+		{
+			execute(aP0_Texto, out aP1_textoEnc);
+			return AV9textoEnc ;
+		}
+
+		public void executeSubmit( string aP0_Texto ,
+                                   out string aP1_textoEnc )
+		{
+			pencryp64 objpencryp64;
+			objpencryp64 = new pencryp64();
+			objpencryp64.AV8Texto = aP0_Texto;
+			objpencryp64.AV9textoEnc = "" ;
+			objpencryp64.context.SetSubmitInitialConfig(context);
+			objpencryp64.initialize();
+			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objpencryp64);
+			aP1_textoEnc=this.AV9textoEnc;
+		}
+
+		private void executePrivateCatch( object stateInfo )
+		{
+			try
+			{
+				((pencryp64)stateInfo).executePrivate();
+			}
+			catch ( Exception e )
+			{
+				GXUtil.SaveToEventLog( "Design", e);
+				throw;
+			}
+		}
+
+		protected void executePrivate( )
+		{
+			AV9textoEnc = base.Encrypt64( AV8Texto, "YOUR_ENCRYPTION_KEY_HERE");
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			ExitApp();
+		}
+
+		protected void CloseOpenCursors( )
+		{
+		}
+
+		public override void initialize( )
+		{
+			AV9textoEnc = "";
+			context.Gx_err = 0;
+		}
+
+		private string AV8Texto ;
+		private string AV9textoEnc ;
+		private string aP1_textoEnc ;
+	}
+
+}

@@ -1,0 +1,214 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Utils;
+using GeneXus.Programs;
+using System.Threading;
+namespace GeneXus.Programs
+{
+	public class pparln40 : GeneXus.Procedure.GXProcedure
+	{
+		public pparln40( )
+		{
+			context = new GeneXus.Application.GxContext( );
+			DataStoreUtil.LoadDataStores( context);
+			dsTELLAVIO_MASTER = this.context.GetDataStore("TELLAVIO_MASTER");
+			dsMaster = this.context.GetDataStore("Master");
+			dsDefault = this.context.GetDataStore("Default");
+			IsMain = true ;
+			context.SetDefaultTheme("FennovanCarmine");
+		}
+		public pparln40( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false ;
+			dsTELLAVIO_MASTER = this.context.GetDataStore("TELLAVIO_MASTER");
+			dsMaster = this.context.GetDataStore("Master");
+			dsDefault = this.context.GetDataStore("Default");
+		}
+
+		public void execute( ref string aP0_ParTabla ,
+                             ref string aP1_ParParamet ,
+                             ref short aP2_ParIndice ,
+                             ref short aP3_ParValNum4 )
+		{
+			this.A309ParTabla = aP0_ParTabla;
+			this.A310ParParamet = aP1_ParParamet;
+			this.A311ParIndice = aP2_ParIndice;
+			this.AV8ParValNum4 = aP3_ParValNum4;
+			initialize();
+			executePrivate();
+			aP0_ParTabla=this.A309ParTabla;
+			aP1_ParParamet=this.A310ParParamet;
+			aP2_ParIndice=this.A311ParIndice;
+			aP3_ParValNum4=this.AV8ParValNum4;
+		}
+
+		public short executeUdp( ref string aP0_ParTabla ,
+                                 ref string aP1_ParParamet ,
+                                 ref short aP2_ParIndice )
+		{
+			execute(ref aP0_ParTabla, ref aP1_ParParamet, ref aP2_ParIndice, ref aP3_ParValNum4);
+			return AV8ParValNum4 ;
+		}
+
+		public void executeSubmit( ref string aP0_ParTabla ,
+                                   ref string aP1_ParParamet ,
+                                   ref short aP2_ParIndice ,
+                                   ref short aP3_ParValNum4 )
+		{
+			pparln40 objpparln40;
+			objpparln40 = new pparln40();
+			objpparln40.A309ParTabla = aP0_ParTabla;
+			objpparln40.A310ParParamet = aP1_ParParamet;
+			objpparln40.A311ParIndice = aP2_ParIndice;
+			objpparln40.AV8ParValNum4 = aP3_ParValNum4;
+			objpparln40.context.SetSubmitInitialConfig(context);
+			objpparln40.initialize();
+			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objpparln40);
+			aP0_ParTabla=this.A309ParTabla;
+			aP1_ParParamet=this.A310ParParamet;
+			aP2_ParIndice=this.A311ParIndice;
+			aP3_ParValNum4=this.AV8ParValNum4;
+		}
+
+		private void executePrivateCatch( object stateInfo )
+		{
+			try
+			{
+				((pparln40)stateInfo).executePrivate();
+			}
+			catch ( Exception e )
+			{
+				GXUtil.SaveToEventLog( "Design", e);
+				throw;
+			}
+		}
+
+		protected void executePrivate( )
+		{
+			/* Using cursor P000N2 */
+			pr_default.execute(0, new Object[] {A309ParTabla, A310ParParamet, A311ParIndice});
+			while ( (pr_default.getStatus(0) != 101) )
+			{
+				A15ParValorNu = P000N2_A15ParValorNu[0];
+				AV8ParValNum4 = (short)(A15ParValorNu);
+				if (true) break;
+			}
+			pr_default.close(0);
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			ExitApp();
+		}
+
+		protected void CloseOpenCursors( )
+		{
+		}
+
+		public override void initialize( )
+		{
+			scmdbuf = "";
+			P000N2_A309ParTabla = new string[] {""} ;
+			P000N2_A310ParParamet = new string[] {""} ;
+			P000N2_A311ParIndice = new short[1] ;
+			P000N2_A15ParValorNu = new decimal[1] ;
+			pr_default = new DataStoreProvider(context, new pparln40__default(),
+				new Object[][] {
+					new Object[] {
+					P000N2_A309ParTabla, P000N2_A310ParParamet, P000N2_A311ParIndice, P000N2_A15ParValorNu
+					}
+				}
+			);
+			context.Gx_err = 0;
+		}
+
+		private short A311ParIndice ;
+		private short AV8ParValNum4 ;
+		private decimal A15ParValorNu ;
+		private string A309ParTabla ;
+		private string A310ParParamet ;
+		private IGxDataStore dsTELLAVIO_MASTER ;
+		private IGxDataStore dsMaster ;
+		private IGxDataStore dsDefault ;
+		private string scmdbuf ;
+		private string aP0_ParTabla ;
+		private string aP1_ParParamet ;
+		private short aP2_ParIndice ;
+		private short aP3_ParValNum4 ;
+		private IDataStoreProvider pr_default ;
+		private string[] P000N2_A309ParTabla ;
+		private string[] P000N2_A310ParParamet ;
+		private short[] P000N2_A311ParIndice ;
+		private decimal[] P000N2_A15ParValorNu ;
+	}
+
+	public class pparln40__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	{
+		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+
+		public GeneXus.Data.NTier.ICursor [] getCursors( )
+		{
+			cursorDefinitions();
+			GeneXus.Data.NTier.ADO.Cursor [] cursors = new GeneXus.Data.NTier.ADO.Cursor[1];
+			cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
+			return cursors ;
+		}
+
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP000N2;
+				 prmP000N2 = new Object[] {
+				new ParDef("@ParTabla",GXType.Char,15,0) ,
+				new ParDef("@ParParamet",GXType.Char,20,0) ,
+				new ParDef("@ParIndice",GXType.Int16,4,0)
+				};
+				def = new GeneXus.Data.NTier.ADO.CursorDef[] {
+				new GeneXus.Data.NTier.ADO.CursorDef("P000N2", "SELECT [ParTabla], [ParParamet], [ParIndice], [ParValorNu] FROM [Parametro] WITH (NOLOCK) WHERE [ParTabla] = @ParTabla and [ParParamet] = @ParParamet and [ParIndice] = @ParIndice ORDER BY [ParTabla], [ParParamet], [ParIndice] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP000N2, 1,GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+                                GeneXus.Data.NTier.IFieldGetter rslt ,
+                                Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((string[]) buf[0])[0] = rslt.getString(1, 15);
+					((string[]) buf[1])[0] = rslt.getString(2, 20);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					((decimal[]) buf[3])[0] = rslt.getDecimal(4);
+					break;
+			}
+		}
+
+		public void setParameters( int cursor ,
+                                   GeneXus.Data.NTier.IFieldSetter stmt ,
+                                   Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.setParameter(1, (string)parms[0]);
+					stmt.setParameter(2, (string)parms[1]);
+					stmt.setParameter(3, (short)parms[2]);
+					break;
+			}
+		}
+
+	}
+
+}

@@ -1,0 +1,70 @@
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Xml.Serialization;
+using GeneXus.Utils;
+namespace QueryViewer.Services
+{
+	public class gxdomaingxpl_showvaluesas
+	{
+		private static Hashtable domain = new Hashtable();
+		private static Hashtable domainMap;
+
+		static gxdomaingxpl_showvaluesas ()
+		{
+			// Codes and descriptions differ here. getDescription hands the description text, not
+			// the code, to GetMessage.
+			domain[(object)("NoCalculation")] = "No calculation" ;
+			domain[(object)("RunningTotal")] = "Running total" ;
+			domain[(object)("RollingAverage")] = "Rolling average" ;
+			domain[(object)("Difference")] = "Difference" ;
+		}
+
+		public static  string getDescription( GeneXus.Application.IGxContext context ,
+													String key )
+		{
+			string key1 = (String.IsNullOrEmpty(key)) ? "" : StringUtil.Trim( key);
+
+			string value ;
+			value = (string)(domain[key1]==null?"":domain[(object)key1]);
+			return context.GetMessage( value, "");
+
+		}
+
+
+		public static GeneXus.Utils.GxSimpleCollection<String>  getValues()
+		{
+			GeneXus.Utils.GxSimpleCollection<String> value = new GeneXus.Utils.GxSimpleCollection<String> ();
+
+			System.Collections.ArrayList valuesArray = new System.Collections.ArrayList(domain.Keys);
+			// The sorted result is Difference, NoCalculation, RollingAverage, RunningTotal.
+			valuesArray.Sort();
+			foreach (String itemValue in valuesArray)
+			{
+				value.Add(itemValue);
+			}
+			return value ;
+
+		}
+
+
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public static  string getValue( string key )
+		{
+			if(domainMap==null)
+			{
+				domainMap = new Hashtable();
+				// getValue maps each code to itself, so a non-null result means the key is a valid
+				// code spelled exactly.
+				domainMap[(object)"NoCalculation"] = "NoCalculation" ;
+				domainMap[(object)"RunningTotal"] = "RunningTotal" ;
+				domainMap[(object)"RollingAverage"] = "RollingAverage" ;
+				domainMap[(object)"Difference"] = "Difference" ;
+			}
+
+			return (string)domainMap[(object)key] ;
+		}
+
+	}
+
+}
