@@ -485,6 +485,8 @@ namespace GeneXus.Programs {
       private SdtSDTAdelantos_SDTAdelantosItem AV9SDTAdelantosItem ;
    }
 
+#if BEFORECONNECTNET_DATOS_CONEXION
+   // The variant of beforeconnectnet that keeps the connection data in SDT_Datos_Conexion; the one built is 006/019's (sdtGlobal).
    /// <summary>
    /// Fills in a data store's user, password, database and server before it connects, taking them
    /// from the stored connection data, the global settings or the gente.ini file.
@@ -664,5 +666,6 @@ namespace GeneXus.Programs {
       private SdtsdtGlobal AV15sdtGlobal ;
       private SdtSDT_Datos_Conexion AV16SDT_Datos_Conexion ;
    }
+#endif
 
 }

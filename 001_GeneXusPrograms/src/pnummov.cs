@@ -548,6 +548,8 @@ public class pnummov : GXProcedure
    private bool[] P003O6_n811MovTLId ;
 }
 
+#if PNUMMOV_PARVALORNUM
+// A second copy of pnummov__default ([ParValorNum], unfiltered counter); the one built is pnummov__default.cs ([ParValorNu], as the rest of the project).
 /// <summary>
 /// Holds the SQL and the parameter and result bindings for the cursors used by pnummov. Index k
 /// here is cursor k there.
@@ -961,4 +963,5 @@ public class pnummov__default : DataStoreHelperBase, IDataStoreHelper
    }
 
 }
+#endif
 }

@@ -7,6 +7,7 @@ using Microsoft.IdentityModel.Tokens;
 using System.Collections.Generic;
 using System.Text;
 using System.Web.Script.Serialization;
+using EntraIDMSConPKCEE;
 
 namespace EntraIDMS
 {

@@ -10,6 +10,7 @@ using Microsoft.Owin.Security.OpenIdConnect;
 using Owin;
 using Microsoft.IdentityModel.Tokens;
 using Microsoft.Owin;
+using EntraIDMSConPKCEE;
 
 namespace EntraIDMS
 {

@@ -3,6 +3,7 @@ using System.Data;
 using System.Xml.Serialization;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Mail;
 using GeneXus.Utils;
 using GeneXus.Procedure;

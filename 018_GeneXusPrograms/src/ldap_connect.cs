@@ -67,6 +67,45 @@ namespace GeneXus.Programs
 			}
 		}
 
+		void executePrivate( )
+		{
+			/* Domain, host and port of the directory server: FENNOVAN parameters of the company. */
+			GXt_char1 = "FENNOVAN";
+			GXt_char2 = "LDAPDOMIN";
+			GXt_int3 = 0;
+			new pparlc(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  GXt_int3, ref  AV14Dominio) ;
+			GXt_char4 = "FENNOVAN";
+			GXt_char5 = "LDAPHOST";
+			GXt_int6 = 0;
+			new pparlc(context ).execute( ref  GXt_char4, ref  GXt_char5, ref  GXt_int6, ref  AV11host) ;
+			GXt_char7 = "FENNOVAN";
+			GXt_char8 = "LDAPPUERTO";
+			GXt_int9 = 0;
+			AV12puerto = 389;
+			new pparln90(context ).execute( ref  GXt_char7, ref  GXt_char8, ref  GXt_int9, ref  AV12puerto) ;
+			AV8LDAPClient.Host = StringUtil.Trim( AV11host);
+			AV8LDAPClient.Port = AV12puerto;
+			AV8LDAPClient.AuthenticationMethod = "simple";
+			/* A domain holding "=" is the DN suffix of the user entries (uid=user,dc=...), any other is a logon domain (DOMAIN\user). */
+			if ( StringUtil.StringSearch( AV14Dominio, "=", 1) > 0 )
+			{
+				AV8LDAPClient.User = "uid=" + StringUtil.Trim( AV13usuario) + "," + StringUtil.Trim( AV14Dominio);
+			}
+			else if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV14Dominio)) )
+			{
+				AV8LDAPClient.User = StringUtil.Trim( AV14Dominio) + "\\" + StringUtil.Trim( AV13usuario);
+			}
+			else
+			{
+				AV8LDAPClient.User = StringUtil.Trim( AV13usuario);
+			}
+			AV8LDAPClient.Password = AV10clave;
+			/* Connect returns 1 when the bind succeeds. */
+			AV9retN = AV8LDAPClient.Connect();
+			AV8LDAPClient.Disconnect();
+			cleanup();
+		}
+
 		public override void cleanup( )
 		{
 			CloseOpenCursors();

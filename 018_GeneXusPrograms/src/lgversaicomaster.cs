@@ -161,8 +161,7 @@ namespace GeneXus.Programs
 			AV11UData = "" ;
 			Gx_emsg = "" ;
 			pr_tellavio_master = new DataStoreProvider(context, new lgversaicomaster__tellavio_master(),
-				new Object[][][] {
-					new Object[][] {
+				new Object[][] {
 						new Object[] {
 						P005W2_A1193UClave, P005W2_A1194UData
 						}
@@ -170,7 +169,6 @@ namespace GeneXus.Programs
 						}
 						, new Object[] {
 						}
-					}
 				}
 			);
 			context.Gx_err = 0 ;

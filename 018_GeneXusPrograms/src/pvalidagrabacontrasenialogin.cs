@@ -170,12 +170,10 @@ namespace GeneXus.Programs
 			AV8PwdFecha = DateTime.MinValue;
 			AV19Hashing = new GeneXus.Programs.genexuscryptography.SdtHashing(context);
 			pr_default = new DataStoreProvider(context, new pvalidagrabacontrasenialogin__default(),
-				new Object[][][] {
-					new Object[][] {
+				new Object[][] {
 						new Object[] {
 						P00AA2_A81FunId, P00AA2_A1089FunPwdAG, P00AA2_n1089FunPwdAG, P00AA2_A1240FunPwdAgAu, P00AA2_n1240FunPwdAgAu, P00AA2_A1238FunPwdFech, P00AA2_n1238FunPwdFech
 						}
-					}
 				}
 			);
 			context.Gx_err = 0 ;

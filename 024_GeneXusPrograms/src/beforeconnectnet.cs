@@ -7,6 +7,8 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
+#if BEFORECONNECTNET_DATOS_CONEXION
+	// The variant of beforeconnectnet that keeps the connection data in SDT_Datos_Conexion; the one built is 006/019's (sdtGlobal).
 	public class beforeconnectnet : GXProcedure
 	{
 		public beforeconnectnet( )
@@ -196,6 +198,7 @@ namespace GeneXus.Programs {
 		private SdtsdtGlobal AV15sdtGlobal ;
 		private SdtSDT_Datos_Conexion AV16SDT_Datos_Conexion ;
 	}
+#endif
 
 	public class supervisafuncionario : GXProcedure
 	{

@@ -165,6 +165,8 @@ namespace GeneXus.Programs {
       private DateTime[] P000M2_A14ParValorFe ;
    }
 
+#if PPARLF_PARAMETROS
+   // 008's pparlf__default.cs, over [Parametr], is the copy built.
    public class pparlf__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
@@ -212,5 +214,6 @@ namespace GeneXus.Programs {
       }
 
    }
+#endif
 
 }

@@ -104,6 +104,7 @@ namespace GeneXus.Programs
 			// Success is assumed up front and cleared by each failed check. AV13mal holds "S" once
 			// any check fails, and the later steps run only while it is "N".
 			AV9isOkLogin = true;
+			AV13mal = "N";
 			/* Execute user subroutine: S141 */
 			S141 ();
 			if (returnInSub)

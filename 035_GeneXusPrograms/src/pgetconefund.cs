@@ -10,6 +10,7 @@ using System.Web.Services.Protocols;
 using System.Threading;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;

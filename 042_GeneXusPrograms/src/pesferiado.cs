@@ -389,6 +389,8 @@ namespace GeneXus.Programs
 
   }
 
+#if BEFORECONNECTNET_DATOS_CONEXION
+  // The variant of beforeconnectnet that keeps the connection data in SDT_Datos_Conexion; the one built is 006/019's (sdtGlobal).
   /// <summary>
   /// Fills a data store's user, password and connection data from the saved connection settings,
   /// reading gente.ini when no server is saved.
@@ -578,6 +580,7 @@ namespace GeneXus.Programs
     private SdtsdtGlobal AV15sdtGlobal ;
     private SdtSDT_Datos_Conexion AV16SDT_Datos_Conexion ;
   }
+#endif
 
   /// <summary>
   /// Validates a day's two entry/exit pairs and collects messages in AV15SDTMEnsajes. AV16Ret ends

@@ -1,0 +1,13 @@
+// The project's own module namespaces that the generated code names in its using directives.
+namespace GeneXus.Programs.Genexusserver { }
+namespace GeneXus.Programs.eventos { }
+namespace GeneXus.Programs.genexuscryptography { }
+namespace GeneXus.Programs.genexussecurity { }
+namespace GeneXus.Programs.genexusserver { }
+namespace GeneXus.Programs.realeasesunfun { }
+namespace GeneXus.Programs.wwpbaseobjects { }
+namespace QueryViewer.Services { }
+namespace QueryViewer.Services.Common { }
+namespace QueryViewer.Services.Data { }
+namespace QueryViewer.Services.data.recordset { }
+namespace QueryViewer.Services.metadata { }

@@ -1,0 +1,302 @@
+-- Schema of a company database (data store Default): the tables and columns that the code's SQL
+-- and cursors use, typed from their parameter definitions and result readers. SQLite DDL.
+-- Dates are text 'yyyy-MM-dd HH:mm:ss'; the empty date is '1753-01-01 00:00:00'.
+-- Text compares as SQL Server's case-insensitive collation did (COLLATE NOCASE).
+
+CREATE TABLE Funciona (
+	FunId INTEGER NOT NULL PRIMARY KEY,
+	FunApeNom NCHAR(35) COLLATE NOCASE,
+	FunNomApe NCHAR(35) COLLATE NOCASE,
+	FunActEgr NCHAR(1) COLLATE NOCASE,
+	FunUsaAG SMALLINT,
+	FunUsuUpn NVARCHAR(100) COLLATE NOCASE,
+	FunPwdAG VARCHAR(512),
+	FunPwdAgAu VARCHAR(512),
+	FunPwdFech DATE,
+	FunCamCon NCHAR(1) COLLATE NOCASE,
+	FunFecUltA DATE,
+	FunFicto NCHAR(1) COLLATE NOCASE,
+	FunDocumNr NCHAR(15) COLLATE NOCASE,
+	FunEmail VARCHAR COLLATE NOCASE,
+	FunEmailIn VARCHAR COLLATE NOCASE,
+	GHId NCHAR(10) COLLATE NOCASE
+);
+
+-- Password history of an employee.
+CREATE TABLE FunSegAg (
+	FunId INTEGER NOT NULL,
+	PwdAgFun VARCHAR(512) NOT NULL,
+	PwdFecha DATETIME,
+	PRIMARY KEY (FunId, PwdAgFun)
+);
+
+CREATE TABLE FunAtrVa (
+	FunId INTEGER NOT NULL,
+	FunAL SMALLINT NOT NULL,
+	FunAId SMALLINT NOT NULL,
+	FunAValor NCHAR(200) COLLATE NOCASE,
+	PRIMARY KEY (FunId, FunAL, FunAId)
+);
+
+CREATE TABLE Supervi1 (
+	SupFunId INTEGER NOT NULL,
+	SupFunAId SMALLINT NOT NULL,
+	SupA NVARCHAR(200) NOT NULL COLLATE NOCASE,
+	PRIMARY KEY (SupFunId, SupFunAId, SupA)
+);
+
+CREATE TABLE TellavioFuncionarios (
+	FunId INTEGER NOT NULL PRIMARY KEY,
+	FunDocumNr NCHAR(10) COLLATE NOCASE,
+	FunUsuLDAP NCHAR(10) COLLATE NOCASE,
+	FunActEgr NCHAR(10) COLLATE NOCASE,
+	FunUsaAG SMALLINT,
+	FunEmail VARCHAR COLLATE NOCASE
+);
+
+CREATE TABLE TellavioFunFics (
+	FunId INTEGER NOT NULL PRIMARY KEY,
+	FunFecUltA DATE
+);
+
+CREATE TABLE Parametr (
+	ParTabla NCHAR(10) NOT NULL COLLATE NOCASE,
+	ParParamet NCHAR(10) NOT NULL COLLATE NOCASE,
+	ParIndice SMALLINT NOT NULL,
+	ParValorNu NUMERIC(18,5),
+	ParValorCa NCHAR(100) COLLATE NOCASE,
+	ParValorFe DATE,
+	ParBinario BLOB,
+	PRIMARY KEY (ParTabla, ParParamet, ParIndice)
+);
+
+-- Two-step authentication key of an employee; TotpId is an identity.
+CREATE TABLE TotpFunc (
+	TotpId INTEGER PRIMARY KEY,
+	TotpFunId INTEGER NOT NULL,
+	TotpKey NVARCHAR(256),
+	TotpFchCre DATETIME,
+	TotpFchVen DATETIME,
+	TotpFchUpd DATETIME
+);
+
+CREATE TABLE Auditori (
+	AudCorrela NUMERIC(13,0) NOT NULL,
+	AudLinea SMALLINT NOT NULL,
+	AudFecha DATE,
+	AudHora NCHAR(8),
+	UsuNombre NCHAR(20) COLLATE NOCASE,
+	TarCodigo SMALLINT,
+	AudDescrip NCHAR(200) COLLATE NOCASE,
+	AudFunId INTEGER,
+	PRIMARY KEY (AudCorrela, AudLinea)
+);
+
+CREATE TABLE TipoMsj (
+	TMCod NVARCHAR(7) NOT NULL PRIMARY KEY COLLATE NOCASE,
+	TMDesc NCHAR(50) COLLATE NOCASE,
+	TMFecCaduc DATE,
+	TMExcSuper NCHAR(1) COLLATE NOCASE
+);
+
+-- Messages between employees and supervisors; MenId is an identity.
+CREATE TABLE Mensaje (
+	MenId INTEGER PRIMARY KEY,
+	MenFecH DATETIME,
+	TMCod NVARCHAR(7) COLLATE NOCASE,
+	MenPregunt NVARCHAR(400) COLLATE NOCASE,
+	FunId INTEGER,
+	MenFecHLei DATETIME,
+	MenRespues NVARCHAR(400) COLLATE NOCASE,
+	UsuNombre NCHAR(20) COLLATE NOCASE,
+	MenFecHRes DATETIME
+);
+
+-- Company settings (one row).
+CREATE TABLE Configur (
+	CfId SMALLINT NOT NULL PRIMARY KEY,
+	CfBPS NCHAR(15),
+	CfCIUU NCHAR(10),
+	CfDigContr NCHAR(1),
+	CfEmpresa NCHAR(50) COLLATE NOCASE,
+	CfFchCierr DATE,
+	CfRedE NUMERIC(10,2),
+	CfRedLicen NUMERIC(10,2),
+	CfRedLinea NUMERIC(10,2),
+	CfRedN NUMERIC(10,2),
+	CfRedRCon SMALLINT,
+	CfRUC NCHAR(15),
+	CfCopiasAu NCHAR(1)
+);
+
+-- Shift groups.
+CREATE TABLE GruposHo (
+	GHId NCHAR(10) NOT NULL PRIMARY KEY COLLATE NOCASE,
+	GHDesc NCHAR(20) COLLATE NOCASE
+);
+
+-- Payroll movements (salary advances among them).
+CREATE TABLE Movimien (
+	MovId INTEGER NOT NULL PRIMARY KEY,
+	MovTLId NCHAR(1) COLLATE NOCASE,
+	MovTipo NCHAR(1) COLLATE NOCASE,
+	ConId SMALLINT,
+	MovFunId INTEGER,
+	MovCant NUMERIC(13,4),
+	MovUnit NUMERIC(14,4),
+	MovImp NUMERIC(13,4),
+	MovCCId NCHAR(20) COLLATE NOCASE,
+	MovCarId SMALLINT,
+	MovRepetic SMALLINT,
+	MovFch DATE,
+	MovFunAL SMALLINT,
+	MovLiquida NCHAR(20) COLLATE NOCASE,
+	MovFechaRe DATE,
+	MovDescRef NCHAR(40) COLLATE NOCASE,
+	MovDetalle NCHAR(40) COLLATE NOCASE,
+	MovFchMov DATE,
+	FPId NCHAR(8) COLLATE NOCASE,
+	FPRef NCHAR(15) COLLATE NOCASE,
+	MovLinId SMALLINT,
+	MPId NCHAR(1) COLLATE NOCASE,
+	MovFunId2 INTEGER,
+	MovRefAuxi NCHAR(15) COLLATE NOCASE,
+	MovFchHast DATE,
+	MovUnit2 NUMERIC(13,4),
+	MovWSRef NVARCHAR(40) COLLATE NOCASE
+);
+
+-- Timetables (HorMarca) and day schedules (Cronogra: CroFunId 0 = the shift group's row, else the
+-- employee's own); the employee's shift group is Funciona.GHId.
+CREATE TABLE HorMarca (
+	HMId SMALLINT NOT NULL PRIMARY KEY,
+	HMDesc NCHAR(20) COLLATE NOCASE,
+	HMInactivo SMALLINT, HMDNDuraci NUMERIC(5,2), HMDPDuraci NUMERIC(5,2), HMDPMinimo NUMERIC(5,2),
+	HMHsExtMin NUMERIC(5,2), HMTolDesPa NUMERIC(5,2), HMUnidadCo NUMERIC(5,2), HMRedondeo SMALLINT,
+	HMHUnComHE NUMERIC(5,2), HMRedHExt SMALLINT, HMHUnComHN NUMERIC(5,2), HMRedHENoc SMALLINT,
+	HMHUnComFa NUMERIC(5,2), HMRedHFalt SMALLINT, HMHUnComNo NUMERIC(5,2), HMRedHNoc SMALLINT,
+	HMHUnComTa NUMERIC(5,2), HMRedHTard SMALLINT, HMRedApliD SMALLINT, HMHsExtAnt NCHAR(1) COLLATE NOCASE,
+	HMHRRedond SMALLINT, HMHRAjuste NUMERIC(5,2), HMUnConDPT NUMERIC(5,2), HMRedDPT SMALLINT,
+	HMUnComHDE NUMERIC(5,2), HMRedHDE SMALLINT, HMConDiaFa SMALLINT, HMConHsFal SMALLINT,
+	HMCantHsDi NUMERIC(5,2), HMConHENoc SMALLINT, HMConHExtr SMALLINT, HMConHNoc SMALLINT,
+	HMConHNor SMALLINT, HMConJorna SMALLINT, HMFinHNoc NUMERIC(5,2), HMIniHNoc NUMERIC(5,2),
+	HMTolEntra NUMERIC(5,2), HMTolSalid NUMERIC(5,2), HMIgMarInt NUMERIC(5,2), HMHsExtCum SMALLINT,
+	HMHIng1 NUMERIC(5,2), HMHSal1 NUMERIC(5,2), HMHIng2 NUMERIC(5,2), HMHSal2 NUMERIC(5,2),
+	HMHsExtras NUMERIC(5,2), HMMinHNoc NUMERIC(5,2), HMNocCompl SMALLINT
+);
+
+CREATE TABLE Cronogra (
+	CroFecha DATE NOT NULL,
+	CroGHId NCHAR(10) NOT NULL COLLATE NOCASE,
+	CroFunId INTEGER NOT NULL,
+	CroNroJorn SMALLINT NOT NULL,
+	HMId SMALLINT,
+	CroHIng1 NUMERIC(5,2), CroHSal1 NUMERIC(5,2), CroHIng2 NUMERIC(5,2), CroHSal2 NUMERIC(5,2),
+	CroHsExtra NUMERIC(5,2),
+	CroCCId NCHAR(12) COLLATE NOCASE,
+	CroObserva NVARCHAR(200) COLLATE NOCASE,
+	TipoObsCod NCHAR(3) COLLATE NOCASE,
+	PRIMARY KEY (CroFecha, CroGHId, CroFunId, CroNroJorn)
+);
+
+-- Time-clock marks of a day and work shift (times hh.mm).
+CREATE TABLE Marcas (
+	FunId INTEGER NOT NULL,
+	MarFecha DATETIME NOT NULL,
+	MarNroJorn SMALLINT NOT NULL,
+	MarHIng1 NUMERIC(5,2),
+	MarHSal1 NUMERIC(5,2),
+	MarHIng2 NUMERIC(5,2),
+	MarHSal2 NUMERIC(5,2),
+	MMarcas VARCHAR COLLATE NOCASE,
+	PRIMARY KEY (FunId, MarFecha, MarNroJorn)
+);
+
+-- The tables under the names vistaprevia's SQL (017) gives them.
+CREATE TABLE Supervi (
+	SupFunId INTEGER NOT NULL,
+	SupFunAId SMALLINT NOT NULL,
+	SupA NCHAR(3) NOT NULL COLLATE NOCASE,
+	PRIMARY KEY (SupFunId, SupFunAId, SupA)
+);
+
+CREATE TABLE Funcionario (
+	FunId INTEGER NOT NULL,
+	FunAL SMALLINT NOT NULL,
+	GHId NCHAR(3) COLLATE NOCASE,
+	FunApeNom VARCHAR COLLATE NOCASE,
+	FunMenJor VARCHAR COLLATE NOCASE,
+	FunFecReco DATE,
+	FunFecBaja DATE,
+	TraId SMALLINT,
+	PRIMARY KEY (FunId, FunAL)
+);
+
+CREATE TABLE Marca (
+	FunId INTEGER NOT NULL,
+	MarFecha DATETIME NOT NULL,
+	MarNroJorn SMALLINT NOT NULL,
+	MarHIng1 NUMERIC(5,2),
+	MarHSal1 NUMERIC(5,2),
+	MarHIng2 NUMERIC(5,2),
+	MarHSal2 NUMERIC(5,2),
+	MMarcas VARCHAR COLLATE NOCASE,
+	MarMovGenerado NCHAR(1) COLLATE NOCASE,
+	PRIMARY KEY (FunId, MarFecha, MarNroJorn)
+);
+
+CREATE TABLE HorMarcas (
+	HMId SMALLINT NOT NULL PRIMARY KEY,
+	HMFormula SMALLINT,
+	HMConHNor SMALLINT,
+	HMConHExtr SMALLINT,
+	HMConHNoc SMALLINT,
+	HMConHENoc SMALLINT,
+	HMConJorna SMALLINT,
+	HMConDiaFa SMALLINT,
+	HMConHsFal SMALLINT,
+	HMConCLT SMALLINT,
+	HMConMLT SMALLINT
+);
+
+-- An employee's positions (alta FunAL), with their twelve amounts FunImp1..12; the open one has no
+-- FunFecBaja.
+CREATE TABLE IF NOT EXISTS CargosFu (
+	FunId INTEGER NOT NULL,
+	FunAL SMALLINT NOT NULL,
+	FunFecReco DATE,
+	FunPTCobra NCHAR(3) COLLATE NOCASE,
+	FunImp1 NUMERIC(12,2), FunImp2 NUMERIC(12,2), FunImp3 NUMERIC(12,2), FunImp4 NUMERIC(12,2),
+	FunImp5 NUMERIC(12,2), FunImp6 NUMERIC(12,2), FunImp7 NUMERIC(12,2), FunImp8 NUMERIC(12,2),
+	FunImp9 NUMERIC(12,2), FunImp10 NUMERIC(12,2), FunImp11 NUMERIC(12,2), FunImp12 NUMERIC(12,2),
+	FunFecBaja DATE,
+	PRIMARY KEY (FunId, FunAL)
+);
+
+-- Payroll concepts (pgetcondesc, which vistaprevia calls for its column captions).
+CREATE TABLE IF NOT EXISTS Concept (
+	ConId SMALLINT NOT NULL PRIMARY KEY,
+	ConDesc NCHAR(24) COLLATE NOCASE
+);
+
+-- Holiday calendars: one row per calendar and holiday date (pesferiado).
+CREATE TABLE IF NOT EXISTS CalFer1 (
+	CalFerId NVARCHAR(1) NOT NULL COLLATE NOCASE,
+	CalFerFch DATE NOT NULL,
+	CalFchDesc NCHAR(30) COLLATE NOCASE,
+	PRIMARY KEY (CalFerId, CalFerFch)
+);
+
+-- Positions (pgetcardesc1).
+CREATE TABLE IF NOT EXISTS Cargos (
+	CarId SMALLINT NOT NULL PRIMARY KEY,
+	CarDesc1 NVARCHAR(100) COLLATE NOCASE
+);
+
+-- Whether a concept grade of an evaluation needs a written foundation (pgetconefund).
+CREATE TABLE IF NOT EXISTS TELLAVIO_ConEvaResultado (
+	ConEId SMALLINT NOT NULL,
+	ConEId1 SMALLINT NOT NULL,
+	ConEFund SMALLINT,
+	PRIMARY KEY (ConEId, ConEId1)
+);

@@ -1,0 +1,14 @@
+-- Schema of the TELLAVIO_MASTER database (data store TELLAVIO_MASTER, also reached as
+-- [TELLAVIO_MASTER]..[T] from the other data stores). SQLite DDL. No rows are shipped.
+
+-- Registered self-service companies per month.
+CREATE TABLE R (
+	RClave NVARCHAR(50) NOT NULL PRIMARY KEY,
+	RData NVARCHAR(500)
+);
+
+-- Licence and version records.
+CREATE TABLE U (
+	UClave NCHAR(50) NOT NULL PRIMARY KEY,
+	UData NCHAR(500)
+);

@@ -1,0 +1,380 @@
+// Stand-in for the runtime's web object bases (handler, data area, master page): a request runs the page's
+// webExecute, what it writes is sent as plain HTML, or the redirect it asked for.
+using System;
+using System.IO;
+using System.Security.Cryptography;
+using System.Text;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Encryption;
+using GeneXus.Utils;
+
+namespace GeneXus.Http
+{
+	public class GXHttpHandler : IHttpHandler
+	{
+		public IGxContext context;
+		protected bool IsMain;
+		protected bool isStatic;
+		bool ajaxCallMode;
+		string queryString;
+		string[] parms;
+		int parmIndex;
+
+		public virtual bool IsReusable
+		{
+			get { return false; }
+		}
+
+		public void ProcessRequest(HttpContext httpContext)
+		{
+			webExecute();
+			flushBuffer();
+		}
+
+		public virtual void webExecute()
+		{
+		}
+
+		public virtual void initialize()
+		{
+		}
+
+		public virtual void cleanup()
+		{
+		}
+
+		protected virtual void createObjects()
+		{
+		}
+
+		protected msglist GX_msglist
+		{
+			get { return context.GX_msglist; }
+		}
+
+		// Values and properties sent to an AJAX client; a plain page renders them in its layout.
+		public void AssignAttri(string prefix, bool sendAjax, string name, object value)
+		{
+		}
+
+		public void AssignProp(string prefix, bool sendAjax, string controlName, string property, string value, bool sendAjax2)
+		{
+		}
+
+		// Parameters of the URL (after '?'), comma separated and URL encoded, read in order.
+		public void SetQueryString(string query)
+		{
+			queryString = query ?? "";
+			parms = null;
+		}
+
+		protected string GetNextPar()
+		{
+			if (parms == null)
+			{
+				if (queryString == null)
+				{
+					HttpContext http = context.HttpContext;
+					queryString = http == null ? "" : http.Request.Url.Query.TrimStart('?');
+				}
+				parms = queryString.Length == 0 ? new string[0] : queryString.Split(',');
+				parmIndex = 0;
+			}
+			return parmIndex < parms.Length ? HttpUtility.UrlDecode(parms[parmIndex++]) : "";
+		}
+
+		// AJAX markers come only from the client framework, which is not served: they are not decrypted,
+		// and a request made as one is refused.
+		protected string DecryptAjaxCall(string encrypted)
+		{
+			return encrypted;
+		}
+
+		protected bool IsValidAjaxCall(bool insideAjaxCall)
+		{
+			if (!insideAjaxCall)
+				return true;
+			HttpContext http = context.HttpContext;
+			if (http != null)
+				http.Response.StatusCode = 403;
+			return false;
+		}
+
+		protected void dyncall(string methodName)
+		{
+		}
+
+		protected void setAjaxCallMode()
+		{
+			ajaxCallMode = true;
+		}
+
+		protected void setAjaxEventMode()
+		{
+			ajaxCallMode = true;
+		}
+
+		protected bool isAjaxCallMode()
+		{
+			return ajaxCallMode;
+		}
+
+		protected bool isFullAjaxMode()
+		{
+			return false;
+		}
+
+		protected void enableOutput()
+		{
+			((GxContext)context).WebState.OutputEnabled = true;
+		}
+
+		protected void disableOutput()
+		{
+			((GxContext)context).WebState.OutputEnabled = false;
+		}
+
+		protected bool isOutputEnabled()
+		{
+			return ((GxContext)context).WebState.OutputEnabled;
+		}
+
+		protected void enableJsOutput()
+		{
+			((GxContext)context).WebState.JsOutputEnabled = true;
+		}
+
+		protected void disableJsOutput()
+		{
+			((GxContext)context).WebState.JsOutputEnabled = false;
+		}
+
+		protected bool isJsOutputEnabled()
+		{
+			return ((GxContext)context).WebState.JsOutputEnabled;
+		}
+
+		protected void ValidateSpaRequest()
+		{
+		}
+
+		protected void AddString(string s)
+		{
+			context.WriteHtmlText(s);
+		}
+
+		// A posted field; where a name is posted more than once (hidden _EventName and the pressed button)
+		// the last non-empty value counts.
+		protected string cgiGet(string name)
+		{
+			HttpContext http = context.HttpContext;
+			string[] values = http == null ? null : http.Request.Form.GetValues(name);
+			if (values == null)
+				return "";
+			for (int i = values.Length - 1; i >= 0; i--)
+				if (!string.IsNullOrEmpty(values[i]))
+					return values[i];
+			return "";
+		}
+
+		protected string formatLink(string url)
+		{
+			return url ?? "";
+		}
+
+		protected void CallWebObject(string url)
+		{
+			context.wjLoc = url;
+		}
+
+		protected string UrlEncode(string s)
+		{
+			return HttpUtility.UrlEncode(s ?? "");
+		}
+
+		public string Encrypt64(string value, string key)
+		{
+			return Crypto.Encrypt64(value, key);
+		}
+
+		public string Decrypt64(string value, string key)
+		{
+			return Crypto.Decrypt64(value, key);
+		}
+
+		protected string UriEncrypt64(string value, string key)
+		{
+			return Crypto.UriEncrypt64(value, key);
+		}
+
+		protected string UriDecrypt64(string value, string key)
+		{
+			return Crypto.UriDecrypt64(value, key);
+		}
+
+		// A signature of a value the page sends in a hidden field, keyed by the server key.
+		protected string GetSecureSignedToken(string prefix, string value, IGxContext ctx)
+		{
+			using (HMACSHA256 h = new HMACSHA256(Encoding.UTF8.GetBytes(Crypto.GetServerKey())))
+				return Convert.ToBase64String(h.ComputeHash(Encoding.UTF8.GetBytes((prefix ?? "") + "|" + (value ?? ""))));
+		}
+
+		protected string GetSecureSignedToken(string prefix, DateTime value, IGxContext ctx)
+		{
+			return GetSecureSignedToken(prefix, value.ToString("yyyy/MM/dd HH:mm:ss"), ctx);
+		}
+
+		// Keys and tokens for the AJAX client, and its component and command lists: nothing to send.
+		protected void SendAjaxEncryptionKey()
+		{
+		}
+
+		protected void SendSecurityToken(string prefix)
+		{
+		}
+
+		protected void SendComponentObjects()
+		{
+		}
+
+		protected void SendServerCommands()
+		{
+		}
+
+		// The structured values the page keeps in the form, as hidden fields.
+		protected void SendState()
+		{
+			foreach (var kv in ((GxContext)context).WebState.HiddenValues)
+				GxWebStd.gx_hidden_field(context, kv.Key, kv.Value);
+		}
+
+		// A theme style sheet is linked when the web root has it.
+		protected void AddThemeStyleSheetFile(string prefix, string file, string query)
+		{
+			if (File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file)))
+				context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + HttpUtility.HtmlAttributeEncode(file + query) + "\">");
+		}
+
+		protected string GetCacheInvalidationToken()
+		{
+			return File.GetLastWriteTimeUtc(GetType().Assembly.Location).ToString("yyyyMMddHHmmss");
+		}
+
+		// Rendered by the user control when it is written.
+		protected void executeUsercontrolMethod(string prefix, bool isMasterPage, string containerName, string methodName, string input, object[] parms)
+		{
+			var methods = ((GxContext)context).WebState.ControlMethods;
+			if (!methods.ContainsKey(containerName))
+				methods[containerName] = new System.Collections.Generic.List<string>();
+			methods[containerName].Add(methodName);
+		}
+
+		protected void flushBuffer()
+		{
+			((GxContext)context).FlushOutput();
+		}
+
+		// Event metadata for the AJAX client.
+		protected void setEventMetadata(string eventName, string metadata)
+		{
+		}
+	}
+
+	public class GXDataArea : GXHttpHandler
+	{
+		public GXMasterPage MasterPageObj;
+
+		public virtual short ExecuteStartEvent()
+		{
+			return 0;
+		}
+
+		public virtual void RenderHtmlHeaders()
+		{
+		}
+
+		public virtual void RenderHtmlOpenForm()
+		{
+		}
+
+		public virtual void RenderHtmlCloseForm()
+		{
+		}
+
+		public virtual void RenderHtmlContent()
+		{
+		}
+
+		public virtual void DispatchEvents()
+		{
+		}
+
+		public virtual bool HasEnterEvent()
+		{
+			return false;
+		}
+
+		public virtual GXWebForm GetForm()
+		{
+			return null;
+		}
+
+		public virtual string GetSelfLink()
+		{
+			return "";
+		}
+
+		public virtual string GetPgmname()
+		{
+			return "";
+		}
+
+		public virtual string GetPgmdesc()
+		{
+			return "";
+		}
+
+		public virtual void InitializeDynEvents()
+		{
+		}
+
+		public virtual bool SupportAjaxEvent()
+		{
+			return false;
+		}
+
+		public virtual string AjaxOnSessionTimeout()
+		{
+			return "";
+		}
+
+		public virtual void setparameters(object[] parms)
+		{
+		}
+
+		public virtual string getresponse(string dynUrl)
+		{
+			return "";
+		}
+
+		public virtual void initialize_properties()
+		{
+		}
+	}
+
+	// A master page wraps a data area: it runs the area's start and events and writes its content inside its own layout.
+	public class GXMasterPage : GXHttpHandler
+	{
+		public GXDataArea DataArea;
+
+		public virtual void setDataArea(GXDataArea dataArea, bool p1)
+		{
+			DataArea = dataArea;
+		}
+
+		public virtual void master_styles()
+		{
+		}
+	}
+}

@@ -1,0 +1,44 @@
+// Stand-in for the runtime's user control host: renders a control's container and, when the page asked for it, its message as a plain HTML dialog.
+using System;
+using System.Collections.Generic;
+using System.Web;
+using GeneXus.Application;
+
+namespace GeneXus.Http
+{
+	public class GXUserControl
+	{
+		readonly Dictionary<string, string> properties = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+
+		public void SendProperty(IGxContext context, string prefix, bool isMasterPage, string internalName, string property, string value)
+		{
+			properties[property] = value ?? "";
+		}
+
+		string Prop(string name)
+		{
+			string v;
+			return properties.TryGetValue(name, out v) ? v : "";
+		}
+
+		public void Render(IGxContext context, string controlType, string internalName, string containerName)
+		{
+			context.WriteHtmlText("<div id=\"" + containerName + "\" class=\"gx-usercontrol " + controlType + "\">");
+			List<string> methods;
+			if (((GxContext)context).WebState.ControlMethods.TryGetValue(containerName, out methods) && methods.Contains("ShowModal"))
+			{
+				// Shown open; its button posts the form with no event, so the page comes back without it.
+				context.WriteHtmlText("<dialog open id=\"" + HttpUtility.HtmlAttributeEncode(Prop("ModalId")) + "\" class=\"" + HttpUtility.HtmlAttributeEncode(Prop("AlertType")) + "\">");
+				context.WriteHtmlText("<h2>" + HttpUtility.HtmlEncode(Prop("ModalTitle")) + "</h2>");
+				context.WriteHtmlText("<div>" + Prop("MessageContent") + "</div>");
+				if (Prop("BtnConfirmEnabled") != "0")
+				{
+					string caption = Prop("BtnConfirmName");
+					context.WriteHtmlText("<button type=\"submit\" name=\"_EventName\" value=\"\">" + HttpUtility.HtmlEncode(caption.Length > 0 ? caption : "Ok") + "</button>");
+				}
+				context.WriteHtmlText("</dialog>");
+			}
+			context.WriteHtmlText("</div>");
+		}
+	}
+}

@@ -1,0 +1,171 @@
+// Stand-in for the runtime's standard web controls writer: writes each control as plain HTML. Inputs are named
+// by the control's internal name; a clickable control is a submit button posting _EventName with its event.
+using System;
+using System.Text;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Http;
+
+namespace GeneXus.Utils
+{
+	public class GxWebStd
+	{
+		static string Enc(string s)
+		{
+			return HttpUtility.HtmlAttributeEncode(s ?? "");
+		}
+
+		static string Attr(string name, string value)
+		{
+			return string.IsNullOrEmpty(value) ? "" : " " + name + "=\"" + Enc(value) + "\"";
+		}
+
+		static string Hidden(int visible)
+		{
+			return visible == 0 ? " style=\"display:none\"" : "";
+		}
+
+		// The event of a control is the last quoted string of its client call, e.g. '',false,'E\'NUEVA\'.' -> E'NUEVA'.
+		internal static string EventOf(string jsCall)
+		{
+			string last = "";
+			string s = jsCall ?? "";
+			int i = 0;
+			while (i < s.Length)
+			{
+				if (s[i] != '\'')
+				{
+					i++;
+					continue;
+				}
+				StringBuilder sb = new StringBuilder();
+				for (i++; i < s.Length && s[i] != '\''; i++)
+				{
+					if (s[i] == '\\' && i + 1 < s.Length)
+						i++;
+					sb.Append(s[i]);
+				}
+				i++;
+				last = sb.ToString();
+			}
+			return last;
+		}
+
+		public static void gx_html_headers(IGxContext context, int mode, string p1, string p2, GXMeta meta, GXMeta metaequiv, bool p3)
+		{
+			context.WriteHtmlTextNl("<!DOCTYPE html>");
+			context.WriteHtmlTextNl("<html>");
+			context.WriteHtmlTextNl("<head>");
+			context.WriteHtmlTextNl("<meta charset=\"utf-8\">");
+			context.WriteHtmlTextNl("<meta name=\"viewport\" content=\"width=device-width, initial-scale=1\">");
+			foreach (var m in meta.Items)
+				context.WriteHtmlTextNl("<meta name=\"" + Enc(m.Key) + "\" content=\"" + Enc(m.Value) + "\">");
+			foreach (var m in metaequiv.Items)
+				context.WriteHtmlTextNl("<meta http-equiv=\"" + Enc(m.Key) + "\" content=\"" + Enc(m.Value) + "\">");
+		}
+
+		public static void gx_hidden_field(IGxContext context, string name, string value)
+		{
+			context.WriteHtmlTextNl("<input type=\"hidden\" name=\"" + Enc(name) + "\" id=\"" + Enc(name) + "\" value=\"" + Enc(value) + "\">");
+		}
+
+		public static void gx_boolean_hidden_field(IGxContext context, string name, bool value)
+		{
+			gx_hidden_field(context, name, value ? "true" : "false");
+		}
+
+		public static void ClassAttribute(IGxContext context, string cssClass)
+		{
+			context.WriteHtmlText(Attr("class", cssClass));
+		}
+
+		public static void gx_div_start(IGxContext context, string id, int visible, int width, string widthUnit, int height, string heightUnit, string cssClass, string hAlign, string vAlign, string htmlTags, string style, string tag)
+		{
+			string st = style ?? "";
+			if (width > 0)
+				st += "width:" + width + widthUnit + ";";
+			if (height > 0)
+				st += "height:" + height + heightUnit + ";";
+			if (visible == 0)
+				st += "display:none;";
+			context.WriteHtmlText("<" + tag + Attr("id", id) + Attr("class", cssClass) + Attr("style", st) + (string.IsNullOrEmpty(htmlTags) ? "" : " " + htmlTags.Trim()) + ">");
+		}
+
+		public static void gx_div_end(IGxContext context, string hAlign, string vAlign, string tag)
+		{
+			context.WriteHtmlTextNl("</" + tag + ">");
+		}
+
+		public static void gx_table_start(IGxContext context, string id, string name, string p1, string cssClass, int border, string p2, string p3, int cellPadding, int cellSpacing, string style, string p4, string p5, int p6)
+		{
+			context.WriteHtmlText("<table" + Attr("id", id) + Attr("class", cssClass) + " border=\"" + border + "\" cellpadding=\"" + cellPadding + "\" cellspacing=\"" + cellSpacing + "\"" + Attr("style", style) + ">");
+		}
+
+		// The page closes the fieldset itself.
+		public static void gx_group_start(IGxContext context, string id, string caption, int visible, int width, string widthUnit, int height, string heightUnit, string cssClass, string style, string helpUrl)
+		{
+			context.WriteHtmlText("<fieldset" + Attr("id", id) + Attr("class", cssClass) + Hidden(visible) + ">");
+			context.WriteHtmlText("<legend" + Attr("class", cssClass + "Title") + ">" + HttpUtility.HtmlEncode(caption ?? "") + "</legend>");
+		}
+
+		// A text block; with an event it is a submit button posting that event. format 1: the caption is HTML.
+		public static void gx_label_ctrl(IGxContext context, string id, string caption, string link, string target, string jsonclick, string eventCall, string p1, string cssClass, int kind, string tooltip, int visible, int enabled, int p2, int format, string helpUrl)
+		{
+			string text = format == 1 ? (caption ?? "") : HttpUtility.HtmlEncode(caption ?? "");
+			string evt = EventOf(eventCall);
+			string attrs = Attr("id", id) + Attr("class", cssClass) + Attr("title", tooltip) + Hidden(visible);
+			if (evt.Length > 0)
+				context.WriteHtmlText("<button type=\"submit\" name=\"_EventName\" value=\"" + Enc(evt) + "\"" + attrs + (enabled == 0 ? " disabled" : "") + ">" + text + "</button>");
+			else if (!string.IsNullOrEmpty(link))
+				context.WriteHtmlText("<a href=\"" + Enc(link) + "\"" + Attr("target", target) + attrs + ">" + text + "</a>");
+			else
+				context.WriteHtmlText("<span" + attrs + ">" + text + "</span>");
+		}
+
+		public static void gx_label_element(IGxContext context, string forId, string caption, string cssClass, int visible, bool p1, string style)
+		{
+			context.WriteHtmlText("<label for=\"" + Enc(forId) + "\"" + Attr("class", cssClass) + (visible == 0 ? " style=\"display:none\"" : "") + ">" + HttpUtility.HtmlEncode(caption ?? "") + "</label>");
+		}
+
+		// An edit: named by its internal name so the post reads it back; a disabled edit stays posted (read only).
+		public static void gx_single_line_edit(IGxContext context, string id, string value, string formattedValue, string tags, string eventCall, string link, string target, string tooltip, string placeholder, string jsonclick, int p1, string cssClass, string style, string p2, string p3, string p4, int visible, int enabled, int p5, string type, string p6, int size, string sizeUnit, int height, string heightUnit, int maxLength, int isPassword, int p7, int p8, int p9, int autoComplete, int p10, bool p11, string p12, string align, bool p13, string p14, string helpUrl)
+		{
+			string inputType = isPassword != 0 ? "password" : (string.IsNullOrEmpty(type) ? "text" : type);
+			context.WriteHtmlText("<input type=\"" + inputType + "\" name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" value=\"" + Enc(formattedValue) + "\""
+				+ Attr("class", cssClass) + Attr("title", tooltip) + Attr("placeholder", placeholder)
+				+ (size > 0 ? " size=\"" + size + "\"" : "") + (maxLength > 0 ? " maxlength=\"" + maxLength + "\"" : "")
+				+ (isPassword != 0 ? " autocomplete=\"off\"" : "") + (enabled == 0 ? " readonly" : "")
+				+ Attr("style", (style ?? "") + (visible == 0 ? "display:none;" : "")) + ">");
+		}
+
+		public static void gx_button_ctrl(IGxContext context, string id, string p1, string caption, string jsonclick, int kind, string tooltip, string p2, string style, string cssClass, int visible, int enabled, string p3, string eventCall, string tags, string p4, string buttonType, string helpUrl)
+		{
+			context.WriteHtmlText("<button type=\"submit\" name=\"_EventName\" value=\"" + Enc(EventOf(eventCall)) + "\"" + Attr("id", id) + Attr("class", cssClass) + Attr("title", tooltip)
+				+ Attr("style", (style ?? "") + (visible == 0 ? "display:none;" : "")) + (enabled == 0 ? " disabled" : "") + ">" + HttpUtility.HtmlEncode(caption ?? "") + "</button>");
+		}
+
+		// The messages of the list not yet written in this request.
+		public static void gx_msg_list(IGxContext context, string id, int displayMode, string style, string cssClass, string p1, string p2)
+		{
+			msglist list = context.GX_msglist;
+			GxWebState st = ((GxContext)context).WebState;
+			int shown;
+			st.MessagesShown.TryGetValue(list, out shown);
+			int count = list.ItemCount;
+			context.WriteHtmlText("<div" + Attr("class", cssClass) + Attr("style", style) + ">");
+			for (int i = shown + 1; i <= count; i++)
+				context.WriteHtmlText("<span class=\"gx-message\">" + HttpUtility.HtmlEncode(list.getItemText(i)) + "</span><br>");
+			context.WriteHtmlTextNl("</div>");
+			st.MessagesShown[list] = count;
+		}
+
+		// A redirect the code asked for is sent instead of the page: true when one is pending.
+		public static bool gx_redirect(IGxContext context)
+		{
+			if (!context.WillRedirect())
+				return false;
+			context.Redirect(context.wjLoc);
+			return true;
+		}
+	}
+}
