@@ -160,3 +160,4 @@ namespace GxClasses.Web.Middleware { internal static class NamespaceMarker { } }
 namespace log4net { internal static class NamespaceMarker { } }
 namespace GxEncryptionLib { internal static class NamespaceMarker { } }
 namespace GxEmail { internal static class NamespaceMarker { } }
+namespace com.genexus.distributed { internal static class NamespaceMarker { } }

@@ -189,8 +189,9 @@ namespace GeneXus.Data.ADO
 					}
 					if (update)
 					{
-						cmd.ExecuteNonQuery();
-						return 0;
+						// An UPDATE or DELETE that touches no row ends with 101, as a read that finds none.
+						int n = cmd.ExecuteNonQuery();
+						return n == 0 && Regex.IsMatch(text, @"^\s*(UPDATE|DELETE)\b", I) ? 101 : 0;
 					}
 					rows = new List<object[]>();
 					using (SqliteDataReader r = cmd.ExecuteReader())

@@ -37,5 +37,12 @@ namespace GeneXus.Metadata
 				throw new TypeLoadException("Class not found: " + className);
 			return Activator.CreateInstance(t, constructorArgs);
 		}
+
+		// Runs method of a new object of namespace.className; ref and out values come back in args.
+		public static void Execute(string assemblyName, string nameSpace, string className, object[] constructorArgs, string method, object[] args)
+		{
+			object o = GetInstance(assemblyName, nameSpace + "." + className, constructorArgs);
+			o.GetType().GetMethod(method, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase).Invoke(o, args);
+		}
 	}
 }
