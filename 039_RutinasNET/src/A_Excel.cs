@@ -47,6 +47,7 @@ namespace RutinasNET
                 // lost.
                 wb = HSSFWorkbook.Create(InternalWorkbook.CreateWorkbook());
                 sh = (HSSFSheet)wb.CreateSheet("Hoja1");
+                DefineEstilosCeldas();
             }
             catch (Exception ex)
             {
@@ -682,6 +683,7 @@ namespace RutinasNET
             libro = new NPOI.XSSF.UserModel.XSSFWorkbook();
             NPOI.SS.UserModel.ISheet hoja;
             hoja = libro.CreateSheet("Hoja1");
+            DefineEstilosCeldasXLSX(libro);
 
             int fila = 0;
             hoja.CreateRow(fila);
@@ -850,10 +852,10 @@ namespace RutinasNET
             styleEntero.DataFormat = datFormat.GetFormat("###,###,###,##0");
         }
         /// <summary>
-        /// Uses the same style definitions as DefineEstilosCeldas, with the title font cast to the
-        /// modern font type.
+        /// Uses the same style definitions as DefineEstilosCeldas on the given modern workbook, with
+        /// the title font cast to the modern font type.
         /// </summary>
-        private void DefineEstilosCeldasXLSX()
+        private void DefineEstilosCeldasXLSX(NPOI.SS.UserModel.IWorkbook wb)
         {
         IDataFormat datFormat = wb.CreateDataFormat();
 

@@ -73,9 +73,8 @@ namespace BraroDex
         /// <returns>Código OTP</returns>
         public static string GenerateTOTP(string secretKeyStr)
         {
-            // The key bytes are the ASCII characters of the string exactly as given; no Base32
-            // decoding happens here, so "JBSW" becomes four key bytes, not the decoded value.
-            byte[] secretKeyBytes = Encoding.ASCII.GetBytes(secretKeyStr);
+            // The key is the Base32 text that GenerateRandomKey returns and ValidateTotp reads.
+            byte[] secretKeyBytes = Base32Encoding.ToBytes(secretKeyStr);
             var otp = new Totp(secretKeyBytes, 30, OtpHashMode.Sha1, 6);
             string otpstr = otp.ComputeTotp();
 

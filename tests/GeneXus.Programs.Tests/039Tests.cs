@@ -1,0 +1,94 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using NPOI.XSSF.UserModel;
+using RutinasNET;
+using Xunit;
+
+namespace GeneXus.Programs.Tests
+{
+	/// Part 039, A_Excel: a workbook written cell by cell, and a grid exported to .xls and .xlsx.
+	/// The grid is a WinForms DataGridView, which needs an X display under Mono: Xvfb when none is set.
+	public class Tests039
+	{
+		static readonly string Folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "gx-039-" + Guid.NewGuid().ToString("N"))).FullName;
+
+		static ICell Cell(IWorkbook book, int row, int col) { return book.GetSheetAt(0).GetRow(row).GetCell(col); }
+
+		[Fact]
+		public void CellByCellKeepsNumberFormats()
+		{
+			A_Excel excel = new A_Excel();
+			int ret; string msg;
+			string file = Path.Combine(Folder, "celdas.xls");
+			excel.XLSCreaDoc(out ret, out msg);
+			excel.XLSFila("");
+			excel.XLSChar("", "Ana", out ret, out msg);
+			excel.XLSImpo("", 1234.5m, out ret, out msg);
+			excel.XLSImpo("", 7m, out ret, out msg);
+			excel.XLSFinDoc(file, out ret, out msg);
+			Assert.Equal(0, ret);
+			using (FileStream s = File.OpenRead(file))
+			{
+				HSSFWorkbook book = new HSSFWorkbook(s);
+				Assert.Equal("Ana", Cell(book, 0, 0).StringCellValue);
+				Assert.Equal(1234.5, Cell(book, 0, 1).NumericCellValue);
+				Assert.Equal("###,###,###,##0.00##", Cell(book, 0, 1).CellStyle.GetDataFormatString());
+				Assert.Equal("###,###,###,##0", Cell(book, 0, 2).CellStyle.GetDataFormatString());
+			}
+		}
+
+		[Fact]
+		public void GridExportsKeepTextNumberAndDateCells()
+		{
+			string display = Environment.GetEnvironmentVariable("DISPLAY");
+			Process xvfb = null;
+			if (string.IsNullOrEmpty(display))
+			{
+				xvfb = Process.Start(new ProcessStartInfo("Xvfb", ":39 -nolisten tcp") { UseShellExecute = false });
+				System.Threading.Thread.Sleep(1500);
+				Environment.SetEnvironmentVariable("DISPLAY", ":39");
+			}
+			try
+			{
+				DataGridView grid = new DataGridView { AllowUserToAddRows = false };
+				grid.Columns.Add("nom", "Nombre");
+				grid.Columns.Add("imp", "Importe");
+				grid.Columns.Add("fec", "Fecha");
+				grid.Rows.Add("Ana", 1234.5, new DateTime(2026, 12, 13));
+				grid.Rows.Add("*Total", 1234.5, new DateTime(2026, 12, 13, 8, 30, 0));
+				string[] tipos = { "C", "N", "F" };
+				A_Excel excel = new A_Excel();
+				// The .xls export first: the .xlsx export must not take its styles.
+				excel.ExportarInforme("Informe", "", "Enero", tipos, grid, Path.Combine(Folder, "grid.xls"));
+				excel.ExportarInformeXLSX("Informe", "", "Enero", tipos, grid, Path.Combine(Folder, "grid.xlsx"));
+				IWorkbook xls, xlsx;
+				using (FileStream s = File.OpenRead(Path.Combine(Folder, "grid.xls"))) xls = new HSSFWorkbook(s);
+				using (FileStream s = File.OpenRead(Path.Combine(Folder, "grid.xlsx"))) xlsx = new XSSFWorkbook(s);
+				foreach (IWorkbook book in new[] { xls, xlsx })
+				{
+					Assert.Equal("Informe", Cell(book, 0, 0).StringCellValue);
+					Assert.Equal("Enero", Cell(book, 1, 0).StringCellValue);
+					Assert.Equal("Importe", Cell(book, 2, 1).StringCellValue);
+					Assert.Equal("Ana", Cell(book, 3, 0).StringCellValue);
+					Assert.Equal(1234.5, Cell(book, 3, 1).NumericCellValue);
+					Assert.Equal("###,###,###,##0.00##", Cell(book, 3, 1).CellStyle.GetDataFormatString());
+					Assert.Equal(new DateTime(2026, 12, 13), Cell(book, 3, 2).DateCellValue);
+					Assert.Equal("dd/MM/yyyy", Cell(book, 3, 2).CellStyle.GetDataFormatString());
+					Assert.Equal("dd/MM/yyyy HH:mm:ss", Cell(book, 4, 2).CellStyle.GetDataFormatString());
+				}
+			}
+			finally
+			{
+				if (xvfb != null)
+				{
+					xvfb.Kill();
+					Environment.SetEnvironmentVariable("DISPLAY", display);
+				}
+			}
+		}
+	}
+}
