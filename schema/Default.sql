@@ -19,7 +19,9 @@ CREATE TABLE Funciona (
 	FunDocumNr NCHAR(15) COLLATE NOCASE,
 	FunEmail VARCHAR COLLATE NOCASE,
 	FunEmailIn VARCHAR COLLATE NOCASE,
-	GHId NCHAR(10) COLLATE NOCASE
+	GHId NCHAR(10) COLLATE NOCASE,
+	FunSModCro SMALLINT,
+	FunOrdPMov SMALLINT
 );
 
 -- Password history of an employee.
@@ -209,6 +211,7 @@ CREATE TABLE Marcas (
 	MarHIng2 NUMERIC(5,2),
 	MarHSal2 NUMERIC(5,2),
 	MMarcas VARCHAR COLLATE NOCASE,
+	MarObs2 NVARCHAR(200) COLLATE NOCASE,
 	PRIMARY KEY (FunId, MarFecha, MarNroJorn)
 );
 
@@ -256,7 +259,11 @@ CREATE TABLE HorMarcas (
 	HMConDiaFa SMALLINT,
 	HMConHsFal SMALLINT,
 	HMConCLT SMALLINT,
-	HMConMLT SMALLINT
+	HMConMLT SMALLINT,
+	HMConDPT SMALLINT,
+	HMConHDE SMALLINT,
+	HMConOmisi SMALLINT,
+	HMConDFH SMALLINT
 );
 
 -- An employee's positions (alta FunAL), with their twelve amounts FunImp1..12; the open one has no
@@ -299,4 +306,48 @@ CREATE TABLE IF NOT EXISTS TELLAVIO_ConEvaResultado (
 	ConEId1 SMALLINT NOT NULL,
 	ConEFund SMALLINT,
 	PRIMARY KEY (ConEId, ConEId1)
+);
+
+-- Cost centres (pgetdesccosto; crogrupo's grid).
+CREATE TABLE IF NOT EXISTS CentroCo (
+	CCId NCHAR(12) NOT NULL PRIMARY KEY COLLATE NOCASE,
+	CCDesc NCHAR(30) COLLATE NOCASE
+);
+
+-- Types of observation a schedule slot (Cronogra.TipoObsCod) may carry; TipoObsIna 1 = inactive.
+CREATE TABLE IF NOT EXISTS TiposObs (
+	TipoObsCod NCHAR(3) NOT NULL PRIMARY KEY COLLATE NOCASE,
+	TipoObsDet NCHAR(40) COLLATE NOCASE,
+	TipoObsIna SMALLINT
+);
+
+-- Employee attributes (their values per employee in FunAtrVa; the one that groups employees into
+-- shifts is parameter MARCAS/FunAId) and the described values of an attribute.
+CREATE TABLE IF NOT EXISTS FunAtrib (
+	FunAId SMALLINT NOT NULL PRIMARY KEY,
+	FunADescri NCHAR(30) COLLATE NOCASE
+);
+
+CREATE TABLE IF NOT EXISTS AtrCodig (
+	FunAId SMALLINT NOT NULL,
+	AtrCCod NCHAR(200) NOT NULL COLLATE NOCASE,
+	AtrCDes NCHAR(40) COLLATE NOCASE,
+	PRIMARY KEY (FunAId, AtrCCod)
+);
+
+-- Payroll runs (pleeultliq reads the last one) and their types.
+CREATE TABLE IF NOT EXISTS HisLiqui (
+	HLCorLiq INTEGER NOT NULL PRIMARY KEY,
+	HLTLId NCHAR(1) COLLATE NOCASE,
+	HLFch DATE,
+	HLDesc NCHAR(30) COLLATE NOCASE,
+	HLCoti NUMERIC(10,4),
+	HLPendiente NCHAR(1) COLLATE NOCASE,
+	HLFecPago DATE,
+	HLFchRe DATE
+);
+
+CREATE TABLE IF NOT EXISTS TiposLiq (
+	TLId NCHAR(1) NOT NULL PRIMARY KEY COLLATE NOCASE,
+	TLDesc NCHAR(30) COLLATE NOCASE
 );
