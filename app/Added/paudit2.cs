@@ -7,8 +7,9 @@ using GeneXus.Utils;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// Writes the audit entry Linea of task TarCodigo (Auditori, through pauditoriaw). Codigo2 is a
-	/// second code its caller passes as 0; Auditori has no column for it.
+	/// Writes the audit entry Linea of task TarCodigo (Auditori, through pauditoriaw). FunId is the
+	/// employee the entry concerns; its caller passes 0, the signed-in employee, whom pauditoriaw
+	/// records.
 	/// </summary>
 	public class paudit2 : GXProcedure
 	{
@@ -27,16 +28,16 @@ namespace GeneXus.Programs
 		}
 
 		public void execute( ref short aP0_TarCodigo ,
-		                     ref short aP1_Codigo2 ,
+		                     ref int aP1_FunId ,
 		                     ref string aP2_Linea )
 		{
 			this.AV8TarCodigo = aP0_TarCodigo;
-			this.AV9Codigo2 = aP1_Codigo2;
+			this.AV9FunId = aP1_FunId;
 			this.AV10Linea = aP2_Linea;
 			initialize();
 			executePrivate();
 			aP0_TarCodigo=this.AV8TarCodigo;
-			aP1_Codigo2=this.AV9Codigo2;
+			aP1_FunId=this.AV9FunId;
 			aP2_Linea=this.AV10Linea;
 		}
 
@@ -61,7 +62,7 @@ namespace GeneXus.Programs
 		}
 
 		private short AV8TarCodigo ;
-		private short AV9Codigo2 ;
+		private int AV9FunId ;
 		private string AV10Linea ;
 	}
 
