@@ -47,6 +47,17 @@ namespace GeneXus.Application
 		void DoAjaxSetFocus(string controlName);
 		string getJSONResponse();
 		void DispatchAjaxCommands();
+		string GetImagePath(string id, string name, string theme);
+		string GetImageSrcSet(string url);
+		string PathToRelativeUrl(string path);
+		string GetRequestQueryString();
+		void PopUp(string url);
+		void NewWindow(GXWindow window);
+		void setWebReturnParms(object[] values);
+		void setWebReturnParmsMetadata(object[] names);
+		void DoAjaxLoad(int gridId, object row);
+		void DoAjaxRefreshForm();
+		void DoAjaxRefreshCmp(string prefix);
 	}
 
 	public partial class GxContext
@@ -232,11 +243,103 @@ namespace GeneXus.Application
 			WebState.RedirectUrl = url;
 		}
 
-		// A popup of another page becomes a plain navigation to it.
+		// A popup of another page becomes a plain navigation to it; the page that opened it is where the
+		// popup's return goes back to.
 		public void PopUp(string url, object[] returnParms)
 		{
-			if (!WillRedirect())
-				wjLoc = url;
+			if (WillRedirect())
+				return;
+			HttpContext http = HttpContext;
+			if (http != null)
+				ReturnUrls(http).Add(http.Request.RawUrl);
+			wjLoc = url;
+		}
+
+		public void PopUp(string url)
+		{
+			PopUp(url, null);
+		}
+
+		public void NewWindow(GXWindow window)
+		{
+			PopUp(window.Url, null);
+		}
+
+		// The values a popup returns are assigned by the client framework to its opener; the opener
+		// shown again reads its state anew.
+		public void setWebReturnParms(object[] values)
+		{
+		}
+
+		public void setWebReturnParmsMetadata(object[] names)
+		{
+		}
+
+		static List<string> ReturnUrls(HttpContext http)
+		{
+			List<string> urls = http.Session == null ? null : http.Session["GxReturnUrls"] as List<string>;
+			if (urls == null)
+			{
+				urls = new List<string>();
+				if (http.Session != null)
+					http.Session["GxReturnUrls"] = urls;
+			}
+			return urls;
+		}
+
+		// Where a page's return goes: the last page that opened another and is not this one.
+		string ReturnUrl()
+		{
+			HttpContext http = HttpContext;
+			if (http == null)
+				return null;
+			List<string> urls = ReturnUrls(http);
+			string self = http.Request.Path;
+			while (urls.Count > 0)
+			{
+				string url = urls[urls.Count - 1];
+				urls.RemoveAt(urls.Count - 1);
+				if (!string.Equals(url.Split('?')[0], self, StringComparison.OrdinalIgnoreCase))
+					return url;
+			}
+			return null;
+		}
+
+		// The query string of the request (after '?').
+		public string GetRequestQueryString()
+		{
+			HttpContext http = HttpContext;
+			return http == null ? "" : http.Request.Url.Query.TrimStart('?');
+		}
+
+		// The images of the knowledge base (named by their ids) are not shipped: an image has no URL, and a
+		// control shows its text instead.
+		public string GetImagePath(string id, string name, string theme)
+		{
+			return "";
+		}
+
+		public string GetImageSrcSet(string url)
+		{
+			return "";
+		}
+
+		public string PathToRelativeUrl(string path)
+		{
+			return path ?? "";
+		}
+
+		// Rows, form values and components sent to the AJAX client: a plain page writes them in its layout.
+		public void DoAjaxLoad(int gridId, object row)
+		{
+		}
+
+		public void DoAjaxRefreshForm()
+		{
+		}
+
+		public void DoAjaxRefreshCmp(string prefix)
+		{
 		}
 
 		public void DoAjaxRefresh()
@@ -263,6 +366,8 @@ namespace GeneXus.Application
 			HttpResponse resp = GX_webresponse;
 			if (resp == null)
 				return;
+			if (st.RedirectUrl == null && st.nUserReturn == 1)
+				st.RedirectUrl = ReturnUrl();
 			if (st.RedirectUrl != null)
 			{
 				if (!st.Redirected)
@@ -303,5 +408,32 @@ namespace GeneXus.Application
 		public Dictionary<string, string> HiddenValues = new Dictionary<string, string>();
 		// How many messages of each message list were already written.
 		public Dictionary<object, int> MessagesShown = new Dictionary<object, int>();
+
+		// Whether the HTML written so far ends with an opened table cell (a grid row's <td ...>).
+		public bool EndsWithOpenCell()
+		{
+			int i = Html.Length - 1;
+			while (i >= 0 && char.IsWhiteSpace(Html[i]))
+				i--;
+			if (i < 0 || Html[i] != '>')
+				return false;
+			int start = i;
+			while (start >= 0 && Html[start] != '<')
+				start--;
+			return start >= 0 && i - start >= 3 && string.Compare(Html.ToString(start, 3), "<td", StringComparison.OrdinalIgnoreCase) == 0;
+		}
+	}
+
+	// A window another page is opened in (a popup): here the page is navigated to.
+	public class GXWindow
+	{
+		public string Url = "";
+		public int Width;
+		public int Height;
+		public int Autoresize;
+
+		public void SetReturnParms(object[] names)
+		{
+		}
 	}
 }

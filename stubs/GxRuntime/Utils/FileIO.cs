@@ -1,6 +1,7 @@
 // Stand-in for the runtime's file objects (GeneXus.Utils.GxFile, GxDirectory) and the delimited
 // text reader of the context (FileIOInstance: dfropen/dfrnext/dfrgtxt/dfrclose). Relative paths
 // resolve against the application folder; '\' separators are taken as '/' on this host.
+// Also the file attribute URL helper (GXDbFile) and the style text helper (CSSHelper).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -235,6 +236,29 @@ namespace GeneXus.Utils
 		{
 			if (web != null) { web.Clear(); web.Abandon(); return; }
 			lock (mem) mem.Clear();
+		}
+	}
+
+	// A file attribute's path as a URL (images named by path in the web root).
+	public static class GXDbFile
+	{
+		public static string PathToUrl(string path)
+		{
+			return PathToUrl(path, null);
+		}
+
+		public static string PathToUrl(string path, object context)
+		{
+			return (path ?? "").Replace('\\', '/');
+		}
+	}
+
+	// Style text written into a style attribute as it is.
+	public static class CSSHelper
+	{
+		public static string Prettify(string style)
+		{
+			return style ?? "";
 		}
 	}
 }

@@ -42,5 +42,10 @@ namespace GeneXus.Procedure
 
 		protected string Encrypt64(string text, string key) { return Crypto.Encrypt64(text, key); }
 		protected string Decrypt64(string text, string key) { return Crypto.Decrypt64(text, key); }
+		protected string UriEncrypt64(string text, string key) { return Crypto.UriEncrypt64(text, key); }
+
+		// A procedure run from a page can send the browser on to another URL, as a page does.
+		protected string formatLink(string url) { return url ?? ""; }
+		protected void CallWebObject(string url) { context.wjLoc = url; }
 	}
 }

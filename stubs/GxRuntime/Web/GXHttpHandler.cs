@@ -19,6 +19,7 @@ namespace GeneXus.Http
 		bool ajaxCallMode;
 		string queryString;
 		string[] parms;
+		System.Collections.Generic.Dictionary<string, string> namedParms;
 		int parmIndex;
 
 		public virtual bool IsReusable
@@ -62,26 +63,69 @@ namespace GeneXus.Http
 		{
 		}
 
-		// Parameters of the URL (after '?'), comma separated and URL encoded, read in order.
+		// Parameters of the URL (after '?'): comma separated and read in order, or named (name=value&...).
 		public void SetQueryString(string query)
 		{
 			queryString = query ?? "";
 			parms = null;
 		}
 
+		void ReadParms()
+		{
+			if (parms != null)
+				return;
+			if (queryString == null)
+			{
+				HttpContext http = context.HttpContext;
+				queryString = http == null ? "" : http.Request.Url.Query.TrimStart('?');
+			}
+			namedParms = new System.Collections.Generic.Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+			var positional = new System.Collections.Generic.List<string>();
+			if (queryString.Length > 0)
+				foreach (string p in queryString.Split(queryString.Contains("=") ? '&' : ','))
+				{
+					int eq = p.IndexOf('=');
+					if (eq > 0)
+						namedParms[HttpUtility.UrlDecode(p.Substring(0, eq))] = HttpUtility.UrlDecode(p.Substring(eq + 1));
+					else
+						positional.Add(HttpUtility.UrlDecode(p));
+				}
+			parms = positional.ToArray();
+			parmIndex = 0;
+		}
+
 		protected string GetNextPar()
 		{
-			if (parms == null)
-			{
-				if (queryString == null)
-				{
-					HttpContext http = context.HttpContext;
-					queryString = http == null ? "" : http.Request.Url.Query.TrimStart('?');
-				}
-				parms = queryString.Length == 0 ? new string[0] : queryString.Split(',');
-				parmIndex = 0;
-			}
-			return parmIndex < parms.Length ? HttpUtility.UrlDecode(parms[parmIndex++]) : "";
+			ReadParms();
+			return parmIndex < parms.Length ? parms[parmIndex++] : "";
+		}
+
+		// The named parameter, else the next one in order.
+		protected string GetPar(string name)
+		{
+			ReadParms();
+			string v;
+			return namedParms.TryGetValue(name, out v) ? v : GetNextPar();
+		}
+
+		protected string GetFirstPar(string name)
+		{
+			ReadParms();
+			parmIndex = 0;
+			return GetPar(name);
+		}
+
+		protected object getParm(object[] parms, int index)
+		{
+			return parms[index];
+		}
+
+		// A structured value kept in the form (JSON) read back into the page's variable.
+		protected void ajax_req_read_hidden_sdt(string json, object sdt)
+		{
+			IGxJSONAble target = sdt as IGxJSONAble;
+			if (target != null && !string.IsNullOrEmpty(json))
+				target.FromJSonString(json, null);
 		}
 
 		// AJAX markers come only from the client framework, which is not served: they are not decrypted,
@@ -183,6 +227,24 @@ namespace GeneXus.Http
 			return url ?? "";
 		}
 
+		// With parameter names: url?name=value&... (the values come encoded).
+		protected string formatLink(string url, object[] values, string[] names)
+		{
+			StringBuilder sb = new StringBuilder(url ?? "");
+			for (int i = 0; i < values.Length; i++)
+				sb.Append(i == 0 ? "?" : "&").Append(i < names.Length ? names[i] + "=" : "").Append(Convert.ToString(values[i]));
+			return sb.ToString();
+		}
+
+		// A web component of the project by its class name; one that exists nowhere is drawn as nothing.
+		protected GXWebComponent getWebComponent(Type callerType, string nameSpace, string name, object[] constructorArgs)
+		{
+			Type t = GeneXus.Metadata.ClassLoader.FindType("GeneXus.Programs", nameSpace + "." + name);
+			if (t == null || !typeof(GXWebComponent).IsAssignableFrom(t))
+				return new GXNullWebComponent();
+			return (GXWebComponent)Activator.CreateInstance(t, constructorArgs);
+		}
+
 		protected void CallWebObject(string url)
 		{
 			context.wjLoc = url;
@@ -225,6 +287,20 @@ namespace GeneXus.Http
 			return GetSecureSignedToken(prefix, value.ToString("yyyy/MM/dd HH:mm:ss"), ctx);
 		}
 
+		// Flags, numbers and structured values (as their JSON).
+		protected string GetSecureSignedToken(string prefix, object value, IGxContext ctx)
+		{
+			IGxJSONAble sdt = value as IGxJSONAble;
+			string text = sdt != null ? sdt.ToJSonString() : value is bool ? ((bool)value ? "true" : "false") : Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
+			return GetSecureSignedToken(prefix, text, ctx);
+		}
+
+		// The signature of the form's fixed values (sent in "hsh"), keyed by the session's key.
+		protected string GetEncryptedHash(string value, string key)
+		{
+			return GXUtil.GetEncryptedHash(value, key);
+		}
+
 		// Keys and tokens for the AJAX client, and its component and command lists: nothing to send.
 		protected void SendAjaxEncryptionKey()
 		{
@@ -254,6 +330,11 @@ namespace GeneXus.Http
 		{
 			if (File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file)))
 				context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + HttpUtility.HtmlAttributeEncode(file + query) + "\">");
+		}
+
+		protected void AddStyleSheetFile(string file, string query, bool p)
+		{
+			AddThemeStyleSheetFile("", file, query);
 		}
 
 		protected string GetCacheInvalidationToken()

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Web;
 using GeneXus.Application;
 
-namespace GeneXus.Http
+namespace GeneXus.WebControls
 {
 	public class GXUserControl
 	{
@@ -13,6 +13,11 @@ namespace GeneXus.Http
 		public void SendProperty(IGxContext context, string prefix, bool isMasterPage, string internalName, string property, string value)
 		{
 			properties[property] = value ?? "";
+		}
+
+		public void SetProperty(string property, object value)
+		{
+			properties[property] = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
 		}
 
 		string Prop(string name)

@@ -32,7 +32,7 @@ namespace GeneXus.Http
 	// A list read by 1-based position, as pages loop over it.
 	public class GXStringList : List<string>
 	{
-		public object Item(int index)
+		public string Item(int index)
 		{
 			return this[index - 1];
 		}

@@ -5,6 +5,7 @@ using System.Text;
 using System.Web;
 using GeneXus.Application;
 using GeneXus.Http;
+using GeneXus.WebControls;
 
 namespace GeneXus.Utils
 {
@@ -130,12 +131,100 @@ namespace GeneXus.Utils
 		// An edit: named by its internal name so the post reads it back; a disabled edit stays posted (read only).
 		public static void gx_single_line_edit(IGxContext context, string id, string value, string formattedValue, string tags, string eventCall, string link, string target, string tooltip, string placeholder, string jsonclick, int p1, string cssClass, string style, string p2, string p3, string p4, int visible, int enabled, int p5, string type, string p6, int size, string sizeUnit, int height, string heightUnit, int maxLength, int isPassword, int p7, int p8, int p9, int autoComplete, int p10, bool p11, string p12, string align, bool p13, string p14, string helpUrl)
 		{
+			if (string.IsNullOrEmpty(formattedValue))
+				formattedValue = value;
 			string inputType = isPassword != 0 ? "password" : (string.IsNullOrEmpty(type) ? "text" : type);
 			context.WriteHtmlText("<input type=\"" + inputType + "\" name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" value=\"" + Enc(formattedValue) + "\""
 				+ Attr("class", cssClass) + Attr("title", tooltip) + Attr("placeholder", placeholder)
 				+ (size > 0 ? " size=\"" + size + "\"" : "") + (maxLength > 0 ? " maxlength=\"" + maxLength + "\"" : "")
 				+ (isPassword != 0 ? " autocomplete=\"off\"" : "") + (enabled == 0 ? " readonly" : "")
 				+ Attr("style", (style ?? "") + (visible == 0 ? "display:none;" : "")) + ">");
+		}
+
+		// A grid row's edit: the properties of gx_single_line_edit but its help URL.
+		internal static void Edit(IGxContext context, object[] p)
+		{
+			gx_single_line_edit(context, S(p[0]), S(p[1]), S(p[2]), S(p[3]), S(p[4]), S(p[5]), S(p[6]), S(p[7]), S(p[8]), S(p[9]), I(p[10]), S(p[11]), S(p[12]), S(p[13]), S(p[14]), S(p[15]), I(p[16]), I(p[17]), I(p[18]), S(p[19]), S(p[20]), I(p[21]), S(p[22]), I(p[23]), S(p[24]), I(p[25]), I(p[26]), 0, 0, 0, 0, 0, false, "", S(p[34]), false, "", "");
+		}
+
+		static string S(object o)
+		{
+			return o == null ? "" : Convert.ToString(o, System.Globalization.CultureInfo.InvariantCulture);
+		}
+
+		static int I(object o)
+		{
+			return o == null ? 0 : Convert.ToInt32(o);
+		}
+
+		// A value posted in place of a control that posts nothing (unticked or disabled), under its name.
+		static void Fallback(IGxContext context, string name, string value)
+		{
+			context.WriteHtmlText("<input type=\"hidden\" name=\"" + Enc(name) + "\" value=\"" + Enc(value) + "\">");
+		}
+
+		// An image: (id, url, link, target, _, theme, visible, enabled, alt, tooltip, ..., jsonclick [19], event call [20],
+		// style [21], class [22], ...). With an event it is a submit button posting it; with a link, an anchor.
+		public static void gx_bitmap(IGxContext context, params object[] p)
+		{
+			string url = S(p[1]), alt = S(p[8]), tooltip = S(p[9]);
+			string evt = EventOf(S(p[20]));
+			string attrs = Attr("id", S(p[0])) + Attr("class", S(p[22])) + Attr("title", tooltip) + Attr("style", S(p[21]) + (I(p[6]) == 0 ? "display:none;" : ""));
+			string text = alt.Length > 0 ? alt : tooltip;
+			string img = url.Length > 0 ? "<img src=\"" + Enc(url) + "\" alt=\"" + Enc(text) + "\">" : HttpUtility.HtmlEncode(text);
+			if (evt.Length > 0)
+				context.WriteHtmlText("<button type=\"submit\" name=\"_EventName\" value=\"" + Enc(evt) + "\"" + attrs + (I(p[7]) == 0 ? " disabled" : "") + ">" + img + "</button>");
+			else if (S(p[2]).Length > 0)
+				context.WriteHtmlText("<a href=\"" + Enc(S(p[2])) + "\"" + Attr("target", S(p[3])) + attrs + ">" + img + "</a>");
+			else
+				context.WriteHtmlText("<span" + attrs + ">" + img + "</span>");
+		}
+
+		// (id, value, caption, _, visible, enabled, checked value, _, style, class, _, _, tags). An unticked box posts
+		// the unchecked value that goes with the checked one; a disabled box posts its value.
+		public static void gx_checkbox_ctrl(IGxContext context, params object[] p)
+		{
+			string id = S(p[0]), value = S(p[1]), on = S(p[6]);
+			bool enabled = I(p[5]) != 0;
+			Fallback(context, id, enabled ? GXCheckbox.UncheckedOf(on) : value);
+			context.WriteHtmlText("<input type=\"checkbox\" name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" value=\"" + Enc(on) + "\""
+				+ (value.Trim() == on.Trim() ? " checked" : "") + (enabled ? "" : " disabled") + Attr("class", S(p[9]))
+				+ Attr("style", S(p[8]) + (I(p[4]) == 0 ? "display:none;" : "")) + ">");
+			if (S(p[2]).Length > 0)
+				context.WriteHtmlText("<label for=\"" + Enc(id) + "\">" + HttpUtility.HtmlEncode(S(p[2])) + "</label>");
+		}
+
+		// (combobox, id, value, _, jsonclick, _, event call, type, _, visible, enabled, ..., class [19], ...): a select of
+		// the combobox's items; a disabled one posts its value.
+		public static void gx_combobox_ctrl1(IGxContext context, params object[] p)
+		{
+			GXCombobox cmb = (GXCombobox)p[0];
+			string id = S(p[1]), value = S(p[2]).Trim();
+			bool enabled = I(p[10]) != 0;
+			if (!enabled)
+				Fallback(context, id, value);
+			StringBuilder sb = new StringBuilder("<select name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\"" + Attr("class", S(p[19]))
+				+ (I(p[9]) == 0 ? " style=\"display:none\"" : "") + (enabled ? "" : " disabled") + ">");
+			for (int i = 1; i <= cmb.ItemCount; i++)
+				sb.Append("<option value=\"" + Enc(cmb.getItemValue(i)) + "\"" + (cmb.getItemValue(i).Trim() == value ? " selected" : "") + ">" + HttpUtility.HtmlEncode(cmb.getItemText(i)) + "</option>");
+			context.WriteHtmlText(sb.Append("</select>").ToString());
+		}
+
+		// (id, value, _, _, _, visible, enabled, _, columns, _, rows, _, style, class, _, _, max length, ...).
+		public static void gx_html_textarea(IGxContext context, params object[] p)
+		{
+			string id = S(p[0]);
+			context.WriteHtmlText("<textarea name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\"" + (I(p[8]) > 0 ? " cols=\"" + I(p[8]) + "\"" : "") + (I(p[10]) > 0 ? " rows=\"" + I(p[10]) + "\"" : "")
+				+ Attr("class", S(p[13])) + Attr("maxlength", S(p[16])) + Attr("style", S(p[12]) + (I(p[5]) == 0 ? "display:none;" : "")) + (I(p[6]) == 0 ? " readonly" : "") + ">"
+				+ HttpUtility.HtmlEncode(S(p[1])) + "</textarea>");
+		}
+
+		// The page is built for each request: not to be kept by caches.
+		public static void set_html_headers(IGxContext context, int mode, string p1, string p2)
+		{
+			System.Web.HttpResponse resp = context.GX_webresponse;
+			if (resp != null)
+				resp.Cache.SetCacheability(System.Web.HttpCacheability.NoCache);
 		}
 
 		public static void gx_button_ctrl(IGxContext context, string id, string p1, string caption, string jsonclick, int kind, string tooltip, string p2, string style, string cssClass, int visible, int enabled, string p3, string eventCall, string tags, string p4, string buttonType, string helpUrl)

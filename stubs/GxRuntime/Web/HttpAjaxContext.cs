@@ -24,12 +24,47 @@ namespace GeneXus.Http
 			context.WebState.HiddenValues[name] = ToJson(value);
 		}
 
+		// Grids, rows and components for an AJAX response; no AJAX client is served.
+		public void ajax_rsp_assign_grid(string name, object grid)
+		{
+		}
+
+		public void ajax_sending_grid_row(object grid)
+		{
+		}
+
+		public void ajax_rspStartCmp(string prefix)
+		{
+		}
+
+		public void ajax_rspEndCmp()
+		{
+		}
+
+		public string getJSONContainerResponse(GeneXus.WebControls.GXWebGrid grid)
+		{
+			return grid.ToJavascriptSource();
+		}
+
+		public GxAjaxResponse ajax_response = new GxAjaxResponse();
+
 		internal static string ToJson(object value)
 		{
 			if (value == null)
 				return "";
 			System.Reflection.MethodInfo m = value.GetType().GetMethod("ToJSonString", Type.EmptyTypes);
 			return m != null ? (string)m.Invoke(value, null) : value.ToString();
+		}
+	}
+
+	// The text of an AJAX response.
+	public class GxAjaxResponse
+	{
+		readonly System.Text.StringBuilder text = new System.Text.StringBuilder();
+
+		public void addString(string s)
+		{
+			text.Append(s);
 		}
 	}
 }

@@ -1,0 +1,166 @@
+// Stand-in for the runtime's web grid, its columns and rows: a grid is drawn as a plain HTML table (the
+// "wrapped" form). The page writes the table, its titles and each row's <tr>/<td>; a row writes each of its
+// controls where the page stands (through GxWebStd) and closes the cell and the row. Grid and column
+// properties, which only the client framework reads, are kept and given back as JSON.
+using System;
+using System.Collections.Generic;
+using GeneXus.Application;
+using GeneXus.Utils;
+using Newtonsoft.Json.Linq;
+
+namespace GeneXus.WebControls
+{
+	public class GXWebGrid
+	{
+		readonly IGxContext context;
+		readonly JObject properties = new JObject();
+		readonly JArray columns = new JArray();
+		internal int RowCount;
+
+		public GXWebGrid(IGxContext context)
+		{
+			this.context = context;
+		}
+
+		public int PageSize { get; set; }
+
+		public void AddObjectProperty(string name, object value)
+		{
+			properties[name] = JToken.FromObject(value ?? "");
+		}
+
+		public void AddColumnProperties(GXWebColumn column)
+		{
+			columns.Add(column.Properties);
+		}
+
+		// Always drawn as HTML: there is no client framework to draw it from its JSON.
+		public int GetWrapped()
+		{
+			return 1;
+		}
+
+		public void SetWrapped(int wrapped)
+		{
+		}
+
+		public void SetIsFreestyle(bool freestyle)
+		{
+		}
+
+		public void AddRow(GXWebRow row)
+		{
+			RowCount++;
+			context.WriteHtmlText("</tr>");
+		}
+
+		public void ClearRows()
+		{
+			RowCount = 0;
+		}
+
+		public void Clear()
+		{
+			ClearRows();
+			properties.RemoveAll();
+			columns.Clear();
+		}
+
+		// The row values travel in the rows' own inputs.
+		public string GridValuesHidden()
+		{
+			return "";
+		}
+
+		public string ToJavascriptSource()
+		{
+			JObject o = (JObject)properties.DeepClone();
+			o["Columns"] = columns;
+			o["PageSize"] = PageSize;
+			return o.ToString(Newtonsoft.Json.Formatting.None);
+		}
+	}
+
+	public class GXWebColumn
+	{
+		internal readonly JObject Properties = new JObject();
+
+		public static GXWebColumn GetNew(bool isAjaxCallMode)
+		{
+			return new GXWebColumn();
+		}
+
+		public void AddObjectProperty(string name, object value)
+		{
+			Properties[name] = JToken.FromObject(value ?? "");
+		}
+	}
+
+	public class GXWebRow
+	{
+		readonly IGxContext context;
+
+		public GXWebRow()
+		{
+		}
+
+		GXWebRow(IGxContext context, GXWebGrid grid)
+		{
+			this.context = context;
+		}
+
+		public static GXWebRow GetNew(IGxContext context, GXWebGrid grid)
+		{
+			return new GXWebRow(context, grid);
+		}
+
+		public static GXWebRow GetNew(IGxContext context)
+		{
+			return new GXWebRow(context, null);
+		}
+
+		// A nested grid has written itself where the row stood.
+		public void AddGrid(string name, GXWebGrid grid)
+		{
+		}
+
+		// Writes one control of the row, its properties laid out as the matching GxWebStd call takes them;
+		// the cell the page opened for it (<td ...>) is closed after it.
+		public void AddColumnProperties(string type, int kind, bool isAjaxCallMode, object[] props)
+		{
+			bool inCell = ((GxContext)context).WebState.EndsWithOpenCell();
+			switch (type)
+			{
+				case "edit":
+					GxWebStd.Edit(context, props);
+					break;
+				case "bitmap":
+					GxWebStd.gx_bitmap(context, props);
+					break;
+				case "checkbox":
+					GxWebStd.gx_checkbox_ctrl(context, props);
+					break;
+				case "combobox":
+					GxWebStd.gx_combobox_ctrl1(context, props);
+					break;
+				case "html_textarea":
+					GxWebStd.gx_html_textarea(context, props);
+					break;
+				case "label":
+					GxWebStd.gx_label_ctrl(context, (string)props[0], (string)props[1], (string)props[2], (string)props[3], (string)props[4], (string)props[5], (string)props[6], (string)props[7], Convert.ToInt32(props[8]), (string)props[9], Convert.ToInt32(props[10]), Convert.ToInt32(props[11]), Convert.ToInt32(props[12]), Convert.ToInt32(props[13]), "");
+					break;
+				case "html_label":
+					GxWebStd.gx_label_element(context, (string)props[0], (string)props[1], (string)props[2], Convert.ToInt32(props[3]), Convert.ToBoolean(props[4]), (string)props[5]);
+					break;
+				case "div_start":
+					GxWebStd.gx_div_start(context, (string)props[0], Convert.ToInt32(props[1]), Convert.ToInt32(props[2]), (string)props[3], Convert.ToInt32(props[4]), (string)props[5], (string)props[6], (string)props[7], (string)props[8], (string)props[9], (string)props[10], (string)props[11]);
+					break;
+				case "div_end":
+					GxWebStd.gx_div_end(context, (string)props[0], (string)props[1], (string)props[2]);
+					break;
+			}
+			if (inCell)
+				context.WriteHtmlText("</td>");
+		}
+	}
+}
