@@ -17,7 +17,7 @@ namespace GeneXus.Programs {
 	/// Daily clock-in and clock-out screen for GRDMARCAS. It requires session state because the
 	/// event handlers read session-held values such as the global structure.
 	/// </summary>
-	public class marcasdiasup : GXDataArea , System.Web.SessionState.IRequiresSessionState
+	public partial class marcasdiasup : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Declares, for each client event, its server handler and the exact values sent in (iparms)

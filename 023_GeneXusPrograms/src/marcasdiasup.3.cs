@@ -124,7 +124,7 @@ namespace GeneXus.Programs
 									// its trailing dot still attached. An event name not listed
 									// here is skipped without reading any row value or running any
 									// handler. It is still marked handled at the end.
-									if ( ( StringUtil.StrCmp(StringUtil.Left( sEvt, 5), "START") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 7), "REFRESH") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 14), "GRDMARCAS.LOAD") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 7), "'PEGAR'") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 17), "'MODIFICARMARCAS'") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 16), "'MODIFICARCRONO'") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 15), "'AGREGAJORNADA'") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 12), "'ELIJORNADA'") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 6), "CANCEL") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 17), "'MODIFICARMARCAS'") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 7), "'PEGAR'") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 16), "'MODIFICARCRONO'") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 15), "'AGREGAJORNADA'") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 12), "'ELIJORNADA'") == 0 ) )
+									if ( ( StringUtil.StrCmp(StringUtil.Left( sEvt, 5), "START") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 7), "REFRESH") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 14), "GRDMARCAS.LOAD") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 7), "'PEGAR'") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 8), "'COPIAR'") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 17), "'MODIFICARMARCAS'") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 16), "'MODIFICARCRONO'") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 15), "'AGREGAJORNADA'") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 12), "'ELIJORNADA'") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 6), "CANCEL") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 17), "'MODIFICARMARCAS'") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 7), "'PEGAR'") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 16), "'MODIFICARCRONO'") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 15), "'AGREGAJORNADA'") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 12), "'ELIJORNADA'") == 0 ) )
 									{
 										// The four-digit suffix becomes the row index, and
 										// sGXsfl_32_idx pads it back to four digits, so row 7
@@ -641,6 +641,13 @@ namespace GeneXus.Programs
 												dynload_actions( ) ;
 												/* Execute user event: 'Pegar' */
 												E16542 ();
+											}
+											else if ( StringUtil.StrCmp(sEvt, "'COPIAR'") == 0 )
+											{
+												context.wbHandled = 1;
+												dynload_actions( ) ;
+												/* Execute user event: 'Copiar' */
+												E21542 ();
 											}
 											else if ( StringUtil.StrCmp(sEvt, "'MODIFICARMARCAS'") == 0 )
 											{

@@ -51,13 +51,13 @@ namespace GeneXus.Programs
          // The scheduled second-shift columns follow the schedule flag, and the recorded
          // second-shift columns follow the marks flag. E15542 can still switch the recorded ones
          // on for a row with a nonzero second entry.
-         edtavHmhing2str_Visible = (int)(StringUtil.StrToBool( StringUtil.BoolToStr( AV67hayHorarioPartido)) ? 1 : 0);
+         edtavHmhing2str_Visible = (int)(StringUtil.StrToBool( StringUtil.BoolToStr( Convert.ToBoolean( AV67hayHorarioPartido))) ? 1 : 0);
          AssignProp("", false, edtavHmhing2str_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavHmhing2str_Visible), 5, 0), !bGXsfl_32_Refreshing);
-         edtavHmhsal2str_Visible = (int)(StringUtil.StrToBool( StringUtil.BoolToStr( AV67hayHorarioPartido)) ? 1 : 0);
+         edtavHmhsal2str_Visible = (int)(StringUtil.StrToBool( StringUtil.BoolToStr( Convert.ToBoolean( AV67hayHorarioPartido))) ? 1 : 0);
          AssignProp("", false, edtavHmhsal2str_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavHmhsal2str_Visible), 5, 0), !bGXsfl_32_Refreshing);
-         edtavMarhing2str_Visible = (int)(StringUtil.StrToBool( StringUtil.BoolToStr( AV69hayMarcasPartidas)) ? 1 : 0);
+         edtavMarhing2str_Visible = (int)(StringUtil.StrToBool( StringUtil.BoolToStr( Convert.ToBoolean( AV69hayMarcasPartidas))) ? 1 : 0);
          AssignProp("", false, edtavMarhing2str_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavMarhing2str_Visible), 5, 0), !bGXsfl_32_Refreshing);
-         edtavMarhsal2str_Visible = (int)(StringUtil.StrToBool( StringUtil.BoolToStr( AV69hayMarcasPartidas)) ? 1 : 0);
+         edtavMarhsal2str_Visible = (int)(StringUtil.StrToBool( StringUtil.BoolToStr( Convert.ToBoolean( AV69hayMarcasPartidas))) ? 1 : 0);
          AssignProp("", false, edtavMarhsal2str_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavMarhsal2str_Visible), 5, 0), !bGXsfl_32_Refreshing);
          // The delete-shift button appears only when AV87JornadaMultiple is nonzero.
          edtavBtnelijornada_Visible = (AV87JornadaMultiple!=0) ? 1 : 0;
