@@ -390,7 +390,7 @@ namespace GeneXus.Programs {
                      }
                      // Every concept block is tested on each pass, so one vector entry can add
                      // several lines when more than one concept code shares its value.
-                     AV124x = (int)(AV124x+1);
+                     AV124x = (short)(AV124x+1);
                   }
                }
                /* Only the first record is used. */
@@ -420,7 +420,7 @@ namespace GeneXus.Programs {
             // The hash token is re-signed after each append so that it matches the final list
             // value.
             GxWebStd.gx_hidden_field( context, "gxhash_vLSTERRORESAVISOS_"+sGXsfl_58_idx, GetSecureSignedToken( sGXsfl_58_idx, StringUtil.RTrim( context.localUtil.Format( AV84lstErroresAvisos, "")), context));
-            AV124x = (int)(AV124x+1);
+            AV124x = (short)(AV124x+1);
          }
          // The index is reset so that warnings are appended to the same list that holds the
          // errors.
@@ -430,7 +430,7 @@ namespace GeneXus.Programs {
             AV84lstErroresAvisos = AV84lstErroresAvisos + "· " + AV31sdtCalculoHoras.gxTpr_Avisos.GetString((int)AV124x) + "<Br>";
             AssignAttri("", false, edtavLsterroresavisos_Internalname, AV84lstErroresAvisos);
             GxWebStd.gx_hidden_field( context, "gxhash_vLSTERRORESAVISOS_"+sGXsfl_58_idx, GetSecureSignedToken( sGXsfl_58_idx, StringUtil.RTrim( context.localUtil.Format( AV84lstErroresAvisos, "")), context));
-            AV124x = (int)(AV124x+1);
+            AV124x = (short)(AV124x+1);
          }
       }
 

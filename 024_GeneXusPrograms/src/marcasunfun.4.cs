@@ -131,6 +131,14 @@ namespace GeneXus.Programs{using GeneXus;
 				// Row count of grid 58 as sent back by the client; the number is parsed with ","
 				// and "." as the separators.
 				nRC_GXsfl_58 = (int)(context.localUtil.CToN( cgiGet( "nRC_GXsfl_58"), ",", "."));
+				AV111Proceso = cgiGet( "vPROCESO");
+				AV113respuesta = cgiGet( "vRESPUESTA");
+				AV89MarFechaPant = context.localUtil.CToD( cgiGet( "vMARFECHAPANT"), 0);
+				AV101MarNroJornadaPant = (short)(context.localUtil.CToN( cgiGet( "vMARNROJORNADAPANT"), ",", "."));
+				AV91MarHIng1Ant = context.localUtil.CToN( cgiGet( "vMARHING1ANT"), ",", ".");
+				AV95MarHSal1Ant = context.localUtil.CToN( cgiGet( "vMARHSAL1ANT"), ",", ".");
+				AV93MarHIng2Ant = context.localUtil.CToN( cgiGet( "vMARHING2ANT"), ",", ".");
+				AV97MarHSal2Ant = context.localUtil.CToN( cgiGet( "vMARHSAL2ANT"), ",", ".");
 				/* Read variables values. */
 				if ( context.localUtil.VCDate( cgiGet( edtavFecdesde_Internalname), 2) == 0 )
 				{

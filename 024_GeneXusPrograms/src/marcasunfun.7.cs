@@ -379,7 +379,7 @@ namespace GeneXus.Programs
                      AV99MarNroJornada = (short)(AV99MarNroJornada+1);
                      AssignAttri("", false, edtavMarnrojornada_Internalname, StringUtil.Str( (decimal)(AV99MarNroJornada), 1, 0));
                   }
-                  AV81i = (int)(AV81i+1);
+                  AV81i = (short)(AV81i+1);
                }
             }
          }
