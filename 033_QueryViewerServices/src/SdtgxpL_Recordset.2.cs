@@ -258,6 +258,8 @@ namespace QueryViewer.Services
 			}
 		}
 	}
+#if RECORDSET_COPY2
+	// The other copy of Sdtgxpl_Recordset; the one built is Sdtgxpl_Recordset.cs (fuller: null flags, _IsNull, ShouldSerializeSdtJson).
 	[DataContract(Name = @"gxpl_Recordset", Namespace = "QueryViewerServices")]
 	[Serializable]
 	[XmlRoot(ElementName="gxpl_Recordset")]
@@ -924,4 +926,5 @@ gxTv_Sdtgxpl_Recordset_Currentcalculations = new Sdtgxpl_Calculations ();
 		protected GXBaseCollection<Sdtgxpl_Field> gxTv_Sdtgxpl_Recordset_Fieldsafterpivoting;
 		#endregion
 	}
+#endif
 }

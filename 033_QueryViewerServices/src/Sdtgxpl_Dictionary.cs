@@ -9,6 +9,7 @@ using System.Xml;
 using GeneXus.Storage;
 using GeneXus.Data;
 using System.Xml.Serialization;
+using System.ServiceModel;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
+using System.ServiceModel;
 using System.Data.SqlTypes;
 using System.Runtime.Serialization;
 using GeneXus.Application;

@@ -38,6 +38,9 @@ namespace GeneXus.Utils
 
 		public object CurrentItem { get; set; }
 
+		// What an external object's wrapper hands to the native class: the list itself.
+		public object ExternalInstance { get { return this; } }
+
 		public T Item(int i) { return i >= 1 && i <= Count ? this[i - 1] : default(T); }
 		// Position 0 appends, n inserts before the n-th item.
 		public void Add(T item, int idx)
