@@ -285,11 +285,7 @@ CREATE TABLE HorMarcas (
 	HMConDiaFa SMALLINT,
 	HMConHsFal SMALLINT,
 	HMConCLT SMALLINT,
-	HMConMLT SMALLINT,
-	HMConDPT SMALLINT,
-	HMConHDE SMALLINT,
-	HMConOmisi SMALLINT,
-	HMConDFH SMALLINT
+	HMConMLT SMALLINT
 );
 
 -- An employee's positions (alta FunAL), with their twelve amounts FunImp1..12; the open one has no

@@ -11,7 +11,7 @@ namespace GeneXus.Programs
 {
 	/// <summary>
 	/// Fills VecConHorMarcas, from its first slot, with the concepts (ConId, ascending, each once)
-	/// that the timetables of formula Formula (HorMarcas.HMFormula) produce: normal, extra, night and
+	/// that the timetables of formula Formula (HorMarca.HMFormula) produce: normal, extra, night and
 	/// extra night hours, workday, day and hours missed, late arrivals (count and minutes), DPT and
 	/// HDE hours, omitted and forgotten marks. Cantidad is the next free slot (concepts + 1), as the
 	/// callers walk slots 1 to Cantidad - 1.
@@ -172,7 +172,7 @@ namespace GeneXus.Programs
 				new ParDef("@AV8Formula",GXType.Int16,3,0)
 				};
 				def= new CursorDef[] {
-					new CursorDef("P00MM2", "SELECT [HMId], [HMConHNor], [HMConHExtr], [HMConHNoc], [HMConHENoc], [HMConJorna], [HMConDiaFa], [HMConHsFal], [HMConCLT], [HMConMLT], [HMConDPT], [HMConHDE], [HMConOmisi], [HMConDFH] FROM [HorMarcas] WITH (NOLOCK) WHERE [HMFormula] = @AV8Formula ORDER BY [HMId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00MM2,100, GxCacheFrequency.OFF ,false,false )
+					new CursorDef("P00MM2", "SELECT [HMId], [HMConHNor], [HMConHExtr], [HMConHNoc], [HMConHENoc], [HMConJorna], [HMConDiaFa], [HMConHsFal], [HMConCLT], [HMConMLT], [HMConDPT], [HMConHDE], [HMConOmisi], [HMConDFH] FROM [HorMarca] WITH (NOLOCK) WHERE [HMFormula] = @AV8Formula ORDER BY [HMId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00MM2,100, GxCacheFrequency.OFF ,false,false )
 				};
 			}
 		}

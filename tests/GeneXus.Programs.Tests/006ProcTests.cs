@@ -148,9 +148,9 @@ namespace GeneXus.Programs.Tests
 		{
 			using (var db = new ProcDb("EMPRESA"))
 			{
-				db.Exec("INSERT INTO HorMarcas (HMId, HMFormula, HMConHNor, HMConHExtr, HMConJorna) VALUES (1, 1, 30, 10, 0)");
-				db.Exec("INSERT INTO HorMarcas (HMId, HMFormula, HMConHNor, HMConDFH) VALUES (2, 1, 30, 20)");
-				db.Exec("INSERT INTO HorMarcas (HMId, HMFormula, HMConHNor) VALUES (3, 2, 99)");
+				db.Exec("INSERT INTO HorMarca (HMId, HMFormula, HMConHNor, HMConHExtr, HMConJorna) VALUES (1, 1, 30, 10, 0)");
+				db.Exec("INSERT INTO HorMarca (HMId, HMFormula, HMConHNor, HMConDFH) VALUES (2, 1, 30, 20)");
+				db.Exec("INSERT INTO HorMarca (HMId, HMFormula, HMConHNor) VALUES (3, 2, 99)");
 				short[] vec = new short[9999];
 				int cantidad = 0;
 				new pmovmar1(db.Context).execute(1, ref vec, ref cantidad);
