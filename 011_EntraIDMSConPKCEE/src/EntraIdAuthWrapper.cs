@@ -49,7 +49,6 @@ namespace EntraIDMSConPKCEE
                     {
                         HttpOnly = true,
                         Secure = isSecure,
-                        SameSite = SameSiteMode.Lax,
                         Path = "/",
                         Expires = cookieExpiryTime
                     };
@@ -62,7 +61,6 @@ namespace EntraIDMSConPKCEE
                     {
                         HttpOnly = true,
                         Secure = isSecure,
-                        SameSite = SameSiteMode.Lax,
                         Path = "/",
                         Expires = cookieExpiryTime
                     };
@@ -75,7 +73,6 @@ namespace EntraIDMSConPKCEE
                     {
                         HttpOnly = true,
                         Secure = isSecure,
-                        SameSite = SameSiteMode.Lax,
                         Path = "/",
                         Expires = cookieExpiryTime
                     };
@@ -87,7 +84,6 @@ namespace EntraIDMSConPKCEE
                     {
                         HttpOnly = true,
                         Secure = isSecure,
-                        SameSite = SameSiteMode.Lax,
                         Path = "/",
                         Expires = cookieExpiryTime
                     };
@@ -494,12 +490,13 @@ namespace EntraIDMSConPKCEE
                                 MachineKey.Protect(Encoding.UTF8.GetBytes($"{email}|{endOfDay.Ticks}"), "SAICOAGEIDCK_ST")),
                             HttpOnly = true,
                             Secure = isSecure,  // Funciona en HTTP y HTTPS
-                            SameSite = SameSiteMode.Lax,
                             Path = "/",
                             Expires = endOfDay
                         };
 
                         HttpContext.Current.Response.Cookies.Add(auth_token);
+                        // Seen by GetUserEmailFromSessionToken in this request too (Mono's System.Web does not copy response cookies to the request)
+                        HttpContext.Current.Request.Cookies.Set(auth_token);
 
                         // Guardar también el email por separado para el login_hint (codificado)
                         HttpCookie emailCookie = HttpContext.Current.Request.Cookies["SAICOAGEIDCK_EM"];
@@ -512,7 +509,6 @@ namespace EntraIDMSConPKCEE
                                 Value = encryptedEmail,
                                 HttpOnly = true,
                                 Secure = isSecure,  // Funciona en HTTP y HTTPS
-                                SameSite = SameSiteMode.Lax,
                                 Path = "/",
                                 Expires = endOfDay.AddMonths(1) // El email dura 1 mes para recordar el usuario
                             };

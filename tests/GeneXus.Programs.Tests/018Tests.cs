@@ -294,7 +294,7 @@ namespace GeneXus.Programs.Tests
 			Func<string, string> enc = s => GeneXus.Encryption.Crypto.Encrypt64(s, "00000000000000000000000000000000");
 			try
 			{
-				File.WriteAllText(ini, iniText.TrimEnd() + "\nnombreArchivoAzure=azure018\n");
+				File.WriteAllText(ini, "nombreArchivoAzure=azure018\n" + iniText);
 				File.WriteAllText(json, "{\"ClientId\":\"" + enc("cliente-1") + "\",\"TenantId\":\"" + enc("tenant-1") + "\",\"Instance\":\"" + enc("https://login.microsoftonline.com/") + "\",\"ClientSecret\":\"" + enc("secreto") + "\"}");
 				HttpContext.Current = new HttpContext(new HttpRequest("fennovan.aspx", "http://www.empresa.uy/fennovan.aspx", ""), new HttpResponse(TextWriter.Null));
 				IGxContext ctx = new GxContext();
