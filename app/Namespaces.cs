@@ -1,4 +1,6 @@
 // The project's own module namespaces that the generated code names in its using directives.
+namespace com.elsanor.empleados { }
+namespace com.elsanor.empleados.commonMethods { }
 namespace GeneXus.Programs.Genexusserver { }
 namespace GeneXus.Programs.eventos { }
 namespace GeneXus.Programs.genexuscryptography { }

@@ -27,8 +27,11 @@ namespace GeneXus.Http
 			get { return false; }
 		}
 
+		// A page whose constructor made no context (one of which only the event map exists) gets the request's.
 		public void ProcessRequest(HttpContext httpContext)
 		{
+			if (context == null)
+				context = new GxContext();
 			webExecute();
 			flushBuffer();
 		}

@@ -1,0 +1,219 @@
+// Page tests behind the sign-in: runs a page in the test's own process, as the started program would,
+// through the handler factory that web.config maps *.aspx to, over a System.Web request and response
+// built here, with a session holding the signed-in global (set_sdtglobal, as the login page sets it
+// after the licence check). Forms are posted as a browser posts them. Databases: ProcDb's temp folder.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Web;
+using System.Web.SessionState;
+using System.Xml.Linq;
+using GeneXus.Application;
+using GeneXus.Programs;
+
+namespace GeneXus.Programs.Tests
+{
+	public class PageHost : IDisposable
+	{
+		public readonly ProcDb Db;
+		public readonly SdtsdtGlobal Global;
+		readonly SessionStateItemCollection session = new SessionStateItemCollection();
+		readonly string sessionId = Guid.NewGuid().ToString("N");
+		readonly Dictionary<string, string> cookies = new Dictionary<string, string>();
+		public int Status;
+		public string Location;
+		public string Html = "";
+
+		// The web root as the application's folder, as the web server sets it, where System.Web reads web.config.
+		static PageHost()
+		{
+			AppDomain.CurrentDomain.SetData(".appVPath", "/");
+			AppDomain.CurrentDomain.SetData(".appPath", Path.Combine(ServerFixture.RepoRoot, "web") + "/");
+		}
+
+		/// Signed in as employee funId of the company's database, with the global the login page fills.
+		public PageHost(int funId, string company = "DEMO")
+		{
+			Db = new ProcDb(company);
+			Global = new SdtsdtGlobal(Db.Context);
+			Global.gxTpr_Alive = true;
+			Global.gxTpr_Logged = true;
+			Global.gxTpr_Funid = funId;
+			Global.gxTpr_Usuario = "U" + funId;
+			Global.gxTpr_Base = company;
+			Global.gxTpr_Aplicacion = "A";
+			Global.gxTpr_Rgfichafuncional = true;
+			Global.gxTpr_Rgevaldesempenio = true;
+			Global.gxTpr_Rgplanlicencia = true;
+			Global.gxTpr_Rgcontacto = true;
+			SignIn();
+		}
+
+		/// Stores Global (after a test changed it) in the session, as the login page does.
+		public void SignIn()
+		{
+			Run("GET", "/fennovan.aspx", null, http =>
+			{
+				SdtsdtGlobal global = Global;
+				new set_sdtglobal(new GxContext()).execute(ref global);
+			});
+		}
+
+		public string Get(string url)
+		{
+			return Request("GET", url, null);
+		}
+
+		/// Posts the last page's form back to url as a browser does (its inputs, ticked boxes, selected
+		/// options, text areas), with the given values changed, pressing the control of event evt.
+		public string Post(string url, string evt, IDictionary<string, string> values = null)
+		{
+			List<KeyValuePair<string, string>> fields = FormFields(Html);
+			if (values != null)
+				foreach (var v in values)
+				{
+					fields.RemoveAll(f => f.Key == v.Key);
+					fields.Add(v);
+				}
+			fields.RemoveAll(f => f.Key == "_EventName");
+			fields.Add(new KeyValuePair<string, string>("_EventName", evt));
+			return Request("POST", url, string.Join("&", fields.Select(f => HttpUtility.UrlEncode(f.Key) + "=" + HttpUtility.UrlEncode(f.Value))));
+		}
+
+		public static List<KeyValuePair<string, string>> FormFields(string html)
+		{
+			var fields = new List<KeyValuePair<string, string>>();
+			foreach (Match m in Regex.Matches(html, "<input ([^>]*)>|<select ([^>]*)>(.*?)</select>|<textarea ([^>]*)>(.*?)</textarea>", RegexOptions.Singleline))
+			{
+				string tag = m.Value.Substring(0, m.Value.IndexOf('>') + 1);
+				string name = Attr(tag, "name");
+				if (name == null || Regex.IsMatch(tag, "\\sdisabled[\\s>]"))
+					continue;
+				string value;
+				if (m.Groups[2].Success)
+				{
+					Match sel = Regex.Match(m.Groups[3].Value, "<option [^>]*selected[^>]*>");
+					value = Attr(sel.Success ? sel.Value : Regex.Match(m.Groups[3].Value, "<option [^>]*>").Value, "value") ?? "";
+				}
+				else if (m.Groups[4].Success)
+					value = WebUtility.HtmlDecode(m.Groups[5].Value);
+				else if (Attr(tag, "type") == "checkbox" && !Regex.IsMatch(tag, "\\schecked[\\s>]"))
+					continue;
+				else
+					value = Attr(tag, "value") ?? "";
+				fields.Add(new KeyValuePair<string, string>(name, value));
+			}
+			return fields;
+		}
+
+		static string Attr(string tag, string name)
+		{
+			Match m = Regex.Match(tag, "\\s" + name + "=\"([^\"]*)\"");
+			return m.Success ? WebUtility.HtmlDecode(m.Groups[1].Value) : null;
+		}
+
+		string Request(string method, string url, string body)
+		{
+			Run(method, url, body, http =>
+			{
+				IHttpHandlerFactory factory = HandlerFactory();
+				IHttpHandler handler = factory.GetHandler(http, method, url, null);
+				handler.ProcessRequest(http);
+				factory.ReleaseHandler(handler);
+			});
+			return Html;
+		}
+
+		// The factory web.config names for *.aspx.
+		static IHttpHandlerFactory HandlerFactory()
+		{
+			XElement add = XDocument.Load(Path.Combine(ServerFixture.RepoRoot, "web", "web.config")).Descendants("httpHandlers").Elements("add").First(e => (string)e.Attribute("path") == "*.aspx");
+			return (IHttpHandlerFactory)Activator.CreateInstance(Type.GetType((string)add.Attribute("type"), true));
+		}
+
+		void Run(string method, string url, string body, Action<HttpContext> action)
+		{
+			var worker = new Worker(method, url, body, string.Join("; ", cookies.Select(c => c.Key + "=" + c.Value)));
+			var http = new HttpContext(worker);
+			SessionStateUtility.AddHttpSessionStateToContext(http, new HttpSessionStateContainer(sessionId, session, new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
+			HttpContext.Current = http;
+			try
+			{
+				action(http);
+				http.Response.Flush();
+			}
+			finally
+			{
+				HttpContext.Current = null;
+			}
+			foreach (string name in http.Response.Cookies.AllKeys)
+				cookies[name] = http.Response.Cookies[name].Value;
+			Status = worker.Status;
+			Location = worker.Location;
+			Html = Encoding.UTF8.GetString(worker.Output.ToArray());
+		}
+
+		public void Dispose()
+		{
+			Db.Dispose();
+		}
+
+		// The request as the web server hands it over, and what the page sends back.
+		class Worker : HttpWorkerRequest
+		{
+			readonly string method, path, query, cookie;
+			readonly byte[] body;
+			public readonly MemoryStream Output = new MemoryStream();
+			public int Status = 200;
+			public string Location;
+
+			public Worker(string method, string url, string body, string cookie)
+			{
+				this.method = method;
+				int q = url.IndexOf('?');
+				path = q < 0 ? url : url.Substring(0, q);
+				query = q < 0 ? "" : url.Substring(q + 1);
+				this.body = Encoding.UTF8.GetBytes(body ?? "");
+				this.cookie = cookie;
+			}
+
+			public override string GetUriPath() { return path; }
+			public override string GetQueryString() { return query; }
+			public override string GetRawUrl() { return query.Length == 0 ? path : path + "?" + query; }
+			public override string GetHttpVerbName() { return method; }
+			public override string GetHttpVersion() { return "HTTP/1.1"; }
+			public override string GetRemoteAddress() { return "127.0.0.1"; }
+			public override int GetRemotePort() { return 50000; }
+			public override string GetLocalAddress() { return "127.0.0.1"; }
+			public override int GetLocalPort() { return 80; }
+			public override string GetServerName() { return "127.0.0.1"; }
+			public override string GetAppPath() { return "/"; }
+			public override string GetFilePath() { return path; }
+			public override string GetAppPathTranslated() { return Path.Combine(ServerFixture.RepoRoot, "web") + "/"; }
+			public override string MapPath(string virtualPath) { return Path.Combine(ServerFixture.RepoRoot, "web", virtualPath.TrimStart('/')); }
+			public override byte[] GetPreloadedEntityBody() { return body; }
+			public override bool IsEntireEntityBodyIsPreloaded() { return true; }
+
+			public override string GetKnownRequestHeader(int index)
+			{
+				if (index == HeaderContentType && method == "POST") return "application/x-www-form-urlencoded";
+				if (index == HeaderContentLength) return body.Length.ToString();
+				if (index == HeaderCookie) return cookie;
+				return null;
+			}
+
+			public override void SendStatus(int statusCode, string statusDescription) { Status = statusCode; }
+			public override void SendKnownResponseHeader(int index, string value) { if (index == HeaderLocation) Location = value; }
+			public override void SendUnknownResponseHeader(string name, string value) { if (name == "Location") Location = value; }
+			public override void SendResponseFromMemory(byte[] data, int length) { Output.Write(data, 0, length); }
+			public override void SendResponseFromFile(string filename, long offset, long length) { }
+			public override void SendResponseFromFile(IntPtr handle, long offset, long length) { }
+			public override void FlushResponse(bool finalFlush) { }
+			public override void EndOfRequest() { }
+		}
+	}
+}
