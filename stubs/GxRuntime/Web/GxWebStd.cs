@@ -26,10 +26,11 @@ namespace GeneXus.Utils
 			return visible == 0 ? " style=\"display:none\"" : "";
 		}
 
-		// The event of a control is the last quoted string of its client call, e.g. '',false,'E\'NUEVA\'.' -> E'NUEVA'.
+		// The event of a control is the last quoted string of its client call, after the component prefix (the
+		// first one): '',false,'E\'NUEVA\'.' -> E'NUEVA'.; 'W0237',false,'EENTER.' -> W0237EENTER.
 		internal static string EventOf(string jsCall)
 		{
-			string last = "";
+			var quoted = new System.Collections.Generic.List<string>();
 			string s = jsCall ?? "";
 			int i = 0;
 			while (i < s.Length)
@@ -47,9 +48,12 @@ namespace GeneXus.Utils
 					sb.Append(s[i]);
 				}
 				i++;
-				last = sb.ToString();
+				quoted.Add(sb.ToString());
 			}
-			return last;
+			if (quoted.Count == 0)
+				return "";
+			string evt = quoted[quoted.Count - 1];
+			return quoted.Count > 1 && evt.Length > 0 ? quoted[0] + evt : evt;
 		}
 
 		public static void gx_html_headers(IGxContext context, int mode, string p1, string p2, GXMeta meta, GXMeta metaequiv, bool p3)
@@ -194,7 +198,7 @@ namespace GeneXus.Utils
 				context.WriteHtmlText("<label for=\"" + Enc(id) + "\">" + HttpUtility.HtmlEncode(S(p[2])) + "</label>");
 		}
 
-		// (combobox, id, value, _, jsonclick, _, event call, type, _, visible, enabled, ..., class [19], ...): a select of
+		// (combobox, id, value, _, jsonclick, _, event call, type, _, visible, enabled, ..., class [18], ...): a select of
 		// the combobox's items; a disabled one posts its value.
 		public static void gx_combobox_ctrl1(IGxContext context, params object[] p)
 		{
@@ -203,7 +207,7 @@ namespace GeneXus.Utils
 			bool enabled = I(p[10]) != 0;
 			if (!enabled)
 				Fallback(context, id, value);
-			StringBuilder sb = new StringBuilder("<select name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\"" + Attr("class", S(p[19]))
+			StringBuilder sb = new StringBuilder("<select name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\"" + Attr("class", S(p[18]))
 				+ (I(p[9]) == 0 ? " style=\"display:none\"" : "") + (enabled ? "" : " disabled") + ">");
 			for (int i = 1; i <= cmb.ItemCount; i++)
 				sb.Append("<option value=\"" + Enc(cmb.getItemValue(i)) + "\"" + (cmb.getItemValue(i).Trim() == value ? " selected" : "") + ">" + HttpUtility.HtmlEncode(cmb.getItemText(i)) + "</option>");
