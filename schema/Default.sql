@@ -19,7 +19,12 @@ CREATE TABLE Funciona (
 	FunDocumNr NCHAR(15) COLLATE NOCASE,
 	FunEmail VARCHAR COLLATE NOCASE,
 	FunEmailIn VARCHAR COLLATE NOCASE,
-	GHId NCHAR(10) COLLATE NOCASE
+	GHId NCHAR(10) COLLATE NOCASE,
+	FunSModCro SMALLINT,
+	FunOrdPMov SMALLINT,
+	FunApe1 NCHAR(20) COLLATE NOCASE,
+	FunNom1 NCHAR(20) COLLATE NOCASE,
+	FunSModMar SMALLINT
 );
 
 -- Password history of an employee.
@@ -182,7 +187,23 @@ CREATE TABLE HorMarca (
 	HMConHNor SMALLINT, HMConJorna SMALLINT, HMFinHNoc NUMERIC(5,2), HMIniHNoc NUMERIC(5,2),
 	HMTolEntra NUMERIC(5,2), HMTolSalid NUMERIC(5,2), HMIgMarInt NUMERIC(5,2), HMHsExtCum SMALLINT,
 	HMHIng1 NUMERIC(5,2), HMHSal1 NUMERIC(5,2), HMHIng2 NUMERIC(5,2), HMHSal2 NUMERIC(5,2),
-	HMHsExtras NUMERIC(5,2), HMMinHNoc NUMERIC(5,2), HMNocCompl SMALLINT
+	HMHsExtras NUMERIC(5,2), HMMinHNoc NUMERIC(5,2), HMNocCompl SMALLINT,
+	HMFormula SMALLINT, HMConCLT SMALLINT, HMConMLT SMALLINT, HMConDPT SMALLINT, HMConHDE SMALLINT,
+	HMConOmisi SMALLINT,
+	HMConDFH SMALLINT,
+	HMReqSupN BIT,
+	HMReqSupHE BIT,
+	HMReqSupNo BIT,
+	HMReqSupHN BIT,
+	HMReqSupJo BIT,
+	HMReqSupDF BIT,
+	HMReqSupHF BIT,
+	HMReqSupCL BIT,
+	HMReqSupHL BIT,
+	HMReqSupDP BIT,
+	HMReqSupHD BIT,
+	HMReqSupCO BIT,
+	HMReqSupCM BIT
 );
 
 CREATE TABLE Cronogra (
@@ -196,6 +217,7 @@ CREATE TABLE Cronogra (
 	CroCCId NCHAR(12) COLLATE NOCASE,
 	CroObserva NVARCHAR(200) COLLATE NOCASE,
 	TipoObsCod NCHAR(3) COLLATE NOCASE,
+	CroPLiCorr NUMERIC(10,0),
 	PRIMARY KEY (CroFecha, CroGHId, CroFunId, CroNroJorn)
 );
 
@@ -209,6 +231,13 @@ CREATE TABLE Marcas (
 	MarHIng2 NUMERIC(5,2),
 	MarHSal2 NUMERIC(5,2),
 	MMarcas VARCHAR COLLATE NOCASE,
+	MarObs2 NVARCHAR(200) COLLATE NOCASE,
+	MarHIng1Im NUMERIC(5,2),
+	MarHSal1Im NUMERIC(5,2),
+	MarHIng2Im NUMERIC(5,2),
+	MarHSal2Im NUMERIC(5,2),
+	MarOmision SMALLINT,
+	MarDFH SMALLINT,
 	PRIMARY KEY (FunId, MarFecha, MarNroJorn)
 );
 
@@ -256,7 +285,11 @@ CREATE TABLE HorMarcas (
 	HMConDiaFa SMALLINT,
 	HMConHsFal SMALLINT,
 	HMConCLT SMALLINT,
-	HMConMLT SMALLINT
+	HMConMLT SMALLINT,
+	HMConDPT SMALLINT,
+	HMConHDE SMALLINT,
+	HMConOmisi SMALLINT,
+	HMConDFH SMALLINT
 );
 
 -- An employee's positions (alta FunAL), with their twelve amounts FunImp1..12; the open one has no
@@ -299,4 +332,48 @@ CREATE TABLE IF NOT EXISTS TELLAVIO_ConEvaResultado (
 	ConEId1 SMALLINT NOT NULL,
 	ConEFund SMALLINT,
 	PRIMARY KEY (ConEId, ConEId1)
+);
+
+-- Cost centres (pgetdesccosto; crogrupo's grid).
+CREATE TABLE IF NOT EXISTS CentroCo (
+	CCId NCHAR(12) NOT NULL PRIMARY KEY COLLATE NOCASE,
+	CCDesc NCHAR(30) COLLATE NOCASE
+);
+
+-- Types of observation a schedule slot (Cronogra.TipoObsCod) may carry; TipoObsIna 1 = inactive.
+CREATE TABLE IF NOT EXISTS TiposObs (
+	TipoObsCod NCHAR(3) NOT NULL PRIMARY KEY COLLATE NOCASE,
+	TipoObsDet NCHAR(40) COLLATE NOCASE,
+	TipoObsIna SMALLINT
+);
+
+-- Employee attributes (their values per employee in FunAtrVa; the one that groups employees into
+-- shifts is parameter MARCAS/FunAId) and the described values of an attribute.
+CREATE TABLE IF NOT EXISTS FunAtrib (
+	FunAId SMALLINT NOT NULL PRIMARY KEY,
+	FunADescri NCHAR(30) COLLATE NOCASE
+);
+
+CREATE TABLE IF NOT EXISTS AtrCodig (
+	FunAId SMALLINT NOT NULL,
+	AtrCCod NCHAR(200) NOT NULL COLLATE NOCASE,
+	AtrCDes NCHAR(40) COLLATE NOCASE,
+	PRIMARY KEY (FunAId, AtrCCod)
+);
+
+-- Payroll runs (pleeultliq reads the last one) and their types.
+CREATE TABLE IF NOT EXISTS HisLiqui (
+	HLCorLiq INTEGER NOT NULL PRIMARY KEY,
+	HLTLId NCHAR(1) COLLATE NOCASE,
+	HLFch DATE,
+	HLDesc NCHAR(30) COLLATE NOCASE,
+	HLCoti NUMERIC(10,4),
+	HLPendiente NCHAR(1) COLLATE NOCASE,
+	HLFecPago DATE,
+	HLFchRe DATE
+);
+
+CREATE TABLE IF NOT EXISTS TiposLiq (
+	TLId NCHAR(1) NOT NULL PRIMARY KEY COLLATE NOCASE,
+	TLDesc NCHAR(30) COLLATE NOCASE
 );
