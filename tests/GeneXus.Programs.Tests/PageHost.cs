@@ -13,6 +13,7 @@ using System.Web;
 using System.Web.SessionState;
 using System.Xml.Linq;
 using GeneXus.Application;
+using GeneXus.Encryption;
 using GeneXus.Programs;
 
 namespace GeneXus.Programs.Tests
@@ -53,14 +54,26 @@ namespace GeneXus.Programs.Tests
 			SignIn();
 		}
 
-		/// Stores Global (after a test changed it) in the session, as the login page does.
+		/// Stores Global (after a test changed it) in the session, as the login page does once its checks
+		/// passed, in the browser session that opened the login page (its session key cookie).
 		public void SignIn()
 		{
+			if (!cookies.ContainsKey("GX_SESSION_ID"))
+				Get("/fennovan.aspx");
 			Run("GET", "/fennovan.aspx", null, http =>
 			{
 				SdtsdtGlobal global = Global;
 				new set_sdtglobal(new GxContext()).execute(ref global);
 			});
+		}
+
+		/// A page's URL with its parameters encrypted with the session key, as the pages link each other:
+		/// page?UriEncrypt64(page + "p1,p2,..." + checksum).
+		public string EncryptedUrl(string page, params object[] parms)
+		{
+			string text = page + string.Join(",", parms.Select(p => HttpUtility.UrlEncode(Convert.ToString(p, System.Globalization.CultureInfo.InvariantCulture))));
+			string key = Crypto.Decrypt64(HttpUtility.UrlDecode(cookies["GX_SESSION_ID"]), Crypto.GetServerKey());
+			return "/" + page + "?" + Crypto.UriEncrypt64(text + Crypto.CheckSum(text, 6), key);
 		}
 
 		public string Get(string url)
@@ -185,7 +198,7 @@ namespace GeneXus.Programs.Tests
 			public override string GetQueryString() { return query; }
 			public override string GetRawUrl() { return query.Length == 0 ? path : path + "?" + query; }
 			public override string GetHttpVerbName() { return method; }
-			public override string GetHttpVersion() { return "HTTP/1.1"; }
+			public override string GetHttpVersion() { return "HTTP/1.0"; }
 			public override string GetRemoteAddress() { return "127.0.0.1"; }
 			public override int GetRemotePort() { return 50000; }
 			public override string GetLocalAddress() { return "127.0.0.1"; }

@@ -1,4 +1,5 @@
-// Stand-in for the runtime's web form object: the page-level properties a page renders (title, colours, meta tags).
+// Stand-in for the runtime's web form object: the page-level properties a page renders (title, colours, meta tags);
+// and the content description a transaction page gives (GeneXus.Utils.GxContentInfo), which nothing reads.
 using System;
 using System.Collections.Generic;
 
@@ -36,5 +37,12 @@ namespace GeneXus.Http
 		{
 			return this[index - 1];
 		}
+	}
+}
+
+namespace GeneXus.Utils
+{
+	public class GxContentInfo
+	{
 	}
 }

@@ -121,7 +121,7 @@ namespace GeneXus.Utils
 			string attrs = Attr("id", id) + Attr("class", cssClass) + Attr("title", tooltip) + Hidden(visible);
 			if (evt.Length > 0)
 				context.WriteHtmlText("<button type=\"submit\" name=\"_EventName\" value=\"" + Enc(evt) + "\"" + attrs + (enabled == 0 ? " disabled" : "") + ">" + text + "</button>");
-			else if (!string.IsNullOrEmpty(link))
+			else if (!string.IsNullOrEmpty(link) && !IsScript(link))
 				context.WriteHtmlText("<a href=\"" + Enc(link) + "\"" + Attr("target", target) + attrs + ">" + text + "</a>");
 			else
 				context.WriteHtmlText("<span" + attrs + ">" + text + "</span>");
@@ -151,6 +151,12 @@ namespace GeneXus.Utils
 			gx_single_line_edit(context, S(p[0]), S(p[1]), S(p[2]), S(p[3]), S(p[4]), S(p[5]), S(p[6]), S(p[7]), S(p[8]), S(p[9]), I(p[10]), S(p[11]), S(p[12]), S(p[13]), S(p[14]), S(p[15]), I(p[16]), I(p[17]), I(p[18]), S(p[19]), S(p[20]), I(p[21]), S(p[22]), I(p[23]), S(p[24]), I(p[25]), I(p[26]), 0, 0, 0, 0, 0, false, "", S(p[34]), false, "", "");
 		}
 
+		// Links into the client framework (prompts, popups) lead nowhere without it: the control is shown unlinked.
+		static bool IsScript(string link)
+		{
+			return link.TrimStart().StartsWith("javascript:", StringComparison.OrdinalIgnoreCase);
+		}
+
 		static string S(object o)
 		{
 			return o == null ? "" : Convert.ToString(o, System.Globalization.CultureInfo.InvariantCulture);
@@ -178,7 +184,7 @@ namespace GeneXus.Utils
 			string img = url.Length > 0 ? "<img src=\"" + Enc(url) + "\" alt=\"" + Enc(text) + "\">" : HttpUtility.HtmlEncode(text);
 			if (evt.Length > 0)
 				context.WriteHtmlText("<button type=\"submit\" name=\"_EventName\" value=\"" + Enc(evt) + "\"" + attrs + (I(p[7]) == 0 ? " disabled" : "") + ">" + img + "</button>");
-			else if (S(p[2]).Length > 0)
+			else if (S(p[2]).Length > 0 && !IsScript(S(p[2])))
 				context.WriteHtmlText("<a href=\"" + Enc(S(p[2])) + "\"" + Attr("target", S(p[3])) + attrs + ">" + img + "</a>");
 			else
 				context.WriteHtmlText("<span" + attrs + ">" + img + "</span>");
