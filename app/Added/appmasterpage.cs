@@ -86,11 +86,15 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// The event posted in _EventName is dispatched by the content page itself.
+      /// The event posted in _EventName is dispatched by the content page itself, unless the page
+      /// already handled it in its start (a transaction runs its events there).
       /// </summary>
       protected void EVT0A2( )
       {
-         (DataArea).DispatchEvents( ) ;
+         if ( context.wbHandled == 0 )
+         {
+            (DataArea).DispatchEvents( ) ;
+         }
       }
 
       /// <summary>
