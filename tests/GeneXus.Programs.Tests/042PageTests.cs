@@ -90,6 +90,22 @@ namespace GeneXus.Programs.Tests
 		}
 
 		[Fact]
+		public void AnUnknownEmployeeOrTimetableGetsThePagesAnswer()
+		{
+			using (var host = Host())
+			{
+				string url = Url(host, "INS", 1, "", 99, 1, "8.00", "12.00");
+				host.Get(url);
+				Assert.Equal("No existe 'CronogramaFun'.", Messages(host.Html));
+				url = Url(host, "INS", 1, "", 5, 7, "8.00", "12.00");
+				host.Get(url);
+				Assert.Equal("El horario no existe", Messages(host.Html));
+				host.Post(url, "EENTER.");
+				Assert.Null(Slot(host, 5, 1));
+			}
+		}
+
+		[Fact]
 		public void ASecondWorkdayOverlappingTheFirstIsRefusedOnlyForAMultipleDay()
 		{
 			using (var host = Host())
