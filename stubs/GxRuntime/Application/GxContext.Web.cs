@@ -129,7 +129,14 @@ namespace GeneXus.Application
 		{
 			GxWebState st = WebState;
 			if (st.OutputEnabled && s != null)
+			{
 				st.Html.Append(s);
+				if (st.PendingPager != null && s.Contains("</table>"))
+				{
+					st.Html.Append(st.PendingPager);
+					st.PendingPager = null;
+				}
+			}
 		}
 
 		public void WriteHtmlTextNl(string s)
@@ -408,6 +415,8 @@ namespace GeneXus.Application
 		public Dictionary<string, string> HiddenValues = new Dictionary<string, string>();
 		// How many messages of each message list were already written.
 		public Dictionary<object, int> MessagesShown = new Dictionary<object, int>();
+		// The paging buttons of the paged grid whose last row was written, for after its table's end.
+		public string PendingPager;
 
 		// Whether the HTML written so far ends with an opened table cell (a grid row's <td ...>).
 		public bool EndsWithOpenCell()

@@ -1,7 +1,8 @@
 // Stand-in for the runtime's web grid, its columns and rows: a grid is drawn as a plain HTML table (the
 // "wrapped" form). The page writes the table, its titles and each row's <tr>/<td>; a row writes each of its
 // controls where the page stands (through GxWebStd) and closes the cell and the row. Grid and column
-// properties, which only the client framework reads, are kept and given back as JSON.
+// properties, which only the client framework reads, are kept and given back as JSON. A paged grid gets its
+// paging buttons (first, previous, next, last page: submits posting <GRID>_FIRSTPAGE ...) after its table.
 using System;
 using System.Collections.Generic;
 using GeneXus.Application;
@@ -48,10 +49,23 @@ namespace GeneXus.WebControls
 		{
 		}
 
+		// The row is closed; if it is the last one, the table's end is followed by the paging buttons.
 		public void AddRow(GXWebRow row)
 		{
 			RowCount++;
 			context.WriteHtmlText("</tr>");
+			string name = (string)properties["GridName"];
+			if (PageSize > 0 && !string.IsNullOrEmpty(name))
+				((GxContext)context).WebState.PendingPager = Pager((string)properties["CmpContext"] + "E" + name.ToUpperInvariant());
+		}
+
+		static string Pager(string evt)
+		{
+			string[][] buttons = { new[] { "FIRSTPAGE", "|&lt;" }, new[] { "PREVPAGE", "&lt;" }, new[] { "NEXTPAGE", "&gt;" }, new[] { "LASTPAGE", "&gt;|" } };
+			System.Text.StringBuilder sb = new System.Text.StringBuilder("<div class=\"PagingButtons\">");
+			foreach (string[] b in buttons)
+				sb.Append("<button type=\"submit\" name=\"_EventName\" value=\"" + evt + "_" + b[0] + ".\">" + b[1] + "</button>");
+			return sb.Append("</div>").ToString();
 		}
 
 		public void ClearRows()
@@ -109,8 +123,10 @@ namespace GeneXus.WebControls
 			this.context = context;
 		}
 
+		// A new row: the previous one was not the last.
 		public static GXWebRow GetNew(IGxContext context, GXWebGrid grid)
 		{
+			((GxContext)context).WebState.PendingPager = null;
 			return new GXWebRow(context, grid);
 		}
 
