@@ -205,7 +205,7 @@ namespace GeneXus.Utils
 		}
 
 		// (combobox, id, value, _, jsonclick, _, event call, type, _, visible, enabled, ..., class [18], ...): a select of
-		// the combobox's items; a disabled one posts its value.
+		// the combobox's items; a disabled one posts its value; with an event, a button posting it follows.
 		public static void gx_combobox_ctrl1(IGxContext context, params object[] p)
 		{
 			GXCombobox cmb = (GXCombobox)p[0];
@@ -217,7 +217,12 @@ namespace GeneXus.Utils
 				+ (I(p[9]) == 0 ? " style=\"display:none\"" : "") + (enabled ? "" : " disabled") + ">");
 			for (int i = 1; i <= cmb.ItemCount; i++)
 				sb.Append("<option value=\"" + Enc(cmb.getItemValue(i)) + "\"" + (cmb.getItemValue(i).Trim() == value ? " selected" : "") + ">" + HttpUtility.HtmlEncode(cmb.getItemText(i)) + "</option>");
-			context.WriteHtmlText(sb.Append("</select>").ToString());
+			sb.Append("</select>");
+			// No script posts a changed selection: its event has a button of its own.
+			string evt = EventOf(S(p[6]));
+			if (evt.Length > 0 && enabled)
+				sb.Append("<button type=\"submit\" name=\"_EventName\" value=\"" + Enc(evt) + "\">Ok</button>");
+			context.WriteHtmlText(sb.ToString());
 		}
 
 		// (id, value, _, _, _, visible, enabled, _, columns, _, rows, _, style, class, _, _, max length, ...).
