@@ -667,7 +667,7 @@ namespace QueryViewer.Services.data.lineset {
                         AV19ColumnHeaderIndexes_Rightwards = AV10FieldInfo.gxTpr_Columnheaderindexes;
                     }
                     GXt_Sdtgxpl_RollingCursor1 = AV13RollingCursor;
-                    new QueryViewer.Services.gxpl_startrollingcursor(context).execute( AV10FieldInfo, out  GXt_Sdtgxpl_RollingCursor1) ;
+                    new QueryViewer.Services.data.gxpl_startrollingcursor(context).execute( AV10FieldInfo, out  GXt_Sdtgxpl_RollingCursor1) ;
                     AV13RollingCursor = GXt_Sdtgxpl_RollingCursor1;
                     // Positions the cursor on the first term before the loops test Endofseries and
                     // Endofgroup.
@@ -729,11 +729,11 @@ namespace QueryViewer.Services.data.lineset {
                             }
                             // Runs after each group's laps complete or the group ends, before the
                             // next group starts.
-                            new QueryViewer.Services.gxpl_calculationsafterfirstlap(context).execute(  AV10FieldInfo.gxTpr_Field, ref  AV13RollingCursor) ;
+                            new QueryViewer.Services.data.gxpl_calculationsafterfirstlap(context).execute(  AV10FieldInfo.gxTpr_Field, ref  AV13RollingCursor) ;
                         }
                         // Restarts the cursor between groups. Endofseries decides whether the
                         // outer loop goes on.
-                        new QueryViewer.Services.gxpl_restartrollingcursor(context).execute( ref  AV13RollingCursor) ;
+                        new QueryViewer.Services.data.lineset.gxpl_restartrollingcursor(context).execute( ref  AV13RollingCursor) ;
                     }
                     AV16i = (int)(AV16i+1);
                 }

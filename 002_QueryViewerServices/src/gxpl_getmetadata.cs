@@ -157,6 +157,7 @@ namespace QueryViewer.Services
       private bool AV31ReadFromDisk ;
       private bool AV32SaveToDisk ;
       private Sdtgxpl_MetadataPostInfo AV18PostInfo ;
+      private short Gx_err ;
    }
 
 }

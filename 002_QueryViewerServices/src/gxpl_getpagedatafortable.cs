@@ -158,6 +158,7 @@ namespace QueryViewer.Services
       private bool AV23ReadFromDisk ;
       private bool AV24SaveToDisk ;
       private Sdtgxpl_TablePageDataPostInfo AV14PostInfo ;
+      private short Gx_err ;
    }
 
 }

@@ -103,7 +103,7 @@ namespace QueryViewer.Services {
 			if ( ! AV23Sorted )
 			{
 				AV8Ascending = true;
-				new QueryViewer.Services.data.recordset.gxpl_bubblesort(context).execute(  AV8Ascending,  "C", ref  AV15KeyValuePairList) ;
+				new QueryViewer.Services.gxpl_bubblesort(context).execute(  AV8Ascending,  "C", ref  AV15KeyValuePairList) ;
 			}
 			AV12AxesInfoOut.Clear();
 			AV13i = 1;

@@ -144,6 +144,7 @@ namespace GeneXus.Webpanels { internal static class NamespaceMarker { } }
 namespace GeneXus.Webservice { internal static class NamespaceMarker { } }
 namespace GeneXus.Windows { internal static class NamespaceMarker { } }
 namespace GeneXus.XML { internal static class NamespaceMarker { } }
+namespace GeneXus.XML.Encoding { internal static class NamespaceMarker { } }
 namespace GeneXus.XML.Cpf { internal static class NamespaceMarker { } }
 namespace GeneXus.XML.Sdt { internal static class NamespaceMarker { } }
 namespace GeneXus.XML.XSLT { internal static class NamespaceMarker { } }
@@ -159,5 +160,6 @@ namespace GxClasses.Web { internal static class NamespaceMarker { } }
 namespace GxClasses.Web.Middleware { internal static class NamespaceMarker { } }
 namespace log4net { internal static class NamespaceMarker { } }
 namespace GxEncryptionLib { internal static class NamespaceMarker { } }
+namespace GxEncryption { internal static class NamespaceMarker { } }
 namespace GxEmail { internal static class NamespaceMarker { } }
 namespace com.genexus.distributed { internal static class NamespaceMarker { } }

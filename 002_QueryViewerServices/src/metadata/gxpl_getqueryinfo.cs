@@ -200,7 +200,7 @@ namespace QueryViewer.Services.metadata
          // Whether positions are counted across all fields (IgnoreType) or across every axis
          // together (IgnoreAxis) depends on the output type. Both flags are fetched once before
          // any field is read.
-         new QueryViewer.Services.metadata.gxpl_getsortoptions(context ).execute( AV52OutputType, out  AV53IgnoreType, out  AV54IgnoreAxis) ;
+         new QueryViewer.Services.gxpl_getsortoptions(context ).execute( AV52OutputType, out  AV53IgnoreType, out  AV54IgnoreAxis) ;
          AV12Fin2 = false;
          while ( ! ( AV12Fin2 ) )
          {
@@ -272,7 +272,7 @@ namespace QueryViewer.Services.metadata
                // built so far. A XxxTitle element is read only when its GroupByXxx flag is true,
                // so flag and title must appear in that order and the title only when the flag is
                // set.
-               if ( new QueryViewer.Services.metadata.gxpl_hasgroupingoptions(context).executeUdp( AV8Field) )
+               if ( new QueryViewer.Services.gxpl_hasgroupingoptions(context).executeUdp( AV8Field) )
                {
                   AV19XMLReader.ReadType(1, "GroupByYear");
                   AV8Field.gxTpr_Grouping.gxTpr_Groupbyyear = BooleanUtil.Val( AV19XMLReader.Value);

@@ -151,7 +151,7 @@ namespace QueryViewer.Services.metadata
          {
             AV17ErrId = -1;
             GXt_char1 = AV16ErrDsc;
-            new QueryViewer.Services.metadata.gxpl_getmessage(context ).execute( "NotAssigned", out  GXt_char1) ;
+            new QueryViewer.Services.gxpl_getmessage(context ).execute( "NotAssigned", out  GXt_char1) ;
             AV16ErrDsc = GXt_char1;
          }
          else
@@ -186,12 +186,12 @@ namespace QueryViewer.Services.metadata
             {
                AV17ErrId = -2;
                GXt_char1 = AV16ErrDsc;
-               new QueryViewer.Services.metadata.gxpl_getmessage(context ).execute( "NotFound", out  GXt_char1) ;
+               new QueryViewer.Services.gxpl_getmessage(context ).execute( "NotFound", out  GXt_char1) ;
                AV16ErrDsc = GXt_char1;
                GXt_char1 = AV16ErrDsc;
                // The object name is passed through gxpl_sanitizename before it replaces "%1" in
                // the message text.
-               new QueryViewer.Services.preferences.gxpl_sanitizename(context ).execute( AV10ObjectName, out  GXt_char1) ;
+               new QueryViewer.Services.data.recordset.gxpl_sanitizename(context ).execute( AV10ObjectName, out  GXt_char1) ;
                AV16ErrDsc = StringUtil.StringReplace( AV16ErrDsc, "%1", GXt_char1);
             }
             else

@@ -95,7 +95,7 @@ namespace QueryViewer.Services.metadata
          new QueryViewer.Services.metadata.gxpl_getnamespace(context ).execute(  AV13parm_AppNamespace, out  GXt_char1) ;
          AV8AppNamespace = GXt_char1;
          GXt_char1 = AV17OwnerObject;
-         new QueryViewer.Services.metadata.gxpl_getownerobject(context ).execute(  AV8AppNamespace, out  GXt_char1) ;
+         new QueryViewer.Services.gxpl_getownerobject(context ).execute(  AV8AppNamespace, out  GXt_char1) ;
          AV17OwnerObject = GXt_char1;
          // A non-empty namespace is used as a file-name prefix with a dot: namespace "App" reads
          // "App.QueryViewerSecurity.xml" in the private folder.

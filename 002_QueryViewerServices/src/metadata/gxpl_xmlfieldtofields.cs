@@ -33,7 +33,7 @@ namespace QueryViewer.Services.metadata
                            int aP1_Level ,
                            string aP2_NameParent ,
                            ref GeneXus.Utils.GXBaseCollection<QueryViewer.Services.metadata.Sdtgxpl_xmlField> aP3_Fields ,
-                           out QueryViewer.Services.metadata.Sdtgxpl_SDTItem aP4_SDTItem )
+                           out QueryViewer.Services.Sdtgxpl_SDTItem aP4_SDTItem )
       {
          this.AV19XMLReader = aP0_XMLReader;
          this.AV25Level = aP1_Level;
@@ -41,14 +41,14 @@ namespace QueryViewer.Services.metadata
          // Fields is passed by ref and shared down the recursion, so entries from all levels
          // accumulate in document order.
          this.AV10Fields = aP3_Fields;
-         this.AV18SDTItem = new QueryViewer.Services.metadata.Sdtgxpl_SDTItem(context) ;
+         this.AV18SDTItem = new QueryViewer.Services.Sdtgxpl_SDTItem(context) ;
          initialize();
          executePrivate();
          aP3_Fields=this.AV10Fields;
          aP4_SDTItem=this.AV18SDTItem;
       }
 
-      public QueryViewer.Services.metadata.Sdtgxpl_SDTItem executeUdp( GeneXus.XML.GXXMLReader aP0_XMLReader ,
+      public QueryViewer.Services.Sdtgxpl_SDTItem executeUdp( GeneXus.XML.GXXMLReader aP0_XMLReader ,
                                                                        int aP1_Level ,
                                                                        string aP2_NameParent ,
                                                                        ref GeneXus.Utils.GXBaseCollection<QueryViewer.Services.metadata.Sdtgxpl_xmlField> aP3_Fields )
@@ -61,7 +61,7 @@ namespace QueryViewer.Services.metadata
                                  int aP1_Level ,
                                  string aP2_NameParent ,
                                  ref GeneXus.Utils.GXBaseCollection<QueryViewer.Services.metadata.Sdtgxpl_xmlField> aP3_Fields ,
-                                 out QueryViewer.Services.metadata.Sdtgxpl_SDTItem aP4_SDTItem )
+                                 out QueryViewer.Services.Sdtgxpl_SDTItem aP4_SDTItem )
       {
          gxpl_xmlfieldtofields objgxpl_xmlfieldtofields;
          objgxpl_xmlfieldtofields = new gxpl_xmlfieldtofields();
@@ -69,7 +69,7 @@ namespace QueryViewer.Services.metadata
          objgxpl_xmlfieldtofields.AV25Level = aP1_Level;
          objgxpl_xmlfieldtofields.AV23NameParent = aP2_NameParent;
          objgxpl_xmlfieldtofields.AV10Fields = aP3_Fields;
-         objgxpl_xmlfieldtofields.AV18SDTItem = new QueryViewer.Services.metadata.Sdtgxpl_SDTItem(context) ;
+         objgxpl_xmlfieldtofields.AV18SDTItem = new QueryViewer.Services.Sdtgxpl_SDTItem(context) ;
          objgxpl_xmlfieldtofields.context.SetSubmitInitialConfig(context);
          objgxpl_xmlfieldtofields.initialize();
          System.Threading.ThreadPool.QueueUserWorkItem( GXProcedure.PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch )), objgxpl_xmlfieldtofields);
@@ -110,7 +110,7 @@ namespace QueryViewer.Services.metadata
          // Only the exact value "true" marks a collection.
          AV14IsCollection = StringUtil.StrCmp(AV19XMLReader.GetAttributeByName("collection"), "true") == 0;
          AV11Fin1 = false;
-         AV18SDTItem = new QueryViewer.Services.metadata.Sdtgxpl_SDTItem(context);
+         AV18SDTItem = new QueryViewer.Services.Sdtgxpl_SDTItem(context);
          while ( ! (AV11Fin1) )
          {
             AV16nReturn = AV19XMLReader.Read();
@@ -144,7 +144,7 @@ namespace QueryViewer.Services.metadata
                   AV18SDTItem.gxTpr_Name = AV15Name;
                   AV18SDTItem.gxTpr_Description = AV22Description;
                   AV12Fin2 = false;
-                  AV21ChildSDTStruct = new QueryViewer.Services.metadata.Sdtgxpl_SDTStruct(context);
+                  AV21ChildSDTStruct = new QueryViewer.Services.Sdtgxpl_SDTStruct(context);
                   while ( ! (AV12Fin2) )
                   {
                      AV16nReturn = AV19XMLReader.Read();
@@ -190,7 +190,7 @@ namespace QueryViewer.Services.metadata
 
       public override void initialize( )
       {
-         AV18SDTItem = new QueryViewer.Services.metadata.Sdtgxpl_SDTItem(context);
+         AV18SDTItem = new QueryViewer.Services.Sdtgxpl_SDTItem(context);
          AV15Name = "";
          AV24PrefixedName = "";
          AV22Description = "";
@@ -198,8 +198,8 @@ namespace QueryViewer.Services.metadata
          AV8DefValue = "";
          AV17Picture = "";
          AV9Field = new QueryViewer.Services.metadata.Sdtgxpl_xmlField(context);
-         AV21ChildSDTStruct = new QueryViewer.Services.metadata.Sdtgxpl_SDTStruct(context);
-         AV20ChildSDTItem = new QueryViewer.Services.metadata.Sdtgxpl_SDTItem(context);
+         AV21ChildSDTStruct = new QueryViewer.Services.Sdtgxpl_SDTStruct(context);
+         AV20ChildSDTItem = new QueryViewer.Services.Sdtgxpl_SDTItem(context);
          context.Gx_err = 0;
       }
 
@@ -216,12 +216,12 @@ namespace QueryViewer.Services.metadata
       private bool AV11Fin1 ;
       private bool AV12Fin2 ;
       private GeneXus.Utils.GXBaseCollection<QueryViewer.Services.metadata.Sdtgxpl_xmlField> aP3_Fields ;
-      private QueryViewer.Services.metadata.Sdtgxpl_SDTItem aP4_SDTItem ;
+      private QueryViewer.Services.Sdtgxpl_SDTItem aP4_SDTItem ;
       private GeneXus.XML.GXXMLReader AV19XMLReader ;
       private GeneXus.Utils.GXBaseCollection<QueryViewer.Services.metadata.Sdtgxpl_xmlField> AV10Fields ;
-      private QueryViewer.Services.metadata.Sdtgxpl_SDTItem AV18SDTItem ;
-      private QueryViewer.Services.metadata.Sdtgxpl_SDTItem AV20ChildSDTItem ;
-      private QueryViewer.Services.metadata.Sdtgxpl_SDTStruct AV21ChildSDTStruct ;
+      private QueryViewer.Services.Sdtgxpl_SDTItem AV18SDTItem ;
+      private QueryViewer.Services.Sdtgxpl_SDTItem AV20ChildSDTItem ;
+      private QueryViewer.Services.Sdtgxpl_SDTStruct AV21ChildSDTStruct ;
       private QueryViewer.Services.metadata.Sdtgxpl_xmlField AV9Field ;
    }
 

@@ -59,6 +59,7 @@ namespace GeneXus.Utils
 		public string GetString(int i) { return Convert.ToString(Item(i), CultureInfo.InvariantCulture) ?? ""; }
 		public T GetNumeric(int i) { return Item(i); }
 		public T GetDatetime(int i) { return Item(i); }
+		public T GetGeospatial(int i) { return Item(i); }
 
 		protected abstract JToken ItemToJson(T item, bool includeState);
 		protected abstract T ItemFromJson(JToken t);
@@ -243,6 +244,8 @@ namespace GeneXus.Utils
 			}
 			return base.IndexOf(item);
 		}
+
+		public int IndexOf(object item) { return item is T ? IndexOf((T)item) : 0; }
 
 		protected override JToken ItemToJson(T item, bool includeState) { return GxJson.ToToken(item, includeState); }
 		protected override T ItemFromJson(JToken t) { return (T)GxJson.Convert(t, typeof(T)); }

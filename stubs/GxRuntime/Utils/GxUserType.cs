@@ -184,7 +184,7 @@ namespace GeneXus.Utils
 				return new JValue(d == DateTime.MinValue ? "0000-00-00T00:00:00" : d.ToString("yyyy-MM-ddTHH:mm:ss", Inv));
 			}
 			if (value is JToken) return (JToken)value;
-			if (value is Guid) return new JValue(value.ToString());
+			if (value is Guid || value is Geospatial) return new JValue(value.ToString());
 			return new JValue(value);
 		}
 
@@ -257,6 +257,7 @@ namespace GeneXus.Utils
 				return StringUtil.StrToBool(System.Convert.ToString(((JValue)v).Value, Inv));
 			}
 			if (t == typeof(Guid)) { Guid g; return Guid.TryParse((string)v, out g) ? g : Guid.Empty; }
+			if (t == typeof(Geospatial)) return new Geospatial((string)v);
 			if (t.IsEnum) return Enum.ToObject(t, (int)v);
 			object raw = ((JValue)v).Value;
 			if (raw is string)

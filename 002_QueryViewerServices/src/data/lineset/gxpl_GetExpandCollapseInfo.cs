@@ -34,22 +34,22 @@ namespace QueryViewer.Services.data.lineset
       }
 
       public void execute( string aP0_DataField ,
-                           GXBaseCollection<QueryViewer.Services.data.lineset.Sdtgxpl_ExpandCollapseInfo> aP1_ExpandCollapseInfoCol ,
+                           GXBaseCollection<QueryViewer.Services.Sdtgxpl_ExpandCollapseInfo> aP1_ExpandCollapseInfoCol ,
                            out bool aP2_Found ,
-                           out QueryViewer.Services.data.lineset.Sdtgxpl_ExpandCollapseInfo aP3_ExpandCollapseInfo )
+                           out QueryViewer.Services.Sdtgxpl_ExpandCollapseInfo aP3_ExpandCollapseInfo )
       {
          this.AV8DataField = aP0_DataField;
          this.AV11ExpandCollapseInfoCol = aP1_ExpandCollapseInfoCol;
          this.AV9Found = false ;
-         this.AV10ExpandCollapseInfo = new QueryViewer.Services.data.lineset.Sdtgxpl_ExpandCollapseInfo(context) ;
+         this.AV10ExpandCollapseInfo = new QueryViewer.Services.Sdtgxpl_ExpandCollapseInfo(context) ;
          initialize();
          executePrivate();
          aP2_Found=this.AV9Found;
          aP3_ExpandCollapseInfo=this.AV10ExpandCollapseInfo;
       }
 
-      public QueryViewer.Services.data.lineset.Sdtgxpl_ExpandCollapseInfo executeUdp( string aP0_DataField ,
-                                                                                      GXBaseCollection<QueryViewer.Services.data.lineset.Sdtgxpl_ExpandCollapseInfo> aP1_ExpandCollapseInfoCol ,
+      public QueryViewer.Services.Sdtgxpl_ExpandCollapseInfo executeUdp( string aP0_DataField ,
+                                                                                      GXBaseCollection<QueryViewer.Services.Sdtgxpl_ExpandCollapseInfo> aP1_ExpandCollapseInfoCol ,
                                                                                       out bool aP2_Found )
       {
          // The out argument goes to a private field; the caller reads the entry from the return
@@ -59,16 +59,16 @@ namespace QueryViewer.Services.data.lineset
       }
 
       public void executeSubmit( string aP0_DataField ,
-                                 GXBaseCollection<QueryViewer.Services.data.lineset.Sdtgxpl_ExpandCollapseInfo> aP1_ExpandCollapseInfoCol ,
+                                 GXBaseCollection<QueryViewer.Services.Sdtgxpl_ExpandCollapseInfo> aP1_ExpandCollapseInfoCol ,
                                  out bool aP2_Found ,
-                                 out QueryViewer.Services.data.lineset.Sdtgxpl_ExpandCollapseInfo aP3_ExpandCollapseInfo )
+                                 out QueryViewer.Services.Sdtgxpl_ExpandCollapseInfo aP3_ExpandCollapseInfo )
       {
          gxpl_getexpandcollapseinfo objgxpl_getexpandcollapseinfo;
          objgxpl_getexpandcollapseinfo = new gxpl_getexpandcollapseinfo();
          objgxpl_getexpandcollapseinfo.AV8DataField = aP0_DataField;
          objgxpl_getexpandcollapseinfo.AV11ExpandCollapseInfoCol = aP1_ExpandCollapseInfoCol;
          objgxpl_getexpandcollapseinfo.AV9Found = false ;
-         objgxpl_getexpandcollapseinfo.AV10ExpandCollapseInfo = new QueryViewer.Services.data.lineset.Sdtgxpl_ExpandCollapseInfo(context) ;
+         objgxpl_getexpandcollapseinfo.AV10ExpandCollapseInfo = new QueryViewer.Services.Sdtgxpl_ExpandCollapseInfo(context) ;
          objgxpl_getexpandcollapseinfo.context.SetSubmitInitialConfig(context);
          objgxpl_getexpandcollapseinfo.initialize();
          // The out values below are read from this instance, not from the submitted one, so they
@@ -102,7 +102,7 @@ namespace QueryViewer.Services.data.lineset
             // The output variable is reassigned on every pass. When nothing matches it is left
             // holding the last item, or the fresh instance if the collection is empty, so callers
             // must check Found first.
-            AV10ExpandCollapseInfo = ((QueryViewer.Services.data.lineset.Sdtgxpl_ExpandCollapseInfo)AV11ExpandCollapseInfoCol.Item(AV14GXV1));
+            AV10ExpandCollapseInfo = ((QueryViewer.Services.Sdtgxpl_ExpandCollapseInfo)AV11ExpandCollapseInfoCol.Item(AV14GXV1));
             // Exact string comparison: the first matching entry wins and any later duplicates are
             // ignored.
             if ( StringUtil.StrCmp(AV10ExpandCollapseInfo.gxTpr_Datafield, AV8DataField) == 0 )
@@ -131,7 +131,7 @@ namespace QueryViewer.Services.data.lineset
 
       public override void initialize( )
       {
-         AV10ExpandCollapseInfo = new QueryViewer.Services.data.lineset.Sdtgxpl_ExpandCollapseInfo(context);
+         AV10ExpandCollapseInfo = new QueryViewer.Services.Sdtgxpl_ExpandCollapseInfo(context);
          context.Gx_err = 0;
       }
 
@@ -139,9 +139,9 @@ namespace QueryViewer.Services.data.lineset
       private string AV8DataField ;
       private bool AV9Found ;
       private bool aP2_Found ;
-      private QueryViewer.Services.data.lineset.Sdtgxpl_ExpandCollapseInfo aP3_ExpandCollapseInfo ;
-      private GXBaseCollection<QueryViewer.Services.data.lineset.Sdtgxpl_ExpandCollapseInfo> AV11ExpandCollapseInfoCol ;
-      private QueryViewer.Services.data.lineset.Sdtgxpl_ExpandCollapseInfo AV10ExpandCollapseInfo ;
+      private QueryViewer.Services.Sdtgxpl_ExpandCollapseInfo aP3_ExpandCollapseInfo ;
+      private GXBaseCollection<QueryViewer.Services.Sdtgxpl_ExpandCollapseInfo> AV11ExpandCollapseInfoCol ;
+      private QueryViewer.Services.Sdtgxpl_ExpandCollapseInfo AV10ExpandCollapseInfo ;
    }
 
 }

@@ -31,8 +31,8 @@ namespace QueryViewer.Services.data.lineset
          IsMain = false;
       }
 
-      public void execute( QueryViewer.Services.data.lineset.Sdtgxpl_Value aP0_Value1 ,
-                           QueryViewer.Services.data.lineset.Sdtgxpl_Value aP1_Value2 ,
+      public void execute( QueryViewer.Services.Sdtgxpl_Value aP0_Value1 ,
+                           QueryViewer.Services.Sdtgxpl_Value aP1_Value2 ,
                            out bool aP2_SameValue )
       {
          this.AV8Value1 = aP0_Value1;
@@ -43,15 +43,15 @@ namespace QueryViewer.Services.data.lineset
          aP2_SameValue=this.AV10SameValue;
       }
 
-      public bool executeUdp( QueryViewer.Services.data.lineset.Sdtgxpl_Value aP0_Value1 ,
-                              QueryViewer.Services.data.lineset.Sdtgxpl_Value aP1_Value2 )
+      public bool executeUdp( QueryViewer.Services.Sdtgxpl_Value aP0_Value1 ,
+                              QueryViewer.Services.Sdtgxpl_Value aP1_Value2 )
       {
          execute(aP0_Value1, aP1_Value2, out aP2_SameValue);
          return AV10SameValue ;
       }
 
-      public void executeSubmit( QueryViewer.Services.data.lineset.Sdtgxpl_Value aP0_Value1 ,
-                                 QueryViewer.Services.data.lineset.Sdtgxpl_Value aP1_Value2 ,
+      public void executeSubmit( QueryViewer.Services.Sdtgxpl_Value aP0_Value1 ,
+                                 QueryViewer.Services.Sdtgxpl_Value aP1_Value2 ,
                                  out bool aP2_SameValue )
       {
          gxpl_samevalue objgxpl_samevalue;
@@ -108,8 +108,8 @@ namespace QueryViewer.Services.data.lineset
 
       private bool AV10SameValue ;
       private bool aP2_SameValue ;
-      private QueryViewer.Services.data.lineset.Sdtgxpl_Value AV8Value1 ;
-      private QueryViewer.Services.data.lineset.Sdtgxpl_Value AV9Value2 ;
+      private QueryViewer.Services.Sdtgxpl_Value AV8Value1 ;
+      private QueryViewer.Services.Sdtgxpl_Value AV9Value2 ;
    }
 
 }

@@ -89,7 +89,7 @@ namespace QueryViewer.Services.data.lineset
          AV19Row = ((Sdtgxpl_Row)AV18Recordset.gxTpr_Rows.Item(AV20RowNumber));
          // Special fields are filled into the row before any value is read from it, so later
          // column lookups can see them.
-         new lineset.gxpl_fillspecialfields(context ).execute( ref  AV19Row,  AV33Fields,  AV18Recordset.gxTpr_Allfieldnames,  AV34SpecialFieldsInfo) ;
+         new QueryViewer.Services.gxpl_fillspecialfields(context ).execute( ref  AV19Row,  AV33Fields,  AV18Recordset.gxTpr_Allfieldnames,  AV34SpecialFieldsInfo) ;
          // With labels shown in rows, each group takes one column and Info.Count lines; otherwise
          // it takes Info.Count columns and one line. For example, 3 info items and labels not in
          // rows give 3 columns per group.
@@ -98,7 +98,7 @@ namespace QueryViewer.Services.data.lineset
          GXt_int1 = AV24TotGroups;
          // The group count is the column-header count divided by columns per group; e.g. 12
          // headers with 3 per group give 4 groups.
-         new lineset.gxpl_intdiv(context ).execute( (decimal)(AV18Recordset.gxTpr_Currentlineset.gxTpr_Columnheaders.Count), (decimal)(AV23TotColumnsPerGroup), out  GXt_int1) ;
+         new QueryViewer.Services.gxpl_intdiv(context ).execute( (decimal)(AV18Recordset.gxTpr_Currentlineset.gxTpr_Columnheaders.Count), (decimal)(AV23TotColumnsPerGroup), out  GXt_int1) ;
          AV24TotGroups = GXt_int1;
          AV12GroupNumber = 1;
          while ( AV12GroupNumber <= AV24TotGroups )
@@ -197,7 +197,7 @@ namespace QueryViewer.Services.data.lineset
                      AV30NewSubtotal.gxTpr_Value = NumberUtil.Val( AV27Value.gxTpr_Value, ".");
                   }
                }
-               new lineset.gxpl_addsubtotals(context ).execute( AV15InfoItem.gxTpr_Aggregation,  AV30NewSubtotal, ref  AV22Subtotal) ;
+               new QueryViewer.Services.gxpl_addsubtotals(context ).execute( AV15InfoItem.gxTpr_Aggregation,  AV30NewSubtotal, ref  AV22Subtotal) ;
                // Items used by a client-side formula publish their running subtotal under their
                // field name, so a formula later in the same group can read it.
                if ( AV15InfoItem.gxTpr_Isclientsideformulaitem )
@@ -205,7 +205,7 @@ namespace QueryViewer.Services.data.lineset
                   AV28Variable = new Sdtgxpl_Variable(context);
                   AV28Variable.gxTpr_Name = AV18Recordset.gxTpr_Allfieldnames.GetString(AV15InfoItem.gxTpr_Fieldnameindex);
                   GXt_decimal2 = 0;
-                  new lineset.gxpl_getsubtotalvalue(context ).execute( AV22Subtotal, AV15InfoItem.gxTpr_Aggregation, out  GXt_decimal2) ;
+                  new QueryViewer.Services.gxpl_getsubtotalvalue(context ).execute( AV22Subtotal, AV15InfoItem.gxTpr_Aggregation, out  GXt_decimal2) ;
                   AV28Variable.gxTpr_Value = GXt_decimal2;
                   AV29Variables.Add(AV28Variable, 0);
                }
@@ -216,7 +216,7 @@ namespace QueryViewer.Services.data.lineset
                // current variables, replacing the previous value.
                AV22Subtotal.gxTpr_Totitems = (int)(AV22Subtotal.gxTpr_Totitems+1);
                GXt_decimal2 = 0;
-               new lineset.gxpl_evaluate(context ).execute( AV15InfoItem.gxTpr_Clientsideformula, AV29Variables, out  GXt_decimal2) ;
+               new QueryViewer.Services.gxpl_evaluate(context ).execute( AV15InfoItem.gxTpr_Clientsideformula, AV29Variables, out  GXt_decimal2) ;
                AV22Subtotal.gxTpr_Value = GXt_decimal2;
             }
             AV14i = (int)(AV14i+1);

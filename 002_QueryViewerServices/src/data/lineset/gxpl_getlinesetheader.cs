@@ -135,7 +135,7 @@ namespace QueryViewer.Services.data.lineset
             AV13Header.gxTpr_Axes.Add(AV14HeaderAxis, 0);
             // Deeper axes are only meaningful under an expanded parent value; a collapsed one ends
             // the walk.
-            if ( ! new QueryViewer.Services.gxpl_isexpandedvalueadv(context).executeUdp( AV17Recordset.gxTpr_Allfieldnames.GetString(AV14HeaderAxis.gxTpr_Fieldnameindex), AV10ExpandCollapseInfoCol, AV14HeaderAxis.gxTpr_Value) )
+            if ( ! new QueryViewer.Services.data.lineset.gxpl_isexpandedvalueadv(context).executeUdp( AV17Recordset.gxTpr_Allfieldnames.GetString(AV14HeaderAxis.gxTpr_Fieldnameindex), AV10ExpandCollapseInfoCol, AV14HeaderAxis.gxTpr_Value) )
             {
                break;
             }

@@ -128,7 +128,7 @@ using System.Xml.Serialization;
 						AV11Header = ((Sdtgxpl_Header)AV14LineSet.gxTpr_Columnheaders.Item(AV8ColumnHeaderIndex));
 					}
 					GXt_decimal1 = 0;
-					new QueryViewer.Services.data.lineset.gxpl_getsubtotalvalue(context ).execute(  ((Sdtgxpl_Subtotal)AV12Line_.gxTpr_Columns.Item(AV8ColumnHeaderIndex)),  AV19Aggregation, out  GXt_decimal1) ;
+					new QueryViewer.Services.gxpl_getsubtotalvalue(context ).execute(  ((Sdtgxpl_Subtotal)AV12Line_.gxTpr_Columns.Item(AV8ColumnHeaderIndex)),  AV19Aggregation, out  GXt_decimal1) ;
 					AV15RollingCursor.gxTpr_Currentvalue = GXt_decimal1;
 					// The grouping value is the axis just before the last one of the running axis;
 					// with a single element, or too few axes on the header, an empty value is

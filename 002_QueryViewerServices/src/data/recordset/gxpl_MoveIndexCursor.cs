@@ -32,11 +32,11 @@ namespace QueryViewer.Services.data.recordset
          IsMain = false;
       }
 
-      public void execute( QueryViewer.Services.data.recordset.Sdtgxpl_Index aP0_Index ,
-                           QueryViewer.Services.data.recordset.Sdtgxpl_IndexOrder aP1_FirstOrder ,
+      public void execute( QueryViewer.Services.Sdtgxpl_Index aP0_Index ,
+                           QueryViewer.Services.Sdtgxpl_IndexOrder aP1_FirstOrder ,
                            bool aP2_FilterOverIndex ,
-                           QueryViewer.Services.data.recordset.Sdtgxpl_Filter aP3_Filter ,
-                           ref QueryViewer.Services.data.recordset.Sdtgxpl_IndexCursor aP4_Cursor ,
+                           QueryViewer.Services.Sdtgxpl_Filter aP3_Filter ,
+                           ref QueryViewer.Services.Sdtgxpl_IndexCursor aP4_Cursor ,
                            out bool aP5_EOF )
       {
          this.AV11Index = aP0_Index;
@@ -51,21 +51,21 @@ namespace QueryViewer.Services.data.recordset
          aP5_EOF=this.AV10EOF;
       }
 
-      public bool executeUdp( QueryViewer.Services.data.recordset.Sdtgxpl_Index aP0_Index ,
-                              QueryViewer.Services.data.recordset.Sdtgxpl_IndexOrder aP1_FirstOrder ,
+      public bool executeUdp( QueryViewer.Services.Sdtgxpl_Index aP0_Index ,
+                              QueryViewer.Services.Sdtgxpl_IndexOrder aP1_FirstOrder ,
                               bool aP2_FilterOverIndex ,
-                              QueryViewer.Services.data.recordset.Sdtgxpl_Filter aP3_Filter ,
-                              ref QueryViewer.Services.data.recordset.Sdtgxpl_IndexCursor aP4_Cursor )
+                              QueryViewer.Services.Sdtgxpl_Filter aP3_Filter ,
+                              ref QueryViewer.Services.Sdtgxpl_IndexCursor aP4_Cursor )
       {
          execute(aP0_Index, aP1_FirstOrder, aP2_FilterOverIndex, aP3_Filter, ref aP4_Cursor, out aP5_EOF);
          return AV10EOF ;
       }
 
-      public void executeSubmit( QueryViewer.Services.data.recordset.Sdtgxpl_Index aP0_Index ,
-                                 QueryViewer.Services.data.recordset.Sdtgxpl_IndexOrder aP1_FirstOrder ,
+      public void executeSubmit( QueryViewer.Services.Sdtgxpl_Index aP0_Index ,
+                                 QueryViewer.Services.Sdtgxpl_IndexOrder aP1_FirstOrder ,
                                  bool aP2_FilterOverIndex ,
-                                 QueryViewer.Services.data.recordset.Sdtgxpl_Filter aP3_Filter ,
-                                 ref QueryViewer.Services.data.recordset.Sdtgxpl_IndexCursor aP4_Cursor ,
+                                 QueryViewer.Services.Sdtgxpl_Filter aP3_Filter ,
+                                 ref QueryViewer.Services.Sdtgxpl_IndexCursor aP4_Cursor ,
                                  out bool aP5_EOF )
       {
          gxpl_moveindexcursor objgxpl_moveindexcursor;
@@ -110,7 +110,7 @@ namespace QueryViewer.Services.data.recordset
          }
          else
          {
-            AV8CurrentValueRowNumbers = ((QueryViewer.Services.data.recordset.Sdtgxpl_Index_IndexEntry)AV11Index.gxTpr_Notnullvalues.Item(AV9Cursor.gxTpr_Indexentryindex)).gxTpr_Rownumbers;
+            AV8CurrentValueRowNumbers = ((QueryViewer.Services.Sdtgxpl_Index_IndexEntry)AV11Index.gxTpr_Notnullvalues.Item(AV9Cursor.gxTpr_Indexentryindex)).gxTpr_Rownumbers;
          }
          if ( StringUtil.StrCmp(AV21FirstOrder.gxTpr_Type, "Ascending") == 0 )
          {
@@ -164,7 +164,7 @@ namespace QueryViewer.Services.data.recordset
                      AV9Cursor.gxTpr_Indexentryindex = (int)(AV9Cursor.gxTpr_Indexentryindex-1);
                      // Moving backwards starts at the last row of the entry being entered. For the
                      // null entry that is the count of null rows.
-                     AV9Cursor.gxTpr_Rownumberindex = (int)(AV9Cursor.gxTpr_Indexentryindex==0 ? AV11Index.gxTpr_Nullvaluerownumbers.Count : ((QueryViewer.Services.data.recordset.Sdtgxpl_Index_IndexEntry)AV11Index.gxTpr_Notnullvalues.Item(AV9Cursor.gxTpr_Indexentryindex)).gxTpr_Rownumbers.Count);
+                     AV9Cursor.gxTpr_Rownumberindex = (int)(AV9Cursor.gxTpr_Indexentryindex==0 ? AV11Index.gxTpr_Nullvaluerownumbers.Count : ((QueryViewer.Services.Sdtgxpl_Index_IndexEntry)AV11Index.gxTpr_Notnullvalues.Item(AV9Cursor.gxTpr_Indexentryindex)).gxTpr_Rownumbers.Count);
                      AV19EntryIndexChanged = true;
                      GXt_boolean1 = AV15IsValidIndexEntry;
                      new gxpl_checkvalidindexentry(context ).execute(  AV11Index,  AV9Cursor.gxTpr_Indexentryindex,  AV18FilterOverIndex,  AV14Filter, out  GXt_boolean1) ;
@@ -189,12 +189,12 @@ namespace QueryViewer.Services.data.recordset
                }
                else
                {
-                  AV8CurrentValueRowNumbers = ((QueryViewer.Services.data.recordset.Sdtgxpl_Index_IndexEntry)AV11Index.gxTpr_Notnullvalues.Item(AV9Cursor.gxTpr_Indexentryindex)).gxTpr_Rownumbers;
+                  AV8CurrentValueRowNumbers = ((QueryViewer.Services.Sdtgxpl_Index_IndexEntry)AV11Index.gxTpr_Notnullvalues.Item(AV9Cursor.gxTpr_Indexentryindex)).gxTpr_Rownumbers;
                }
             }
             // The current row value is set only when not at EOF, so at EOF it keeps its previous
             // value.
-            AV9Cursor.gxTpr_Currentrowvalue = (decimal)(AV8CurrentValueRowNumbers.GetNumeric(AV9Cursor.gxTpr_Rownumberindex));
+            AV9Cursor.gxTpr_Currentrowvalue = (int)(AV8CurrentValueRowNumbers.GetNumeric(AV9Cursor.gxTpr_Rownumberindex));
          }
          cleanup();
       }
@@ -226,12 +226,12 @@ namespace QueryViewer.Services.data.recordset
       private bool AV15IsValidIndexEntry ;
       private bool GXt_boolean1 ;
       private GxSimpleCollection<int> AV8CurrentValueRowNumbers ;
-      private QueryViewer.Services.data.recordset.Sdtgxpl_IndexCursor aP4_Cursor ;
+      private QueryViewer.Services.Sdtgxpl_IndexCursor aP4_Cursor ;
       private bool aP5_EOF ;
-      private QueryViewer.Services.data.recordset.Sdtgxpl_IndexCursor AV9Cursor ;
-      private QueryViewer.Services.data.recordset.Sdtgxpl_Filter AV14Filter ;
-      private QueryViewer.Services.data.recordset.Sdtgxpl_IndexOrder AV21FirstOrder ;
-      private QueryViewer.Services.data.recordset.Sdtgxpl_Index AV11Index ;
+      private QueryViewer.Services.Sdtgxpl_IndexCursor AV9Cursor ;
+      private QueryViewer.Services.Sdtgxpl_Filter AV14Filter ;
+      private QueryViewer.Services.Sdtgxpl_IndexOrder AV21FirstOrder ;
+      private QueryViewer.Services.Sdtgxpl_Index AV11Index ;
    }
 
 }

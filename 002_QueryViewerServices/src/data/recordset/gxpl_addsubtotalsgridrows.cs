@@ -95,7 +95,7 @@ namespace QueryViewer.Services.data.recordset
 				// type.
 				if ( ! ( StringUtil.StrCmp(AV8Aggregation, "Average") == 0 ) && ! AV19IsClientSideFormula )
 				{
-					new QueryViewer.Services.data.recordset.gxpl_addsubtotals(context ).execute(  AV8Aggregation,  AV16SubtotalToDelete, ref  AV17SubtotalToKeep) ;
+					new QueryViewer.Services.gxpl_addsubtotals(context ).execute(  AV8Aggregation,  AV16SubtotalToDelete, ref  AV17SubtotalToKeep) ;
 				}
 				AV10i = (int)(((int)(AV10i))+1);
 			}

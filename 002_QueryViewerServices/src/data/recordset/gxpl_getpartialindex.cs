@@ -5,6 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Messages;
 using GeneXus.Metadata;
 using GeneXus.Reorg;
+using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Search;
 using GeneXus.Services;

@@ -107,10 +107,10 @@ namespace QueryViewer.Services.data.recordset
       {
          // The DBMS and the DB2 iSeries date datatype are read first because parameter
          // substitution depends on them.
-         new QueryViewer.Services.data.gxpl_getdatastoreproperties(context ).execute( AV13QueryInfo, out  AV28DBMS, out  AV27DB2iSeriesDateDatatype) ;
+         new QueryViewer.Services.data.recordset.gxpl_getdatastoreproperties(context ).execute( AV13QueryInfo, out  AV28DBMS, out  AV27DB2iSeriesDateDatatype) ;
          // Runtime parameters are merged into the SQL text and bind list; a non-empty ErrDsc here
          // stops the query from running.
-         new QueryViewer.Services.data.gxpl_sustituteselectparameters(context ).execute( AV13QueryInfo, AV28DBMS, AV27DB2iSeriesDateDatatype, AV15RuntimeParameters, out  AV17SQLSentence, out  AV24BindParameters, out  AV22ErrDsc) ;
+         new QueryViewer.Services.data.recordset.gxpl_sustituteselectparameters(context ).execute( AV13QueryInfo, AV28DBMS, AV27DB2iSeriesDateDatatype, AV15RuntimeParameters, out  AV17SQLSentence, out  AV24BindParameters, out  AV22ErrDsc) ;
          if ( StringUtil.StrCmp(AV22ErrDsc, "") == 0 )
          {
             // Each field's GeneXus type is collected in field order, so the types line up with the

@@ -120,7 +120,7 @@ namespace QueryViewer.Services.data.recordset {
 					AV18Ascending = true;
 					// The sort uses character comparison, which relies on the zero padding of the
 					// keys.
-					new QueryViewer.Services.data.recordset.gxpl_bubblesort(context).execute(  AV18Ascending,  "C", ref  AV12KeyValuePairList) ;
+					new QueryViewer.Services.gxpl_bubblesort(context).execute(  AV18Ascending,  "C", ref  AV12KeyValuePairList) ;
 				}
 				AV21ProcessedBindParameters.Clear();
 				AV19i = 1;

@@ -121,7 +121,7 @@ namespace QueryViewer.Services.data.recordset
 						AV12Value.gxTpr_Isnull = true;
 					}
 					GXt_int1 = AV13FieldIndex;
-					new QueryViewer.Services.data.recordset.gxpl_getfieldindex(context ).execute(  AV9Fields,  AV14NamePrefix+AV10SDTItem.gxTpr_Name, out  GXt_int1) ;
+					new QueryViewer.Services.gxpl_getfieldindex(context ).execute(  AV9Fields,  AV14NamePrefix+AV10SDTItem.gxTpr_Name, out  GXt_int1) ;
 					AV13FieldIndex = GXt_int1;
 					// Columns must sit at their field's position. When the list length is not
 					// index minus 1, the fill-with-nulls step is run to that length first, so the

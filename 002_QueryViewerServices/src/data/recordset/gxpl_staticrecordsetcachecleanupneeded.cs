@@ -146,6 +146,7 @@ namespace QueryViewer.Services.data.recordset
       private DateTime AV9Now ;
       private bool AV8CleanUpNeeded ;
       private bool aP1_CleanUpNeeded ;
+      private short Gx_err ;
    }
 
 }

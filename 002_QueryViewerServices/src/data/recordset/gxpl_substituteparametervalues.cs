@@ -347,6 +347,7 @@ namespace QueryViewer.Services.data.recordset
       private GXBaseCollection<Sdtgxpl_Parameter> AV15ParametersOut ;
       private Sdtgxpl_Parameter AV18RuntimePar ;
       private Sdtgxpl_Parameter AV13Parameter ;
+      private short Gx_err ;
    }
 
 }
