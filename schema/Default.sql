@@ -40,6 +40,8 @@ CREATE TABLE FunAtrVa (
 	FunAL SMALLINT NOT NULL,
 	FunAId SMALLINT NOT NULL,
 	FunAValor NCHAR(200) COLLATE NOCASE,
+	FunAValF DATE,
+	FunAValN NUMERIC(18,5),
 	PRIMARY KEY (FunId, FunAL, FunAId)
 );
 
@@ -372,4 +374,42 @@ CREATE TABLE IF NOT EXISTS HisLiqui (
 CREATE TABLE IF NOT EXISTS TiposLiq (
 	TLId NCHAR(1) NOT NULL PRIMARY KEY COLLATE NOCASE,
 	TLDesc NCHAR(30) COLLATE NOCASE
+);
+
+-- Leave types: TLicTipo "LA" is the annual leave; TLicPermFu / TLicPermSu what the employee / the
+-- supervisor may do with the type ("M" add, change and delete); TLicReqAce "S" when its leaves need
+-- acceptance; TLicCantMa its most days; TLicCantDi whether its pending days are counted.
+CREATE TABLE IF NOT EXISTS TiposLic (
+	TLicId NCHAR(5) NOT NULL PRIMARY KEY COLLATE NOCASE,
+	TLicDes NCHAR(30) COLLATE NOCASE,
+	TLicTipo NCHAR(2) COLLATE NOCASE,
+	TLicAbrevi NCHAR(3) COLLATE NOCASE,
+	TLicPermFu NCHAR(1) COLLATE NOCASE,
+	TLicPermSu NCHAR(1) COLLATE NOCASE,
+	TLicReqAce NCHAR(1) COLLATE NOCASE,
+	TLicCantMa SMALLINT,
+	TLicCantDi BIT
+);
+
+-- Leave plans: an employee's leaves (PLiCorrel numbers them), each of a type, with its days and dates,
+-- state (N none, SO requested, CO confirmed, LI settled, SU suspended), acceptance (S/N), the
+-- employee's and the supervisor's remarks, the year it counts for (PLiAnioGoz), days set by hand
+-- (PLiCantDia, 0 none) and when it was requested (PLiFecModi).
+CREATE TABLE IF NOT EXISTS PlanLice (
+	FunId INTEGER NOT NULL,
+	FunAL SMALLINT NOT NULL,
+	PLiCorrel NUMERIC(10,0) NOT NULL,
+	TLicId NCHAR(5) COLLATE NOCASE,
+	PLiDias INTEGER,
+	PLiFecInic DATE,
+	PLiFecFin DATE,
+	PLiFecRein DATE,
+	PLiEstado NCHAR(2) COLLATE NOCASE,
+	PLiAceptad NCHAR(1) COLLATE NOCASE,
+	PLiObsFun NVARCHAR(200) COLLATE NOCASE,
+	PLiObsSupe NVARCHAR(200) COLLATE NOCASE,
+	PLiAnioGoz SMALLINT,
+	PLiCantDia SMALLINT,
+	PLiFecModi DATETIME,
+	PRIMARY KEY (FunId, FunAL, PLiCorrel)
 );
