@@ -11,3 +11,4 @@ namespace QueryViewer.Services.Common { }
 namespace QueryViewer.Services.Data { }
 namespace QueryViewer.Services.data.recordset { }
 namespace QueryViewer.Services.metadata { }
+namespace Model { }

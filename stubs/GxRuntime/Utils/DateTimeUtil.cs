@@ -41,7 +41,7 @@ namespace GeneXus.Utils
 		public static int Second(DateTime d) { return d.Second; }
 		public static int MilliSecond(DateTime d) { return d.Millisecond; }
 		// 1 = Sunday .. 7 = Saturday; 0 for the empty date.
-		public static int Dow(DateTime d) { return IsEmpty(d) ? 0 : (int)d.DayOfWeek + 1; }
+		public static short Dow(DateTime d) { return (short)(IsEmpty(d) ? 0 : (int)d.DayOfWeek + 1); }
 		public static string CDow(DateTime d, string lang)
 		{
 			if (IsEmpty(d)) return "";
