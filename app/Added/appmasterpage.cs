@@ -86,11 +86,12 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// The event posted in _EventName is dispatched by the content page itself.
+      /// The event posted in _EventName is dispatched by the content page itself; what it draws
+      /// before the whole page is drawn is dropped (DispatchPostedEvents).
       /// </summary>
       protected void EVT0A2( )
       {
-         (DataArea).DispatchEvents( ) ;
+         (DataArea).DispatchPostedEvents( ) ;
       }
 
       /// <summary>

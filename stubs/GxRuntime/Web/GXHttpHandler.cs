@@ -369,6 +369,22 @@ namespace GeneXus.Http
 	{
 		public GXMasterPage MasterPageObj;
 
+		// The events of a form post. What they draw (a grid an event refreshes, which the runtime sends to
+		// an AJAX client) is dropped: the page is drawn whole after them, its layout (wbLoad) anew.
+		public void DispatchPostedEvents()
+		{
+			GxWebState st = ((GxContext)context).WebState;
+			int drawn = st.Html.Length;
+			DispatchEvents();
+			if (st.Html.Length > drawn)
+			{
+				st.Html.Length = drawn;
+				System.Reflection.FieldInfo wbLoad = GetType().GetField("wbLoad", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+				if (wbLoad != null)
+					wbLoad.SetValue(this, false);
+			}
+		}
+
 		public virtual short ExecuteStartEvent()
 		{
 			return 0;
