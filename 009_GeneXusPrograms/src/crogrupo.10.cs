@@ -1,7 +1,4 @@
 using GeneXus;
-using Artech.Architecture.Common.Objects;
-using Artech.Architecture.Common.Entities;
-using Artech.Architecture.Common.Collections;
 using System.Xml.Serialization;
 using System;
 using GeneXus.Data;
