@@ -13,3 +13,6 @@ namespace QueryViewer.Services.Common { }
 namespace QueryViewer.Services.Data { }
 namespace QueryViewer.Services.data.recordset { }
 namespace QueryViewer.Services.metadata { }
+// Libraries named in using directives of 025 (no type of theirs is used; no package serves them).
+namespace ExifLib { }
+namespace Jayrock.Json { }

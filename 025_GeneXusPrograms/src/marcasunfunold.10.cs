@@ -128,7 +128,6 @@ namespace GeneXus.Programs {
       private short[] H000U2_A1108FunSModMar ;
       private bool[] H000U2_n1108FunSModMar ;
       private GXWebForm Form ;
-      private bool bGXsfl_53_Refreshing=false ;
       /// <summary>
       /// Entry point for the page's start event. It runs the 'DoInicio' routine and stops if that
       /// routine asked to return early.

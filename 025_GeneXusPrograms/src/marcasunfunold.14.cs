@@ -10,6 +10,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
 using GeneXus.Http.Server;
+using GeneXus.Http;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

@@ -7,6 +7,7 @@ using GeneXus.WebControls;
 using System.Web.SessionState;
 using GeneXus.Security;
 using GeneXus.Web.Security;
+using GeneXus.Http;
 namespace GeneXus.Programs {
    public partial class marcasunfunold : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
