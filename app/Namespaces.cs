@@ -14,3 +14,6 @@ namespace QueryViewer.Services.Data { }
 namespace QueryViewer.Services.data.recordset { }
 namespace QueryViewer.Services.metadata { }
 namespace Model { }
+// Libraries named in using directives of 025 (no type of theirs is used; no package serves them).
+namespace ExifLib { }
+namespace Jayrock.Json { }
