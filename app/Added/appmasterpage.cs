@@ -87,13 +87,14 @@ namespace GeneXus.Programs
 
       /// <summary>
       /// The event posted in _EventName is dispatched by the content page itself, unless the page
-      /// already handled it in its start (a transaction runs its events there).
+      /// already handled it in its start (a transaction runs its events there); what it draws
+      /// before the whole page is drawn is dropped (DispatchPostedEvents).
       /// </summary>
       protected void EVT0A2( )
       {
          if ( context.wbHandled == 0 )
          {
-            (DataArea).DispatchEvents( ) ;
+            (DataArea).DispatchPostedEvents( ) ;
          }
       }
 
