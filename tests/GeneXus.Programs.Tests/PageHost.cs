@@ -97,6 +97,13 @@ namespace GeneXus.Programs.Tests
 			return Request("POST", url, string.Join("&", fields.Select(f => HttpUtility.UrlEncode(f.Key) + "=" + HttpUtility.UrlEncode(f.Value))));
 		}
 
+		/// Post to the last page's form action (its own URL), as its submit buttons do.
+		public string Submit(string evt, IDictionary<string, string> values = null)
+		{
+			string action = WebUtility.HtmlDecode(Regex.Match(Html, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value);
+			return Post(action.StartsWith("/") ? action : "/" + action, evt, values);
+		}
+
 		public static List<KeyValuePair<string, string>> FormFields(string html)
 		{
 			var fields = new List<KeyValuePair<string, string>>();
