@@ -1,4 +1,6 @@
 // The project's own module namespaces that the generated code names in its using directives.
+namespace com.elsanor.empleados { }
+namespace com.elsanor.empleados.commonMethods { }
 namespace GeneXus.Programs.Genexusserver { }
 namespace GeneXus.Programs.eventos { }
 namespace GeneXus.Programs.genexuscryptography { }
@@ -11,3 +13,7 @@ namespace QueryViewer.Services.Common { }
 namespace QueryViewer.Services.Data { }
 namespace QueryViewer.Services.data.recordset { }
 namespace QueryViewer.Services.metadata { }
+namespace Model { }
+// Libraries named in using directives of 025 (no type of theirs is used; no package serves them).
+namespace ExifLib { }
+namespace Jayrock.Json { }
