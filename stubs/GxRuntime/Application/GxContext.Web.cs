@@ -260,6 +260,7 @@ namespace GeneXus.Application
 			if (http != null)
 				ReturnUrls(http).Add(http.Request.RawUrl);
 			wjLoc = url;
+			WebState.PopUpOpened = true;
 		}
 
 		public void PopUp(string url)
@@ -403,6 +404,8 @@ namespace GeneXus.Application
 		public bool JsOutputEnabled = true;
 		public bool Wrapped;
 		public string wjLoc = "";
+		// A popup was opened: the browser goes there, and the opener's own navigation waits for its return.
+		public bool PopUpOpened;
 		public short wjLocDisableFrm;
 		public short nUserReturn;
 		public short wbHandled;

@@ -250,7 +250,8 @@ namespace GeneXus.Http
 
 		protected void CallWebObject(string url)
 		{
-			context.wjLoc = url;
+			if (!((GxContext)context).WebState.PopUpOpened)
+				context.wjLoc = url;
 		}
 
 		protected string UrlEncode(string s)
