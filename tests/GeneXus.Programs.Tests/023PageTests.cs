@@ -136,8 +136,12 @@ namespace GeneXus.Programs.Tests
 				Assert.Equal(host.EncryptedUrl("tcronogramas.aspx", "UPD", "20240305", "1", "", "10", "", "6", "9.00", "13.00", "0.00", "0.00", "0.00", "", "UPD", "0").Substring(1), host.Location);
 				host.Get(url);
 				host.Post(url, "E'MODIFICARCRONO'.0002");
-				Assert.StartsWith("tcronogramas.aspx?", host.Location);
 				Assert.Equal(host.EncryptedUrl("tcronogramas.aspx", "INS", "20240305", "1", "", "11", "", "5", "8.00", "12.00", "0.00", "0.00", "0.00", "", "", "0").Substring(1), host.Location);
+				// With several workdays a day (MARCAS/MULTJOR), a new one is the day's next.
+				host.Db.Exec("INSERT INTO Parametr (ParTabla, ParParamet, ParIndice, ParValorNu) VALUES ('MARCAS', 'MULTJOR', 0, 1)");
+				host.Get(url);
+				host.Post(url, "E'AGREGAJORNADA'.0001");
+				Assert.Equal(host.EncryptedUrl("tcronogramas.aspx", "INS", "20240305", "2", "", "10", "", "0", "0", "0", "0", "0", "0", "", "", "1").Substring(1), host.Location);
 				host.Get(url);
 				host.Post(url, "E'ELIJORNADA'.0001");
 				Assert.Equal(host.EncryptedUrl("confirmelijornada.aspx", "20240305", "10", "1").Substring(1), host.Location);
