@@ -248,9 +248,11 @@ namespace GeneXus.Http
 			return (GXWebComponent)Activator.CreateInstance(t, constructorArgs);
 		}
 
+		// A popup the same event opened (a plain navigation here) is gone to first; it returns to its opener.
 		protected void CallWebObject(string url)
 		{
-			context.wjLoc = url;
+			if (!context.WillRedirect())
+				context.wjLoc = url;
 		}
 
 		protected string UrlEncode(string s)
