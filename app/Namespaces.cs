@@ -17,3 +17,5 @@ namespace Model { }
 // Libraries named in using directives of 025 (no type of theirs is used; no package serves them).
 namespace ExifLib { }
 namespace Jayrock.Json { }
+// Named in a using directive of 027 planlicencia (no type of it is used).
+namespace macropkg { }

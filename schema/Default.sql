@@ -24,7 +24,9 @@ CREATE TABLE Funciona (
 	FunOrdPMov SMALLINT,
 	FunApe1 NCHAR(20) COLLATE NOCASE,
 	FunNom1 NCHAR(20) COLLATE NOCASE,
-	FunSModMar SMALLINT
+	FunSModMar SMALLINT,
+	FunApe2 NCHAR(20) COLLATE NOCASE,
+	FunNom2 NCHAR(20) COLLATE NOCASE
 );
 
 -- Password history of an employee.
@@ -291,11 +293,19 @@ CREATE TABLE HorMarcas (
 );
 
 -- An employee's positions (alta FunAL), with their twelve amounts FunImp1..12; the open one has no
--- FunFecBaja.
+-- FunFecBaja. FunFecIngr its start, CalFerId its holiday calendar, DiLId its day scale, FunHrsDiar its
+-- hours a day, FunMenJor monthly (M) or daily (J) pay, FunDiasTra its working days a month (0: the
+-- parameter DTrabajo of its pay).
 CREATE TABLE IF NOT EXISTS CargosFu (
 	FunId INTEGER NOT NULL,
 	FunAL SMALLINT NOT NULL,
 	FunFecReco DATE,
+	FunFecIngr DATE,
+	CalFerId NVARCHAR(1) COLLATE NOCASE,
+	DiLId SMALLINT,
+	FunHrsDiar NUMERIC(5,2),
+	FunMenJor NCHAR(1) COLLATE NOCASE,
+	FunDiasTra SMALLINT,
 	FunPTCobra NCHAR(3) COLLATE NOCASE,
 	FunImp1 NUMERIC(12,2), FunImp2 NUMERIC(12,2), FunImp3 NUMERIC(12,2), FunImp4 NUMERIC(12,2),
 	FunImp5 NUMERIC(12,2), FunImp6 NUMERIC(12,2), FunImp7 NUMERIC(12,2), FunImp8 NUMERIC(12,2),
@@ -310,7 +320,12 @@ CREATE TABLE IF NOT EXISTS Concept (
 	ConDesc NCHAR(24) COLLATE NOCASE
 );
 
--- Holiday calendars: one row per calendar and holiday date (pesferiado).
+-- Holiday calendars (CalFer) and their holidays: one row per calendar and holiday date (pesferiado).
+CREATE TABLE IF NOT EXISTS CalFer (
+	CalFerId NVARCHAR(1) NOT NULL PRIMARY KEY COLLATE NOCASE,
+	CalFerDsc NCHAR(30) COLLATE NOCASE
+);
+
 CREATE TABLE IF NOT EXISTS CalFer1 (
 	CalFerId NVARCHAR(1) NOT NULL COLLATE NOCASE,
 	CalFerFch DATE NOT NULL,

@@ -218,9 +218,9 @@ namespace GeneXus.Utils
 			for (int i = 1; i <= cmb.ItemCount; i++)
 				sb.Append("<option value=\"" + Enc(cmb.getItemValue(i)) + "\"" + (cmb.getItemValue(i).Trim() == value ? " selected" : "") + ">" + HttpUtility.HtmlEncode(cmb.getItemText(i)) + "</option>");
 			sb.Append("</select>");
-			// No script posts a changed selection: its event has a button of its own.
+			// No script posts a changed selection: its event has a button of its own (hidden with the combo box).
 			string evt = EventOf(S(p[6]));
-			if (evt.Length > 0 && enabled)
+			if (evt.Length > 0 && enabled && I(p[9]) != 0)
 				sb.Append("<button type=\"submit\" name=\"_EventName\" value=\"" + Enc(evt) + "\">Ok</button>");
 			context.WriteHtmlText(sb.ToString());
 		}
