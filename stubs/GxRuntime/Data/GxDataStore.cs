@@ -105,8 +105,10 @@ namespace GeneXus.Data.ADO
 			BeforeConnect();
 			Match m = Regex.Match(Connection.Data ?? "", @"(?:^|;)\s*Database\s*=\s*([^;]*)", I);
 			database = m.Success ? m.Groups[1].Value.Trim() : "";
+			// No database named (a session with no company): the login's default database, as SQL
+			// Server would take it: env GX_COMPANY, else appSettings "DefaultDatabase", else the store's id.
 			if (database.Length == 0)
-				database = Id;
+				database = Environment.GetEnvironmentVariable("GX_COMPANY") ?? ConfigurationManager.AppSettings["DefaultDatabase"] ?? Id;
 			SqliteConnectionStringBuilder cs = new SqliteConnectionStringBuilder();
 			cs.DataSource = DatabaseFile(database);
 			cs.FailIfMissing = true;
