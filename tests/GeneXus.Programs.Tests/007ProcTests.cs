@@ -134,6 +134,22 @@ namespace GeneXus.Programs.Tests
 			}
 		}
 
+		[Fact]
+		public void Pgetvalatradicional_TakesTheEmploymentsValue_ElseTheEmployees()
+		{
+			using (var db = new ProcDb("DEMO"))
+			{
+				db.Exec("INSERT INTO FunAtrVa (FunId, FunAL, FunAId, FunAValor, FunAValN) VALUES (7, 0, 3, 'NORTE', 0), (7, 2, 3, 'SUR', 4.5), (8, 0, 3, 'NORTE', 0)");
+				DateTime f; decimal n; string v;
+				new pgetvalatradicional(db.Context).execute(7, 2, 3, out f, out n, out v);
+				Assert.Equal("SUR|4.5", v + "|" + n);
+				new pgetvalatradicional(db.Context).execute(8, 1, 3, out f, out n, out v);
+				Assert.Equal("NORTE", v);
+				new pgetvalatradicional(db.Context).execute(8, 1, 4, out f, out n, out v);
+				Assert.Equal("", v);
+			}
+		}
+
 		// The workbook the export wrote last in the temp folder, read back through the runtime's Excel document.
 		static ExcelDocumentI Written(ProcDb db, string prefix)
 		{
