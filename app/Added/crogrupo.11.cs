@@ -278,7 +278,7 @@ namespace GeneXus.Programs {
       {
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
          {
-            if ( ! context.WillRedirect( ) && ( context.nUserReturn != 1 ) && ! wbErr )
+            if ( ! context.WillRedirect( ) && ( context.nUserReturn != 1 ) && ! wbErr && ( GxWebError == 0 ) )
             {
                /* Read Web page. */
                sEvt = cgiGet( "_EventName");
