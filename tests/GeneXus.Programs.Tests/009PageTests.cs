@@ -60,7 +60,7 @@ namespace GeneXus.Programs.Tests
 		}
 
 		[Fact]
-		public void AGroupNotSupervisedOrUnknownShowsNoDays()
+		public void AGroupNotSupervisedOrUnknownOrAnEmptyRangeShowsNoDays()
 		{
 			using (var host = Host("G2"))
 			{
@@ -71,6 +71,10 @@ namespace GeneXus.Programs.Tests
 				host.Get(Url(host, "G9"));
 				Assert.Contains("Turno no existe", host.Html);
 				Assert.DoesNotContain("vCROFECHASTR_0001", host.Html);
+				host.Get(host.EncryptedUrl("crogrupo.aspx", "20240508", "20240506", "G2", "UPD"));
+				Assert.Equal(200, host.Status);
+				Assert.DoesNotContain("vCROFECHASTR_0001", host.Html);
+				Assert.Equal(2L, host.Db.Scalar("SELECT COUNT(*) FROM Cronogra"));
 			}
 		}
 
