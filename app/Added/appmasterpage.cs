@@ -86,12 +86,16 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// The event posted in _EventName is dispatched by the content page itself; what it draws
+      /// The event posted in _EventName is dispatched by the content page itself, unless the page
+      /// already handled it in its start (a transaction runs its events there); what it draws
       /// before the whole page is drawn is dropped (DispatchPostedEvents).
       /// </summary>
       protected void EVT0A2( )
       {
-         (DataArea).DispatchPostedEvents( ) ;
+         if ( context.wbHandled == 0 )
+         {
+            (DataArea).DispatchPostedEvents( ) ;
+         }
       }
 
       /// <summary>

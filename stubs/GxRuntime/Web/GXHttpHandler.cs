@@ -251,7 +251,7 @@ namespace GeneXus.Http
 		// A popup the same event opened (a plain navigation here) is gone to first; it returns to its opener.
 		protected void CallWebObject(string url)
 		{
-			if (!context.WillRedirect())
+			if (!((GxContext)context).WebState.PopUpOpened)
 				context.wjLoc = url;
 		}
 
