@@ -5,7 +5,7 @@ using Xunit;
 
 namespace GeneXus.Programs.Tests
 {
-	/// Part 024 (procedures; the panel marcasunfun is not built): the supervision check, deleting
+	/// Part 024, its procedures (the page marcasunfun: 024PageTests): the supervision check, deleting
 	/// punches after the closing date, the concept description, the date parameter and rounding.
 	[Collection("db")]
 	public class Part024Tests
