@@ -207,7 +207,7 @@ namespace GeneXus.Programs {
       private int subGrdmarcas_Selectedindex ;
       private int subGrdmarcas_Selectioncolor ;
       private int subGrdmarcas_Titlebackcolor ;
-      private int AV72MarDiaNum ;
+      private short AV72MarDiaNum ;
       private long GRDMARCAS_nFirstRecordOnPage ;
       private decimal AV127MarHsDPT ;
       private decimal AV128MarHsHDE ;
