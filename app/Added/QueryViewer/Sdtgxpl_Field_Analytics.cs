@@ -100,13 +100,15 @@ namespace QueryViewer.Services
 			return true;
 		}
 
+		// The values shown as they are, as gxpl_makefield's callers pass them for a field without
+		// analytics (the query catalogue reads Analytics for data fields only).
 		public void initialize()
 		{
-			gxTv_Sdtgxpl_Field_Analytics_Showvaluesas = "";
-			gxTv_Sdtgxpl_Field_Analytics_Rollingaveragetype = "";
+			gxTv_Sdtgxpl_Field_Analytics_Showvaluesas = "NoCalculation";
+			gxTv_Sdtgxpl_Field_Analytics_Rollingaveragetype = "Simple";
 			gxTv_Sdtgxpl_Field_Analytics_Rollingaverageterms = 0;
-			gxTv_Sdtgxpl_Field_Analytics_Differencefrom = "";
-			gxTv_Sdtgxpl_Field_Analytics_Showaspercentage = "";
+			gxTv_Sdtgxpl_Field_Analytics_Differencefrom = "FirstValue";
+			gxTv_Sdtgxpl_Field_Analytics_Showaspercentage = "No";
 			return  ;
 		}
 

@@ -245,7 +245,8 @@ namespace GeneXus.Utils
 			return base.IndexOf(item);
 		}
 
-		public int IndexOf(object item) { return item is T ? IndexOf((T)item) : 0; }
+		// Through the base class, so that the call reaches IndexOf(T) (overridden above) and not this one.
+		public int IndexOf(object item) { return item is T ? ((GxCollectionBase<T>)this).IndexOf((T)item) : 0; }
 
 		protected override JToken ItemToJson(T item, bool includeState) { return GxJson.ToToken(item, includeState); }
 		protected override T ItemFromJson(JToken t) { return (T)GxJson.Convert(t, typeof(T)); }

@@ -7,6 +7,7 @@ namespace GeneXus.Utils
 	public static class NumberUtil
 	{
 		// Reads the leading number of s (blanks skipped) with the given decimal point; 0 if none.
+		// Blanks after leading zeros are skipped too: PadL(Str(7, 8, 0), 10, "0") ("00       7") reads 7.
 		public static decimal Val(string s, string decPoint)
 		{
 			s = (s ?? "").Trim();
@@ -19,6 +20,7 @@ namespace GeneXus.Utils
 			{
 				char c = s[i];
 				if (char.IsDigit(c)) { sb.Append(c); digits = true; }
+				else if (c == ' ' && digits && !dot && sb.ToString().TrimStart('-').Trim('0').Length == 0) { }
 				else if (c == dp && !dot) { sb.Append('.'); dot = true; }
 				else break;
 			}

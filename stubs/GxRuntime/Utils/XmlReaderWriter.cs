@@ -171,7 +171,17 @@ namespace GeneXus.XML
 		public GXXMLWriter(string basePath) { this.basePath = basePath ?? ""; }
 
 		public short ErrCode { get; private set; }
-		public string ResultingString { get; private set; }
+
+		// What was written so far (read before or after Close).
+		public string ResultingString
+		{
+			get
+			{
+				if (writer != null)
+					writer.Flush();
+				return text == null ? "" : text.ToString();
+			}
+		}
 
 		public short Open(string fileName)
 		{
@@ -188,7 +198,6 @@ namespace GeneXus.XML
 		short Start()
 		{
 			text = new StringBuilder();
-			ResultingString = "";
 			writer = XmlWriter.Create(text, new XmlWriterSettings { OmitXmlDeclaration = true, ConformanceLevel = ConformanceLevel.Fragment });
 			return ErrCode = 0;
 		}
@@ -213,9 +222,8 @@ namespace GeneXus.XML
 			writer.Flush();
 			writer.Dispose();
 			writer = null;
-			ResultingString = text.ToString();
 			if (file != null)
-				File.WriteAllText(file, ResultingString, new UTF8Encoding(false));
+				File.WriteAllText(file, text.ToString(), new UTF8Encoding(false));
 			return 0;
 		}
 	}
