@@ -19,7 +19,12 @@ CREATE TABLE Funciona (
 	FunDocumNr NCHAR(15) COLLATE NOCASE,
 	FunEmail VARCHAR COLLATE NOCASE,
 	FunEmailIn VARCHAR COLLATE NOCASE,
-	GHId NCHAR(10) COLLATE NOCASE
+	GHId NCHAR(10) COLLATE NOCASE,
+	FunSModCro SMALLINT,
+	FunOrdPMov SMALLINT,
+	FunApe1 NCHAR(20) COLLATE NOCASE,
+	FunNom1 NCHAR(20) COLLATE NOCASE,
+	FunSModMar SMALLINT
 );
 
 -- Password history of an employee.
@@ -35,6 +40,8 @@ CREATE TABLE FunAtrVa (
 	FunAL SMALLINT NOT NULL,
 	FunAId SMALLINT NOT NULL,
 	FunAValor NCHAR(200) COLLATE NOCASE,
+	FunAValF DATE,
+	FunAValN NUMERIC(18,5),
 	PRIMARY KEY (FunId, FunAL, FunAId)
 );
 
@@ -182,7 +189,23 @@ CREATE TABLE HorMarca (
 	HMConHNor SMALLINT, HMConJorna SMALLINT, HMFinHNoc NUMERIC(5,2), HMIniHNoc NUMERIC(5,2),
 	HMTolEntra NUMERIC(5,2), HMTolSalid NUMERIC(5,2), HMIgMarInt NUMERIC(5,2), HMHsExtCum SMALLINT,
 	HMHIng1 NUMERIC(5,2), HMHSal1 NUMERIC(5,2), HMHIng2 NUMERIC(5,2), HMHSal2 NUMERIC(5,2),
-	HMHsExtras NUMERIC(5,2), HMMinHNoc NUMERIC(5,2), HMNocCompl SMALLINT
+	HMHsExtras NUMERIC(5,2), HMMinHNoc NUMERIC(5,2), HMNocCompl SMALLINT,
+	HMFormula SMALLINT, HMConCLT SMALLINT, HMConMLT SMALLINT, HMConDPT SMALLINT, HMConHDE SMALLINT,
+	HMConOmisi SMALLINT,
+	HMConDFH SMALLINT,
+	HMReqSupN BIT,
+	HMReqSupHE BIT,
+	HMReqSupNo BIT,
+	HMReqSupHN BIT,
+	HMReqSupJo BIT,
+	HMReqSupDF BIT,
+	HMReqSupHF BIT,
+	HMReqSupCL BIT,
+	HMReqSupHL BIT,
+	HMReqSupDP BIT,
+	HMReqSupHD BIT,
+	HMReqSupCO BIT,
+	HMReqSupCM BIT
 );
 
 CREATE TABLE Cronogra (
@@ -196,6 +219,7 @@ CREATE TABLE Cronogra (
 	CroCCId NCHAR(12) COLLATE NOCASE,
 	CroObserva NVARCHAR(200) COLLATE NOCASE,
 	TipoObsCod NCHAR(3) COLLATE NOCASE,
+	CroPLiCorr NUMERIC(10,0),
 	PRIMARY KEY (CroFecha, CroGHId, CroFunId, CroNroJorn)
 );
 
@@ -209,6 +233,13 @@ CREATE TABLE Marcas (
 	MarHIng2 NUMERIC(5,2),
 	MarHSal2 NUMERIC(5,2),
 	MMarcas VARCHAR COLLATE NOCASE,
+	MarObs2 NVARCHAR(200) COLLATE NOCASE,
+	MarHIng1Im NUMERIC(5,2),
+	MarHSal1Im NUMERIC(5,2),
+	MarHIng2Im NUMERIC(5,2),
+	MarHSal2Im NUMERIC(5,2),
+	MarOmision SMALLINT,
+	MarDFH SMALLINT,
 	PRIMARY KEY (FunId, MarFecha, MarNroJorn)
 );
 
@@ -299,4 +330,86 @@ CREATE TABLE IF NOT EXISTS TELLAVIO_ConEvaResultado (
 	ConEId1 SMALLINT NOT NULL,
 	ConEFund SMALLINT,
 	PRIMARY KEY (ConEId, ConEId1)
+);
+
+-- Cost centres (pgetdesccosto; crogrupo's grid).
+CREATE TABLE IF NOT EXISTS CentroCo (
+	CCId NCHAR(12) NOT NULL PRIMARY KEY COLLATE NOCASE,
+	CCDesc NCHAR(30) COLLATE NOCASE
+);
+
+-- Types of observation a schedule slot (Cronogra.TipoObsCod) may carry; TipoObsIna 1 = inactive.
+CREATE TABLE IF NOT EXISTS TiposObs (
+	TipoObsCod NCHAR(3) NOT NULL PRIMARY KEY COLLATE NOCASE,
+	TipoObsDet NCHAR(40) COLLATE NOCASE,
+	TipoObsIna SMALLINT
+);
+
+-- Employee attributes (their values per employee in FunAtrVa; the one that groups employees into
+-- shifts is parameter MARCAS/FunAId) and the described values of an attribute.
+CREATE TABLE IF NOT EXISTS FunAtrib (
+	FunAId SMALLINT NOT NULL PRIMARY KEY,
+	FunADescri NCHAR(30) COLLATE NOCASE
+);
+
+CREATE TABLE IF NOT EXISTS AtrCodig (
+	FunAId SMALLINT NOT NULL,
+	AtrCCod NCHAR(200) NOT NULL COLLATE NOCASE,
+	AtrCDes NCHAR(40) COLLATE NOCASE,
+	PRIMARY KEY (FunAId, AtrCCod)
+);
+
+-- Payroll runs (pleeultliq reads the last one) and their types.
+CREATE TABLE IF NOT EXISTS HisLiqui (
+	HLCorLiq INTEGER NOT NULL PRIMARY KEY,
+	HLTLId NCHAR(1) COLLATE NOCASE,
+	HLFch DATE,
+	HLDesc NCHAR(30) COLLATE NOCASE,
+	HLCoti NUMERIC(10,4),
+	HLPendiente NCHAR(1) COLLATE NOCASE,
+	HLFecPago DATE,
+	HLFchRe DATE
+);
+
+CREATE TABLE IF NOT EXISTS TiposLiq (
+	TLId NCHAR(1) NOT NULL PRIMARY KEY COLLATE NOCASE,
+	TLDesc NCHAR(30) COLLATE NOCASE
+);
+
+-- Leave types: TLicTipo "LA" is the annual leave; TLicPermFu / TLicPermSu what the employee / the
+-- supervisor may do with the type ("M" add, change and delete); TLicReqAce "S" when its leaves need
+-- acceptance; TLicCantMa its most days; TLicCantDi whether its pending days are counted.
+CREATE TABLE IF NOT EXISTS TiposLic (
+	TLicId NCHAR(5) NOT NULL PRIMARY KEY COLLATE NOCASE,
+	TLicDes NCHAR(30) COLLATE NOCASE,
+	TLicTipo NCHAR(2) COLLATE NOCASE,
+	TLicAbrevi NCHAR(3) COLLATE NOCASE,
+	TLicPermFu NCHAR(1) COLLATE NOCASE,
+	TLicPermSu NCHAR(1) COLLATE NOCASE,
+	TLicReqAce NCHAR(1) COLLATE NOCASE,
+	TLicCantMa SMALLINT,
+	TLicCantDi BIT
+);
+
+-- Leave plans: an employee's leaves (PLiCorrel numbers them), each of a type, with its days and dates,
+-- state (N none, SO requested, CO confirmed, LI settled, SU suspended), acceptance (S/N), the
+-- employee's and the supervisor's remarks, the year it counts for (PLiAnioGoz), days set by hand
+-- (PLiCantDia, 0 none) and when it was requested (PLiFecModi).
+CREATE TABLE IF NOT EXISTS PlanLice (
+	FunId INTEGER NOT NULL,
+	FunAL SMALLINT NOT NULL,
+	PLiCorrel NUMERIC(10,0) NOT NULL,
+	TLicId NCHAR(5) COLLATE NOCASE,
+	PLiDias INTEGER,
+	PLiFecInic DATE,
+	PLiFecFin DATE,
+	PLiFecRein DATE,
+	PLiEstado NCHAR(2) COLLATE NOCASE,
+	PLiAceptad NCHAR(1) COLLATE NOCASE,
+	PLiObsFun NVARCHAR(200) COLLATE NOCASE,
+	PLiObsSupe NVARCHAR(200) COLLATE NOCASE,
+	PLiAnioGoz SMALLINT,
+	PLiCantDia SMALLINT,
+	PLiFecModi DATETIME,
+	PRIMARY KEY (FunId, FunAL, PLiCorrel)
 );

@@ -1,4 +1,5 @@
-// Stand-in for the runtime's web form object: the page-level properties a page renders (title, colours, meta tags).
+// Stand-in for the runtime's web form object: the page-level properties a page renders (title, colours, meta tags);
+// and the content description a transaction page gives (GeneXus.Utils.GxContentInfo), which nothing reads.
 using System;
 using System.Collections.Generic;
 
@@ -32,9 +33,16 @@ namespace GeneXus.Http
 	// A list read by 1-based position, as pages loop over it.
 	public class GXStringList : List<string>
 	{
-		public object Item(int index)
+		public string Item(int index)
 		{
 			return this[index - 1];
 		}
+	}
+}
+
+namespace GeneXus.Utils
+{
+	public class GxContentInfo
+	{
 	}
 }
