@@ -1,0 +1,138 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net.Http;
+using System.Xml.Linq;
+using Xunit;
+
+namespace GeneXus.Programs.Tests
+{
+	/// Parts 002/033, the query viewer's services: agxpl_get.aspx?<service>,<cachebuster> of the
+	/// started program, the service's JSON posted in the form field Data as the client posts it. The
+	/// shipped query Movimientos (web/private/QueryViewerQueries.xml) reads Movimien of the Default
+	/// data store (Default.db: no signed-in company) with MovImp >= &ImporteMinimo& (0 by default).
+	[Collection("server")]
+	public class Tests002
+	{
+		readonly ServerFixture server;
+
+		public Tests002(ServerFixture server)
+		{
+			this.server = server;
+			TestDb.Create(server.DataFolder, "Default", "Default");
+			TestDb.Execute(server.DataFolder, "Default", "DELETE FROM Movimien");
+			foreach (object[] r in new[] { new object[] { 1, "A", 10, 100, "2024-01-05" }, new object[] { 2, "B", 10, 50, "2024-01-06" },
+				new object[] { 3, "A", 20, 30, "2024-02-01" }, new object[] { 4, "A", 20, -5, "2024-02-02" }, new object[] { 5, "B", 30, 20, "2024-03-01" } })
+				TestDb.Execute(server.DataFolder, "Default", "INSERT INTO Movimien (MovId, MovTipo, MovFunId, MovImp, MovFch) VALUES (@p0, @p1, @p2, @p3, @p4)", r);
+		}
+
+		string Post(string service, string json)
+		{
+			var body = new FormUrlEncodedContent(new[] { new KeyValuePair<string, string>("Data", json) });
+			HttpResponseMessage response = server.Client.PostAsync("agxpl_get.aspx?" + service + "," + DateTime.Now.Ticks, body).Result;
+			return response.Content.ReadAsStringAsync().Result;
+		}
+
+		static string Query(string more = "") { return "{\"ObjectName\":\"Movimientos\"" + more + "}"; }
+
+		// The MovImp values of the records of a Recordset answer, in order.
+		static string Amounts(string xml) { return string.Join(" ", XDocument.Parse(xml).Descendants("MovImp").Select(e => e.Value)); }
+
+		[Fact]
+		public void MetadataAnswersTheCubeOfTheQuery()
+		{
+			XElement cube = XDocument.Parse(Post("metadata", Query(",\"OutputType\":\"PivotTable\""))).Root;
+			Assert.Equal("OLAPCube", cube.Name.LocalName);
+			Assert.Equal(new[] { "MovFunId:Rows", "MovFch:Rows", "MovTipo:Columns" }, cube.Elements("OLAPDimension").Select(d => d.Attribute("dataField").Value + ":" + d.Attribute("axis").Value));
+			Assert.Equal("sum", cube.Element("OLAPMeasure").Attribute("aggregation").Value);
+		}
+
+		[Fact]
+		public void DataAnswersTheRowsOfTheQuery()
+		{
+			XElement rs = XDocument.Parse(Post("data", Query())).Root;
+			Assert.Equal("4", rs.Attribute("RecordCount").Value);
+			Assert.Equal("100 50 30 20", Amounts(rs.ToString()));
+			Assert.Equal("2024-01-05", rs.Descendants("MovFch").First().Value);
+		}
+
+		[Fact]
+		public void PageDataForTableAnswersOnePageInTheOrderAsked()
+		{
+			string order = ",\"PageSize\":2,\"ReturnTotPages\":true,\"LayoutChanged\":true,\"Order\":{\"DataField\":\"MovImp\",\"Type\":\"";
+			XElement page2 = XDocument.Parse(Post("pagedatafortable", Query(order + "Descending\"},\"PageNumber\":2"))).Root;
+			Assert.Equal("4 2", page2.Attribute("RecordCount").Value + " " + page2.Attribute("PageCount").Value);
+			Assert.Equal("30 20", Amounts(page2.ToString()));
+			Assert.Equal("20 30", Amounts(Post("pagedatafortable", Query(order + "Ascending\"},\"PageNumber\":1"))));
+		}
+
+		[Fact]
+		public void AttributeValuesAnswersTheDistinctValuesOfAField()
+		{
+			Assert.Equal("{\"ValuesCount\":2,\"PagesCount\":1,\"PageNumber\":1,\"Null\":false,\"NotNullValues\":[\"A\",\"B\"]}",
+				Post("attributevalues", Query(",\"DataField\":\"MovTipo\",\"PageNumber\":1,\"PageSize\":10")));
+			Assert.Contains("\"NotNullValues\":[\"B\"]", Post("attributevalues", Query(",\"DataField\":\"MovTipo\",\"PageNumber\":1,\"PageSize\":10,\"Filter\":\"b\"")));
+		}
+
+		// Subtotals for the row field that asks for them (MovFunId), totals of rows and columns.
+		[Fact]
+		public void PageDataForPivotTableAnswersTheLinesWithSubtotalsAndTotals()
+		{
+			string axes = ",\"PageNumber\":1,\"PageSize\":20,\"ReturnTotPages\":true,\"LayoutChanged\":true,\"AxesInfo\":["
+				+ "{\"DataField\":\"MovFunId\",\"Visible\":true,\"Axis\":\"Rows\",\"Position\":1,\"Order\":\"Ascending\",\"Subtotals\":true},"
+				+ "{\"DataField\":\"MovFch\",\"Visible\":true,\"Axis\":\"Rows\",\"Position\":2,\"Order\":\"Ascending\"},"
+				+ "{\"DataField\":\"MovTipo\",\"Visible\":true,\"Axis\":\"Columns\",\"Position\":1,\"Order\":\"Ascending\"}],"
+				+ "\"DataInfo\":[{\"DataField\":\"MovImp\",\"Visible\":true,\"Position\":1}]";
+			XElement page = XDocument.Parse(Post("pagedataforpivottable", Query(axes))).Root.Element("Page");
+			Assert.Equal(new[] { "A", "B", "" }, page.Element("Columns").Elements("Header").Select(h => h.Value));
+			var lines = page.Element("Rows").Elements("Row").Select(r => (r.Element("Header").Attribute("Subtotal") != null ? "S" : "") + r.Element("Header").Value
+				+ ":" + string.Join(",", r.Element("Cells").Elements("Cell").Select(c => c.Value))).ToList();
+			Assert.Equal(new[] { "102024-01-05:100,,100", "102024-01-06:,50,50", "S10:100,50,150", "202024-02-01:30,,30", "S20:30,0,30",
+				"302024-03-01:,20,20", "S30:0,20,20", "S:130,70,200" }, lines);
+		}
+
+		[Fact]
+		public void QueryParametersListsTheParameterOfTheQuery()
+		{
+			XElement parameters = XElement.Parse(Post("queryparameters", Query()));
+			XNamespace qv = "QueryViewerServices";
+			Assert.Equal("gxpl_ParameterCollection", parameters.Name.LocalName);
+			Assert.Equal(new[] { "ImporteMinimo:R:0", "Today:D:" + DateTime.Today.ToString("yyyy-MM-dd") },
+				parameters.Elements().Select(p => p.Element(qv + "Name").Value + ":" + p.Element(qv + "Type").Value + ":" + p.Element(qv + "Value").Value));
+		}
+
+		[Fact]
+		public void DefaultOutputCacheKeyAndDashboardSpecAnswerAsTheirCodeSays()
+		{
+			Assert.Equal("Column", Post("defaultoutput", Query()));
+			string key = Post("recordsetcachekey", "{}");
+			Assert.True(Guid.TryParse(key, out _) && key != Post("recordsetcachekey", "{}"), key);
+			Assert.Equal("{\"Title\":\"Movimientos\",\"Items\":[{\"ObjectName\":\"Movimientos\",\"OutputType\":\"PivotTable\"}]}", Post("dashboardspec", "{\"ObjectName\":\"Tablero\"}"));
+		}
+
+		[Fact]
+		public void AQueryThatIsNotInTheFileOrAnUnknownServiceGetsTheCodesAnswer()
+		{
+			Assert.Equal("<Result OK=\"False\"><Dsc>La consulta o el dataprovider NoExiste no existe.</Dsc></Result>", Post("data", "{\"ObjectName\":\"NoExiste\"}"));
+			Assert.Equal("", Post("getpivottabledatasync", Query()));
+		}
+
+		// The parameter's value is URI-decoded and bound into the SQL; a value of another type is refused.
+		[Fact]
+		public void RuntimeParametersAreDecodedAndSubstitutedIntoTheSql()
+		{
+			Assert.Equal("100 50", Amounts(Post("data", Query(",\"RuntimeParameters\":[{\"Name\":\"ImporteMinimo\",\"Value\":\"4%30\"}]"))));
+			Assert.Equal("100 50 30 -5 20", Amounts(Post("data", Query(",\"RuntimeParameters\":[{\"Value\":\"-10\"}]"))));
+			Assert.Contains("<Result OK=\"False\"><Dsc>\"x\" ", Post("data", Query(",\"RuntimeParameters\":[{\"Name\":\"ImporteMinimo\",\"Value\":\"x\"}]")));
+		}
+
+		// Filter values come URI-encoded: %42 is B.
+		[Fact]
+		public void FiltersKeepTheRowsOfTheValuesIncluded()
+		{
+			string filter = ",\"PageNumber\":1,\"PageSize\":10,\"Filters\":[{\"DataField\":\"MovTipo\",\"NullIncluded\":false,\"NotNullValues\":{\"Included\":[\"%42\"],\"Excluded\":[],\"DefaultAction\":\"Exclude\"}}]";
+			Assert.Equal("50 20", Amounts(Post("pagedatafortable", Query(filter))));
+			Assert.Equal("100 30", Amounts(Post("pagedatafortable", Query(filter.Replace("Included\":[\"%42\"],\"Excluded\":[]", "Included\":[],\"Excluded\":[\"%42\"]").Replace("\"Exclude\"", "\"Include\"")))));
+		}
+	}
+}
