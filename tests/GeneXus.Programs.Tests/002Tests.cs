@@ -10,7 +10,7 @@ namespace GeneXus.Programs.Tests
 	/// Parts 002/033, the query viewer's services: agxpl_get.aspx?<service>,<cachebuster> of the
 	/// started program, the service's JSON posted in the form field Data as the client posts it. The
 	/// shipped query Movimientos (web/private/QueryViewerQueries.xml) reads Movimien of the Default
-	/// data store (Default.db: no signed-in company) with MovImp >= &ImporteMinimo& (0 by default).
+	/// data store (DEMO.db, the default database: no signed-in company) with MovImp >= &ImporteMinimo& (0 by default).
 	[Collection("server")]
 	public class Tests002
 	{
@@ -19,11 +19,11 @@ namespace GeneXus.Programs.Tests
 		public Tests002(ServerFixture server)
 		{
 			this.server = server;
-			TestDb.Create(server.DataFolder, "Default", "Default");
-			TestDb.Execute(server.DataFolder, "Default", "DELETE FROM Movimien");
+			TestDb.Create(server.DataFolder, "Default", "DEMO");
+			TestDb.Execute(server.DataFolder, "DEMO", "DELETE FROM Movimien");
 			foreach (object[] r in new[] { new object[] { 1, "A", 10, 100, "2024-01-05" }, new object[] { 2, "B", 10, 50, "2024-01-06" },
 				new object[] { 3, "A", 20, 30, "2024-02-01" }, new object[] { 4, "A", 20, -5, "2024-02-02" }, new object[] { 5, "B", 30, 20, "2024-03-01" } })
-				TestDb.Execute(server.DataFolder, "Default", "INSERT INTO Movimien (MovId, MovTipo, MovFunId, MovImp, MovFch) VALUES (@p0, @p1, @p2, @p3, @p4)", r);
+				TestDb.Execute(server.DataFolder, "DEMO", "INSERT INTO Movimien (MovId, MovTipo, MovFunId, MovImp, MovFch) VALUES (@p0, @p1, @p2, @p3, @p4)", r);
 		}
 
 		string Post(string service, string json)
