@@ -3,6 +3,16 @@ namespace com.elsanor.empleados { }
 namespace com.elsanor.empleados.commonMethods { }
 namespace GeneXus.Programs.Genexusserver { }
 namespace GeneXus.Programs.eventos { }
+namespace GeneXus.Programs.admin { }
+namespace GeneXus.Programs.adminwd { }
+namespace GeneXus.Programs.commonwd { }
+namespace GeneXus.Programs.dashboardwd { }
+namespace GeneXus.Programs.equiposwd { }
+namespace GeneXus.Programs.legajodigitaldatawd { }
+namespace GeneXus.Programs.marketingwd { }
+namespace GeneXus.Programs.obligaciones { }
+namespace GeneXus.Programs.payrollwd { }
+namespace GeneXus.Programs.userentrystoragewd { }
 namespace GeneXus.Programs.genexuscryptography { }
 namespace GeneXus.Programs.genexussecurity { }
 namespace GeneXus.Programs.genexusserver { }

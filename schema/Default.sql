@@ -291,11 +291,13 @@ CREATE TABLE HorMarcas (
 );
 
 -- An employee's positions (alta FunAL), with their twelve amounts FunImp1..12; the open one has no
--- FunFecBaja.
+-- FunFecBaja. FunFecIngr: when it began; CalFerId: its holiday calendar (CalFer1).
 CREATE TABLE IF NOT EXISTS CargosFu (
 	FunId INTEGER NOT NULL,
 	FunAL SMALLINT NOT NULL,
 	FunFecReco DATE,
+	FunFecIngr DATE,
+	CalFerId NVARCHAR(1) COLLATE NOCASE,
 	FunPTCobra NCHAR(3) COLLATE NOCASE,
 	FunImp1 NUMERIC(12,2), FunImp2 NUMERIC(12,2), FunImp3 NUMERIC(12,2), FunImp4 NUMERIC(12,2),
 	FunImp5 NUMERIC(12,2), FunImp6 NUMERIC(12,2), FunImp7 NUMERIC(12,2), FunImp8 NUMERIC(12,2),

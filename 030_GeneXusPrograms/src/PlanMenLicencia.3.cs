@@ -238,66 +238,6 @@ namespace GeneXus.Programs {
          send_integrity_footer_hashes( ) ;
          return 0 ;
       }
-
-      /// <summary>
-      /// Non-zero when the grid has no more records beyond the current page.
-      /// </summary>
-      private short GRID1_nEOF ;
-      private short AV6FunAId ;
-      private short AV16anio ;
-      private short AV32mes ;
-      private short AV33ModalidadBusqueda ;
-      private short AV20anioHabilitado ;
-      private short A82FunAL ;
-      private short AV7FunAL ;
-      private short AV19anioDesde ;
-      /// <summary>
-      /// Rows per page; zero or less means unpaged.
-      /// </summary>
-      private int subGrid1_Rows ;
-      private int A81FunId ;
-      private int AV11FunId ;
-      private int A1301PLiDias ;
-      /// <summary>
-      /// Zero-based index of the first record shown. It is kept as a long to match the 15-digit
-      /// hidden field.
-      /// </summary>
-      private long GRID1_nFirstRecordOnPage ;
-      private long A1299PLiCorrel ;
-      private long AV72PLiCorrel ;
-      private long GRID1_nRecordCount ;
-      private string AV30grupoLicenciaF ;
-      private string A118FunActEgr ;
-      private string A100CalFerId ;
-      private string A84FunApeNom ;
-      private string AV5CalFerId ;
-      private string A1313TLicReqAce ;
-      private string A1306PLiAceptad ;
-      private string A1317TLicAbrevi ;
-      private string AV67valor ;
-      private DateTime A1346PLiFecModi ;
-      private DateTime AV73PLiFecModif ;
-      private DateTime AV23fecFinMes ;
-      private DateTime A147FunFecReco ;
-      private DateTime A145FunFecIngr ;
-      private DateTime A151FunFecBaja ;
-      private DateTime AV24fecInicioMes ;
-      private DateTime A103CalFerFch ;
-      private DateTime A1302PLiFecInic ;
-      private DateTime A1303PLiFecFin ;
-      private DateTime A1304PLiFecRein ;
-      private DateTime AV25fecValor ;
-      private DateTime AV74FechaCierre ;
-      private bool AV31IncluirNoAceptadasF ;
-      private bool AV77cargarGrid ;
-      private GXWebGrid Grid1Container ;
-      private GxSimpleCollection<string> AV68gruposSupervisados ;
-      /// <summary>
-      /// The whole grid data set is kept in memory. Its size is the record count used for paging.
-      /// </summary>
-      private GXBaseCollection<SdtSDTPlanMenLicenciaGrid_SDTPlanMenLicenciaGridItem> AV12SDTPlanMenLicenciaGrid ;
-      private SdtsdtGlobal AV70SdtGlobal ;
-      private SdtSDTPlanMenLicenciaGrid_SDTPlanMenLicenciaGridItem AV34SDTPlanMenLicenciaGridItem ;
    }
 
 }

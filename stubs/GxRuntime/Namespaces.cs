@@ -178,3 +178,9 @@ namespace GeneXus.Classes { internal static class NamespaceMarker { } }
 namespace GeneXus.Help { internal static class NamespaceMarker { } }
 namespace GeneXus.Drawing.Encoders { internal static class NamespaceMarker { } }
 namespace GeneXus.S2CSharp.Controls { internal static class NamespaceMarker { } }
+namespace com.genexus { internal static class NamespaceMarker { } }
+namespace com.genexus.reports { internal static class NamespaceMarker { } }
+namespace com.genexus.webpanels.controls { internal static class NamespaceMarker { } }
+namespace java.sql { internal static class NamespaceMarker { } }
+namespace Excel { internal static class NamespaceMarker { } }
+namespace GeneXus.Resources.ResourcesCfg { internal static class NamespaceMarker { } }
