@@ -112,6 +112,7 @@ namespace GeneXus.Programs {
             /* Div Control */
             GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "row", "left", "top", "", "", "div");
             GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "col-xs-12", "left", "top", "", "", "div");
+            GxWebStd.gx_label_element( context, chkavIncluirnoaceptadasf_Internalname, "Incluir licencias no aceptadas", "col-sm-3 AttributeLabel", 1, true, "");
             /* Check box */
             TempTags = "  onfocus=\"gx.evt.onfocus(this, 37,'',false,'',0)\"";
             ClassString = "Attribute";

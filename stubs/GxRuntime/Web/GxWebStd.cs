@@ -133,10 +133,20 @@ namespace GeneXus.Utils
 		}
 
 		// An edit: named by its internal name so the post reads it back; a disabled edit stays posted (read only).
+		// A clickable edit (kind p1 5, its click event in the client call) is a submit posting the event that
+		// shows the value, the value posted under the edit's name.
 		public static void gx_single_line_edit(IGxContext context, string id, string value, string formattedValue, string tags, string eventCall, string link, string target, string tooltip, string placeholder, string jsonclick, int p1, string cssClass, string style, string p2, string p3, string p4, int visible, int enabled, int p5, string type, string p6, int size, string sizeUnit, int height, string heightUnit, int maxLength, int isPassword, int p7, int p8, int p9, int autoComplete, int p10, bool p11, string p12, string align, bool p13, string p14, string helpUrl)
 		{
 			if (string.IsNullOrEmpty(formattedValue))
 				formattedValue = value;
+			string evt = p1 == 5 ? EventOf(eventCall) : "";
+			if (evt.Length > 0)
+			{
+				Fallback(context, id, formattedValue);
+				context.WriteHtmlText("<button type=\"submit\" name=\"_EventName\" value=\"" + Enc(evt) + "\"" + Attr("id", id) + Attr("class", cssClass) + Attr("title", tooltip)
+					+ Attr("style", (style ?? "") + (visible == 0 ? "display:none;" : "")) + ">" + HttpUtility.HtmlEncode(formattedValue) + "</button>");
+				return;
+			}
 			string inputType = isPassword != 0 ? "password" : (string.IsNullOrEmpty(type) ? "text" : type);
 			context.WriteHtmlText("<input type=\"" + inputType + "\" name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" value=\"" + Enc(formattedValue) + "\""
 				+ Attr("class", cssClass) + Attr("title", tooltip) + Attr("placeholder", placeholder)
