@@ -171,6 +171,21 @@ namespace GeneXus.Programs.Tests
 		}
 
 		[Fact]
+		public void WithoutTheGroupParameterTheAttributeNamedGrupoDeLicenciaServes_ElseThePagesAnswer()
+		{
+			using (var host = Host())
+			{
+				host.Db.Exec("DELETE FROM Parametr WHERE ParParamet = 'FunAId'");
+				Month(host, 3, 2024);
+				Assert.Equal("10", Field(host, "CTLFUNID_0001"));
+				host.Db.Exec("DELETE FROM FunAtrib");
+				Month(host, 3, 2024);
+				Assert.Contains("No se definió un atributo adicional para relación de supervisor de plan de licencia", System.Net.WebUtility.HtmlDecode(host.Html));
+				Assert.Null(Field(host, "CTLFUNID_0001"));
+			}
+		}
+
+		[Fact]
 		public void LinesPerPageAreKeptAndPageTheGrid()
 		{
 			using (var host = Host())
