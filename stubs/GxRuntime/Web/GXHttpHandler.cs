@@ -372,9 +372,12 @@ namespace GeneXus.Http
 		public GXMasterPage MasterPageObj;
 
 		// The events of a form post. What they draw (a grid an event refreshes, which the runtime sends to
-		// an AJAX client) is dropped: the page is drawn whole after them, its layout (wbLoad) anew.
+		// an AJAX client) is dropped: the page is drawn whole after them, its layout (wbLoad) anew. A request
+		// the page's start refused (403) runs no event.
 		public void DispatchPostedEvents()
 		{
+			if (context.HttpContext != null && context.HttpContext.Response.StatusCode == 403)
+				return;
 			GxWebState st = ((GxContext)context).WebState;
 			int drawn = st.Html.Length;
 			DispatchEvents();
