@@ -413,3 +413,196 @@ CREATE TABLE IF NOT EXISTS PlanLice (
 	PLiFecModi DATETIME,
 	PRIMARY KEY (FunId, FunAL, PLiCorrel)
 );
+
+-- Evaluations (transaction evaluacio): periods evaluated (EvFecIni/Fin), of entering results
+-- (EvIngIni/Fin), of the self-evaluation (EvAutEDFec/EHFec), of the evaluee's observations
+-- (EvFecIngDO/HO), of the commitments (EvCNFecIni/Fin) and of the follow-up (EvSegFecIn/Fi);
+-- method (EvMetodo 1 objectives, 2 competencies); what the form includes; the divisor of the
+-- nominations quota (EvCantMaxP: one nominee every EvCantMaxP evaluees) and the global scale EEGId.
+-- EvId is an identity.
+CREATE TABLE IF NOT EXISTS Evaluaci (
+	EvId INTEGER PRIMARY KEY,
+	EvNom NCHAR(60) COLLATE NOCASE,
+	EvDesc NVARCHAR(500) COLLATE NOCASE,
+	EvFecIni DATE,
+	EvFecFin DATE,
+	EvIngIni DATE,
+	EvIngFin DATE,
+	EvMetodo SMALLINT,
+	EvPublicar BIT,
+	EvIncObser SMALLINT,
+	EvIncPunto SMALLINT,
+	EvIncRecom SMALLINT,
+	EvCantMaxP SMALLINT,
+	EvObsEvalu SMALLINT,
+	EvFecIngDO DATE,
+	EvFecIngHO DATE,
+	EvAutEDFec DATE,
+	EvAutEHFec DATE,
+	EEGId SMALLINT,
+	EvComentar BIT,
+	EvJuicioGl BIT,
+	EvFunExcel BIT,
+	EvCNFecIni DATE,
+	EvCNFecFin DATE,
+	EvIncSegui SMALLINT,
+	EvSegFecIn DATE,
+	EvSegFecFi DATE,
+	EvPostular BIT
+);
+
+-- The people evaluated in an evaluation (EvOFunId in position EvOCarId), each by one evaluator
+-- (EvRFunId), with an optional co-evaluator (EVCFunId), the form's texts, the score (EvCalifAEv:
+-- -2 not evaluated, -1 incomplete, else the absolute score; EvCalifREv its percentage), the
+-- nomination (EvPostulad 1) and the global grade EEGId1 (lgeevaluado).
+CREATE TABLE IF NOT EXISTS Evaluado (
+	EvId INTEGER NOT NULL,
+	EvOFunId INTEGER NOT NULL,
+	EvOCarId SMALLINT NOT NULL,
+	EvRFunId INTEGER NOT NULL,
+	EVCFunId INTEGER,
+	EvFec DATE,
+	EvRObs NVARCHAR(2000) COLLATE NOCASE,
+	EvOObs NVARCHAR(2000) COLLATE NOCASE,
+	EvPuntFuer NVARCHAR(2000) COLLATE NOCASE,
+	EvPuntDebi NVARCHAR(2000) COLLATE NOCASE,
+	EvRecomend NVARCHAR(2000) COLLATE NOCASE,
+	EvFundExc NVARCHAR(2000) COLLATE NOCASE,
+	EvCalifREv SMALLINT,
+	EvCalifAEv NUMERIC(7,2),
+	EvPostulad SMALLINT,
+	EvPostFund NVARCHAR(2000) COLLATE NOCASE,
+	EEGId1 SMALLINT,
+	EvUltFecMo DATETIME,
+	EvJuiGloba NVARCHAR(2000) COLLATE NOCASE,
+	EvFunPubli BIT,
+	EvPermEdic NCHAR(1) COLLATE NOCASE,
+	EvFeedback SMALLINT,
+	EvObsPostu NVARCHAR(2000) COLLATE NOCASE,
+	PRIMARY KEY (EvId, EvOFunId, EvOCarId, EvRFunId)
+);
+
+-- An evaluee's grade (EvResul: the grade CoEId1 chosen) and comment in a competency (lgeevresulc).
+CREATE TABLE IF NOT EXISTS EvResulC (
+	EvId INTEGER NOT NULL,
+	EvOFunId INTEGER NOT NULL,
+	EvOCarId SMALLINT NOT NULL,
+	EvRFunId INTEGER NOT NULL,
+	CoCId INTEGER NOT NULL,
+	EvResul NUMERIC(4,1),
+	EvIngComen NVARCHAR(1000) COLLATE NOCASE,
+	PRIMARY KEY (EvId, EvOFunId, EvOCarId, EvRFunId, CoCId)
+);
+
+-- An evaluee's concept (EvConEId1 of the competency's concept scale, 0 none) in each conduct
+-- (EvRCId) of a conducts competency, with the competency's comment (lgeevrescnd).
+CREATE TABLE IF NOT EXISTS EvResCnd (
+	EvId INTEGER NOT NULL,
+	EvOFunId INTEGER NOT NULL,
+	EvOCarId SMALLINT NOT NULL,
+	EvRFunId INTEGER NOT NULL,
+	CoCId INTEGER NOT NULL,
+	EvRCId SMALLINT NOT NULL,
+	EvConEId1 SMALLINT,
+	EvIngComen NVARCHAR(1000) COLLATE NOCASE,
+	PRIMARY KEY (EvId, EvOFunId, EvOCarId, EvRFunId, CoCId, EvRCId)
+);
+
+-- An evaluee's objectives (impevobjetivos) with their weight (EvObPond, %), compliance scale
+-- (EsCOId), compliance reached (EvObCump, %; null until entered), the level of the scale it
+-- reaches (EvObRes) and observations (lgeevobjres).
+CREATE TABLE IF NOT EXISTS EvObjRes (
+	EvId INTEGER NOT NULL,
+	EvOFunId INTEGER NOT NULL,
+	EvOCarId SMALLINT NOT NULL,
+	EvRFunId INTEGER NOT NULL,
+	EvObId SMALLINT NOT NULL,
+	EvObNom NVARCHAR(100) COLLATE NOCASE,
+	EvObDesc NVARCHAR(1000) COLLATE NOCASE,
+	EsCOId SMALLINT,
+	EvObPond SMALLINT,
+	EvObCump SMALLINT,
+	EvObRes SMALLINT,
+	EvObObs NVARCHAR(1000) COLLATE NOCASE,
+	PRIMARY KEY (EvId, EvOFunId, EvOCarId, EvRFunId, EvObId)
+);
+
+-- Compliance scales of the objectives and their levels (EsCoVId), each covering the compliance
+-- from EsCoVPorD to EsCoVPorH %.
+CREATE TABLE IF NOT EXISTS EsCumObj (
+	EsCOId SMALLINT NOT NULL PRIMARY KEY,
+	EsCONom NCHAR(40) COLLATE NOCASE
+);
+
+CREATE TABLE IF NOT EXISTS EsCumOb1 (
+	EsCOId SMALLINT NOT NULL,
+	EsCoVId SMALLINT NOT NULL,
+	EsCoVAcl NVARCHAR(200) COLLATE NOCASE,
+	EsCoVPorD SMALLINT,
+	EsCoVPorH SMALLINT,
+	PRIMARY KEY (EsCOId, EsCoVId)
+);
+
+-- Competencies: the dictionary (CoCCompTip 1 graded on the scale CoEId, 2 conducts rated with
+-- the concept scale ConEId), the grades or conducts of each (CoDicci1), the levels of each scale
+-- (CoEscal1; CoENA 'S' not applicable) and the competencies of a position in force from
+-- CoCaFecVig, in order, with the grade required (CoCaReq, 0 none).
+CREATE TABLE IF NOT EXISTS CoDiccio (
+	CoCId INTEGER NOT NULL PRIMARY KEY,
+	CoCNom NCHAR(50) COLLATE NOCASE,
+	CoCDes NVARCHAR(2000) COLLATE NOCASE,
+	CoEId SMALLINT,
+	CoCCompTip SMALLINT,
+	ConEId SMALLINT
+);
+
+CREATE TABLE IF NOT EXISTS CoDicci1 (
+	CoCId INTEGER NOT NULL,
+	CoEId1 SMALLINT NOT NULL,
+	CoCGDes NVARCHAR(2000) COLLATE NOCASE,
+	PRIMARY KEY (CoCId, CoEId1)
+);
+
+CREATE TABLE IF NOT EXISTS CoEscal1 (
+	CoEId SMALLINT NOT NULL,
+	CoEId1 SMALLINT NOT NULL,
+	CoEGrado NCHAR(10) COLLATE NOCASE,
+	CoENA NCHAR(1) COLLATE NOCASE,
+	PRIMARY KEY (CoEId, CoEId1)
+);
+
+CREATE TABLE IF NOT EXISTS CoCargo (
+	CarId SMALLINT NOT NULL,
+	CoCaFecVig DATE NOT NULL,
+	CoCId INTEGER NOT NULL,
+	CoCaOrden SMALLINT,
+	CoCaReq NUMERIC(4,1),
+	PRIMARY KEY (CarId, CoCaFecVig, CoCId)
+);
+
+-- Concept scales of the conducts: each concept (ConEId1) with its grade, clarification and points.
+CREATE TABLE IF NOT EXISTS TELLAVIO_CONEVAL (
+	ConEId SMALLINT NOT NULL,
+	ConEId1 SMALLINT NOT NULL,
+	ConEPuntaj SMALLINT,
+	ConEAclara NVARCHAR(200) COLLATE NOCASE,
+	ConEGrado NCHAR(10) COLLATE NOCASE,
+	PRIMARY KEY (ConEId, ConEId1)
+);
+
+-- Work types, collection places and premises of the employees (pgettradesc, pgetdeslugcobro,
+-- pgetdeslocal).
+CREATE TABLE IF NOT EXISTS Trabajos (
+	TraId SMALLINT NOT NULL PRIMARY KEY,
+	TraDesc NCHAR(30) COLLATE NOCASE
+);
+
+CREATE TABLE IF NOT EXISTS LugCobro (
+	CobId SMALLINT NOT NULL PRIMARY KEY,
+	CobDesc NCHAR(30) COLLATE NOCASE
+);
+
+CREATE TABLE IF NOT EXISTS Locales (
+	LocId SMALLINT NOT NULL PRIMARY KEY,
+	LocDesc NCHAR(30) COLLATE NOCASE
+);
