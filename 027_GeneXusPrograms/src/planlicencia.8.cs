@@ -491,10 +491,7 @@ namespace GeneXus.Programs {
          string gxdynajaxvalue;
          GXDLVvTLICIDF_data3W2( ) ;
          gxdynajaxindex = 1;
-         if ( ! ( gxdyncontrolsrefreshing && context.isAjaxRequest( ) ) )
-         {
-            dynavTlicidf.removeAllItems();
-         }
+         dynavTlicidf.removeAllItems();
          while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
          {
             gxdynajaxvalue = ((string)gxdynajaxctrlcodr.Item(gxdynajaxindex));
