@@ -293,7 +293,9 @@ CREATE TABLE HorMarcas (
 );
 
 -- An employee's positions (alta FunAL), with their twelve amounts FunImp1..12; the open one has no
-	-- FunFecBaja. FunFecIngr: when it began; CalFerId: its holiday calendar (CalFer1).,
+-- FunFecBaja. FunFecIngr: when it began; CalFerId: its holiday calendar (CalFer, its days in CalFer1);
+-- DiLId its day scale, FunHrsDiar its hours a day, FunMenJor monthly (M) or daily (J) pay, FunDiasTra its
+-- working days a month (0: parameter DTrabajo of its pay).
 CREATE TABLE IF NOT EXISTS CargosFu (
 	FunId INTEGER NOT NULL,
 	FunAL SMALLINT NOT NULL,
