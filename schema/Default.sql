@@ -606,3 +606,9 @@ CREATE TABLE IF NOT EXISTS Locales (
 	LocId SMALLINT NOT NULL PRIMARY KEY,
 	LocDesc NCHAR(30) COLLATE NOCASE
 );
+
+-- Global evaluation scales ("Escalas de evaluación global"), the list of Evaluaci.EEGId (evaluacio).
+CREATE TABLE IF NOT EXISTS EscEvGlo (
+	EEGId SMALLINT NOT NULL PRIMARY KEY,
+	EEGNom NCHAR(40) COLLATE NOCASE
+);

@@ -104,6 +104,7 @@ namespace GeneXus.Application
 			{ "GXM_getbeforeupd", "Debe obtener el registro antes de actualizarlo" },
 			{ "GXM_getbeforedlt", "Debe obtener el registro antes de eliminarlo" },
 			{ "GXM_confdelete", "Confirme la eliminación" },
+			{ "GXM_del", "No se puede eliminar: hay %1 que lo referencian" },
 			{ "GAM_UserNotAuthorized", "Usuario no autorizado" },
 		};
 

@@ -5,7 +5,7 @@ namespace GeneXus.Data.NTier
 {
 	public enum GXType
 	{
-		Char, NChar, VarChar, NVarChar, LongVarChar, Int16, Int32, Decimal, Number, Date, DateTime
+		Char, NChar, VarChar, NVarChar, LongVarChar, Int16, Int32, Decimal, Number, Date, DateTime, Boolean
 	}
 
 	public static class GxErrorMask

@@ -205,11 +205,12 @@ namespace GeneXus.Utils
 		}
 
 		// (combobox, id, value, _, jsonclick, _, event call, type, _, visible, enabled, ..., class [18], ...): a select of
-		// the combobox's items; a disabled one posts its value; with an event, a button posting it follows.
+		// the combobox's items, showing the value (the first item when none has it, as a browser shows it); a disabled
+		// one posts the value it shows; with an event, a button posting it follows.
 		public static void gx_combobox_ctrl1(IGxContext context, params object[] p)
 		{
 			GXCombobox cmb = (GXCombobox)p[0];
-			string id = S(p[1]), value = S(p[2]).Trim();
+			string id = S(p[1]), value = cmb.getValidValue(S(p[2]).Trim()).Trim();
 			bool enabled = I(p[10]) != 0;
 			if (!enabled)
 				Fallback(context, id, value);
