@@ -154,6 +154,7 @@ namespace GeneXus.Programs.Tests
 			using (var host = Host())
 			{
 				host.Get("/planlicencia.aspx");
+				Assert.Contains("value=\"EVLINEASPORPAGINA.CONTROLVALUECHANGED.\">Ok</button>", host.Html);
 				host.Submit("EVLINEASPORPAGINA.CONTROLVALUECHANGED.", new Dictionary<string, string> { { "vLINEASPORPAGINA", "1" } });
 				Assert.Equal(1, System.Convert.ToInt32(host.Db.Scalar("SELECT ParValorNu FROM Parametr WHERE ParTabla = 'PlanLice' AND ParParamet = 'Lineas'")));
 				Assert.Equal("Anual 20 5 05/02/24 1", Rows(host));

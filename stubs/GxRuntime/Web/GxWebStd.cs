@@ -153,6 +153,10 @@ namespace GeneXus.Utils
 				+ (size > 0 ? " size=\"" + size + "\"" : "") + (maxLength > 0 ? " maxlength=\"" + maxLength + "\"" : "")
 				+ (isPassword != 0 ? " autocomplete=\"off\"" : "") + (enabled == 0 ? " readonly" : "")
 				+ Attr("style", (style ?? "") + (visible == 0 ? "display:none;" : "")) + ">");
+			// No script posts a changed value: a value-changed event has a button of its own, as a combo box's.
+			evt = EventOf(eventCall);
+			if (evt.EndsWith(".CONTROLVALUECHANGED.", StringComparison.Ordinal) && enabled != 0 && visible != 0)
+				context.WriteHtmlText("<button type=\"submit\" name=\"_EventName\" value=\"" + Enc(evt) + "\">Ok</button>");
 		}
 
 		// A grid row's edit: the properties of gx_single_line_edit but its help URL.
