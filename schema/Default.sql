@@ -24,7 +24,9 @@ CREATE TABLE Funciona (
 	FunOrdPMov SMALLINT,
 	FunApe1 NCHAR(20) COLLATE NOCASE,
 	FunNom1 NCHAR(20) COLLATE NOCASE,
-	FunSModMar SMALLINT
+	FunSModMar SMALLINT,
+	FunApe2 NCHAR(20) COLLATE NOCASE,
+	FunNom2 NCHAR(20) COLLATE NOCASE
 );
 
 -- Password history of an employee.
@@ -290,8 +292,8 @@ CREATE TABLE HorMarcas (
 	HMConMLT SMALLINT
 );
 
--- An employee's positions (alta FunAL), with their twelve amounts FunImp1..12; the open one has no
--- FunFecBaja.
+-- An employee's positions (alta FunAL: the position FunCarId, work type, collection place and
+-- premises), with their twelve amounts FunImp1..12; the open one has no FunFecBaja.
 CREATE TABLE IF NOT EXISTS CargosFu (
 	FunId INTEGER NOT NULL,
 	FunAL SMALLINT NOT NULL,
@@ -301,7 +303,16 @@ CREATE TABLE IF NOT EXISTS CargosFu (
 	FunImp5 NUMERIC(12,2), FunImp6 NUMERIC(12,2), FunImp7 NUMERIC(12,2), FunImp8 NUMERIC(12,2),
 	FunImp9 NUMERIC(12,2), FunImp10 NUMERIC(12,2), FunImp11 NUMERIC(12,2), FunImp12 NUMERIC(12,2),
 	FunFecBaja DATE,
+	FunCarId SMALLINT, TraId SMALLINT, CobId SMALLINT, LocId SMALLINT,
 	PRIMARY KEY (FunId, FunAL)
+);
+
+-- The cost centres of an employee's position (selevaluados' cost-centre filter).
+CREATE TABLE IF NOT EXISTS CargosF1 (
+	FunId INTEGER NOT NULL,
+	FunAL SMALLINT NOT NULL,
+	FunCCId NCHAR(12) NOT NULL COLLATE NOCASE,
+	PRIMARY KEY (FunId, FunAL, FunCCId)
 );
 
 -- Payroll concepts (pgetcondesc, which vistaprevia calls for its column captions).

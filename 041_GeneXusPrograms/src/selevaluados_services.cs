@@ -11,8 +11,6 @@ using System.Security;
 using GeneXus.Procedure;
 namespace GeneXus.Programs
 {
-#if SELEVALUADOS_PAGE
-	// The tail of the panel selevaluados, which is not built yet; the #if goes when the panel comes in.
 	public partial class selevaluados : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		public override void cleanup( )
@@ -228,7 +226,6 @@ namespace GeneXus.Programs
 			edtavCtlevocardesc1_Enabled = 0;
 		}
 	}
-#endif
 
 	/// <summary>
 	/// Looks up one job title's description by its code. An unknown code yields an empty string.

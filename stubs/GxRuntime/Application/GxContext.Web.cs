@@ -420,6 +420,8 @@ namespace GeneXus.Application
 		public Dictionary<object, int> MessagesShown = new Dictionary<object, int>();
 		// The paging buttons of the paged grid whose last row was written, for after its table's end.
 		public string PendingPager;
+		// The events the page maps (its event metadata).
+		public HashSet<string> Events = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 
 		// Whether the HTML written so far ends with an opened table cell (a grid row's <td ...>).
 		public bool EndsWithOpenCell()

@@ -32,6 +32,9 @@ namespace GeneXus.Http
 		{
 			if (context == null)
 				context = new GxContext();
+			GXDataArea area = this as GXDataArea;
+			if (area != null)
+				area.InitializeDynEvents();
 			webExecute();
 			flushBuffer();
 		}
@@ -361,9 +364,11 @@ namespace GeneXus.Http
 			((GxContext)context).FlushOutput();
 		}
 
-		// Event metadata for the AJAX client.
+		// Event metadata for the AJAX client. The names of the events the page maps are kept: a control
+		// from which only that client fires one (a grid row's activation, a check box's validation) posts it.
 		protected void setEventMetadata(string eventName, string metadata)
 		{
+			((GxContext)context).WebState.Events.Add(eventName);
 		}
 	}
 
@@ -372,7 +377,8 @@ namespace GeneXus.Http
 		public GXMasterPage MasterPageObj;
 
 		// The events of a form post. What they draw (a grid an event refreshes, which the runtime sends to
-		// an AJAX client) is dropped: the page is drawn whole after them, its layout (wbLoad) anew.
+		// an AJAX client) is dropped: the page is drawn whole after them, its layout (wbLoad), its Refresh
+		// event (gx_refresh_fired) and its grids' records (*_nCurrentRecord) anew.
 		public void DispatchPostedEvents()
 		{
 			GxWebState st = ((GxContext)context).WebState;
@@ -381,9 +387,13 @@ namespace GeneXus.Http
 			if (st.Html.Length > drawn)
 			{
 				st.Html.Length = drawn;
-				System.Reflection.FieldInfo wbLoad = GetType().GetField("wbLoad", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-				if (wbLoad != null)
-					wbLoad.SetValue(this, false);
+				foreach (System.Reflection.FieldInfo f in GetType().GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance))
+				{
+					if (f.Name == "wbLoad" || f.Name == "gx_refresh_fired")
+						f.SetValue(this, false);
+					else if (f.Name.EndsWith("_nCurrentRecord") && f.FieldType == typeof(long))
+						f.SetValue(this, 0L);
+				}
 			}
 		}
 

@@ -49,12 +49,16 @@ namespace GeneXus.WebControls
 		{
 		}
 
-		// The row is closed; if it is the last one, the table's end is followed by the paging buttons.
+		// The row is closed; if it is the last one, the table's end is followed by the paging buttons. A row
+		// of a grid whose page maps <GRID>.ONLINEACTIVATE (fired by the client framework when the row is
+		// clicked) ends with a button posting it with the row's suffix.
 		public void AddRow(GXWebRow row)
 		{
 			RowCount++;
-			context.WriteHtmlText("</tr>");
 			string name = (string)properties["GridName"];
+			if (!string.IsNullOrEmpty(name) && row.Suffix != null && ((GxContext)context).WebState.Events.Contains(name + ".ONLINEACTIVATE"))
+				context.WriteHtmlText("<td><button type=\"submit\" name=\"_EventName\" value=\"" + (string)properties["CmpContext"] + "E" + name.ToUpperInvariant() + ".ONLINEACTIVATE." + row.Suffix + "\">&#10003;</button></td>");
+			context.WriteHtmlText("</tr>");
 			if (PageSize > 0 && !string.IsNullOrEmpty(name))
 				((GxContext)context).WebState.PendingPager = Pager((string)properties["CmpContext"] + "E" + name.ToUpperInvariant());
 		}
@@ -113,6 +117,8 @@ namespace GeneXus.WebControls
 	public class GXWebRow
 	{
 		readonly IGxContext context;
+		// The row's suffix, which ends its controls' names (CTL_0001).
+		internal string Suffix;
 
 		public GXWebRow()
 		{
@@ -145,6 +151,10 @@ namespace GeneXus.WebControls
 		public void AddColumnProperties(string type, int kind, bool isAjaxCallMode, object[] props)
 		{
 			bool inCell = ((GxContext)context).WebState.EndsWithOpenCell();
+			string id = props.Length > 0 ? props[0] as string : null;
+			int u = id == null ? -1 : id.LastIndexOf('_');
+			if (Suffix == null && u >= 0 && u < id.Length - 1 && System.Linq.Enumerable.All(id.Substring(u + 1), char.IsDigit))
+				Suffix = id.Substring(u + 1);
 			switch (type)
 			{
 				case "edit":

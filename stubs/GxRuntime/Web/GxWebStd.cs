@@ -191,7 +191,8 @@ namespace GeneXus.Utils
 		}
 
 		// (id, value, caption, _, visible, enabled, checked value, _, style, class, _, _, tags). An unticked box posts
-		// the unchecked value that goes with the checked one; a disabled box posts its value.
+		// the unchecked value that goes with the checked one; a disabled box posts its value. A box whose page maps
+		// its validation event (<ID>.ISVALID, fired by the client framework when it changes) gets a button posting it.
 		public static void gx_checkbox_ctrl(IGxContext context, params object[] p)
 		{
 			string id = S(p[0]), value = S(p[1]), on = S(p[6]);
@@ -202,6 +203,8 @@ namespace GeneXus.Utils
 				+ Attr("style", S(p[8]) + (I(p[4]) == 0 ? "display:none;" : "")) + ">");
 			if (S(p[2]).Length > 0)
 				context.WriteHtmlText("<label for=\"" + Enc(id) + "\">" + HttpUtility.HtmlEncode(S(p[2])) + "</label>");
+			if (enabled && ((GxContext)context).WebState.Events.Contains(id + ".ISVALID"))
+				context.WriteHtmlText("<button type=\"submit\" name=\"_EventName\" value=\"E" + Enc(id.ToUpperInvariant()) + ".ISVALID.\">Ok</button>");
 		}
 
 		// (combobox, id, value, _, jsonclick, _, event call, type, _, visible, enabled, ..., class [18], ...): a select of

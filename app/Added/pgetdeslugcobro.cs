@@ -1,0 +1,154 @@
+// Project procedure pgetdeslugcobro (absent from every part): reads the description of a collection place, written from its caller (041 selevaluados).
+using System;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+	/// <summary>
+	/// Returns the description of a collection place CobId (LugCobro.CobDesc); empty when there is none.
+	/// </summary>
+	public class pgetdeslugcobro : GXProcedure
+	{
+		public pgetdeslugcobro( )
+		{
+			context = new GxContext( );
+			DataStoreUtil.LoadDataStores( context);
+			dsTELLAVIO_MASTER = context.GetDataStore("TELLAVIO_MASTER");
+			dsMaster = context.GetDataStore("Master");
+			dsDefault = context.GetDataStore("Default");
+			IsMain = true;
+			context.SetDefaultTheme("FennovanCarmine");
+		}
+
+		public pgetdeslugcobro( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+			dsTELLAVIO_MASTER = context.GetDataStore("TELLAVIO_MASTER");
+			dsMaster = context.GetDataStore("Master");
+			dsDefault = context.GetDataStore("Default");
+		}
+
+		public void execute( short aP0_CobId ,
+		                     out string aP1_CobDesc )
+		{
+			this.AV8CobId = aP0_CobId;
+			this.AV9CobDesc = "" ;
+			initialize();
+			executePrivate();
+			aP1_CobDesc=this.AV9CobDesc;
+		}
+
+		public string executeUdp( short aP0_CobId )
+		{
+			execute(aP0_CobId, out aP1_CobDesc);
+			return AV9CobDesc ;
+		}
+
+		void executePrivate( )
+		{
+			AV9CobDesc = "";
+			/* Using cursor P00LC2 */
+			pr_default.execute(0, new Object[] {AV8CobId});
+			while ( (pr_default.getStatus(0) != 101) )
+			{
+				A524CobId = P00LC2_A524CobId[0];
+				A525CobDesc = P00LC2_A525CobDesc[0];
+				AV9CobDesc = A525CobDesc;
+				/* Exiting from a For First loop. */
+				if (true) break;
+			}
+			pr_default.close(0);
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			ExitApp();
+		}
+
+		protected void CloseOpenCursors( )
+		{
+		}
+
+		public override void initialize( )
+		{
+			scmdbuf = "";
+			P00LC2_A524CobId = new short[1] ;
+			P00LC2_A525CobDesc = new string[] {""} ;
+			A525CobDesc = "";
+			pr_default = new DataStoreProvider(context, new pgetdeslugcobro__default(),
+				new Object[][] {
+					new Object[] {
+					P00LC2_A524CobId, P00LC2_A525CobDesc
+					}
+				}
+			);
+			context.Gx_err = 0;
+		}
+
+		private short AV8CobId ;
+		private short A524CobId ;
+		private string AV9CobDesc ;
+		private string A525CobDesc ;
+		private string scmdbuf ;
+		private IGxDataStore dsTELLAVIO_MASTER ;
+		private IGxDataStore dsMaster ;
+		private IGxDataStore dsDefault ;
+		private IDataStoreProvider pr_default ;
+		private short[] P00LC2_A524CobId ;
+		private string[] P00LC2_A525CobDesc ;
+		private string aP1_CobDesc ;
+	}
+
+	public class pgetdeslugcobro__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+				new ForEachCursor(def[0])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP00LC2;
+				prmP00LC2 = new Object[] {
+				new ParDef("@AV8CobId",GXType.Int16,3,0)
+				};
+				def= new CursorDef[] {
+					new CursorDef("P00LC2", "SELECT [CobId], [CobDesc] FROM [LugCobro] WITH (NOLOCK) WHERE [CobId] = @AV8CobId ORDER BY [CobId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00LC2,1, GxCacheFrequency.OFF ,false,true )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 30);
+					return;
+			}
+		}
+
+	}
+
+}
