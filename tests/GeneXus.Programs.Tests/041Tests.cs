@@ -3,7 +3,7 @@ using Xunit;
 
 namespace GeneXus.Programs.Tests
 {
-	/// Part 041 (procedures; the panel selevaluados is not built): the position description.
+	/// Part 041 (procedures): the position description.
 	[Collection("db")]
 	public class Part041Tests
 	{

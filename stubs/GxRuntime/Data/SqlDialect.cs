@@ -11,7 +11,7 @@ namespace GeneXus.Data.NTier
 	/// <summary>Rewrites, at run time, what SQLite does not take: table and query hints, TOP n,
 	/// OFFSET/FETCH, CONVERT (the empty date literal among them), GETDATE/GETUTCDATE,
 	/// SCOPE_IDENTITY, LEN/SUBSTRING/ISNULL, DATEADD/DATEDIFF units, [DB]..[T] and owner prefixes,
-	/// @name and :name parameters (to positional ?), and + next to text (to ||).</summary>
+	/// @name and :name parameters (to positional ?), and + next to text (to ||); LIKE's sets (a function).</summary>
 	internal static class SqlDialect
 	{
 		const RegexOptions I = RegexOptions.IgnoreCase | RegexOptions.CultureInvariant;
@@ -255,6 +255,7 @@ namespace GeneXus.Data.NTier
 				return;
 			SqliteFunction.RegisterFunction(typeof(DateAddFunction));
 			SqliteFunction.RegisterFunction(typeof(DateDiffFunction));
+			SqliteFunction.RegisterFunction(typeof(LikeFunction));
 			registered = true;
 		}
 
@@ -280,6 +281,47 @@ namespace GeneXus.Data.NTier
 				case "ss": case "s": case "second": return "s";
 				default: return "d";
 			}
+		}
+	}
+
+	/// <summary>LIKE as SQL Server reads its pattern (SQLite's own knows no sets): % any text, _ one
+	/// character, [abc], [a-c] one of a set, [^abc] none of it; case-insensitive, as the collation was.
+	/// SQLite calls like(pattern, value) for "value LIKE pattern".</summary>
+	[SqliteFunction(Name = "like", Arguments = 2, FuncType = FunctionType.Scalar)]
+	internal class LikeFunction : SqliteFunction
+	{
+		static readonly System.Collections.Concurrent.ConcurrentDictionary<string, Regex> patterns = new System.Collections.Concurrent.ConcurrentDictionary<string, Regex>();
+
+		public override object Invoke(object[] args)
+		{
+			if (args[0] is DBNull || args[1] is DBNull)
+				return DBNull.Value;
+			Regex re = patterns.GetOrAdd(Convert.ToString(args[0], CultureInfo.InvariantCulture), ToRegex);
+			return re.IsMatch(Convert.ToString(args[1], CultureInfo.InvariantCulture)) ? 1L : 0L;
+		}
+
+		static Regex ToRegex(string pattern)
+		{
+			StringBuilder sb = new StringBuilder("^");
+			for (int i = 0; i < pattern.Length; i++)
+			{
+				char c = pattern[i];
+				int close = c == '[' ? pattern.IndexOf(']', i + 2) : -1;
+				if (c == '%')
+					sb.Append(".*");
+				else if (c == '_')
+					sb.Append('.');
+				else if (close > 0)
+				{
+					string set = pattern.Substring(i + 1, close - i - 1);
+					bool not = set.StartsWith("^");
+					sb.Append(not ? "[^" : "[").Append(Regex.Escape(not ? set.Substring(1) : set).Replace("]", "\\]")).Append(']');
+					i = close;
+				}
+				else
+					sb.Append(Regex.Escape(c.ToString()));
+			}
+			return new Regex(sb.Append('$').ToString(), RegexOptions.IgnoreCase | RegexOptions.Singleline | RegexOptions.CultureInvariant);
 		}
 	}
 
