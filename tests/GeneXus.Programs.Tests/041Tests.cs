@@ -3,7 +3,7 @@ using Xunit;
 
 namespace GeneXus.Programs.Tests
 {
-	/// Part 041 (procedures): the position description.
+	/// Part 041 (procedures): the descriptions selevaluados shows for its filters.
 	[Collection("db")]
 	public class Part041Tests
 	{
@@ -15,6 +15,21 @@ namespace GeneXus.Programs.Tests
 				db.Exec("INSERT INTO Cargos (CarId, CarDesc1) VALUES (12, 'Administrativo')");
 				Assert.Equal("Administrativo", new pgetcardesc1(db.Context).executeUdp(12));
 				Assert.Equal("", new pgetcardesc1(db.Context).executeUdp(13));
+			}
+		}
+
+		[Fact]
+		public void WorkTypeCollectionPlaceAndPremisesDescriptionsOrEmpty()
+		{
+			using (var db = new ProcDb("EMPRESA"))
+			{
+				db.Exec("INSERT INTO Trabajos (TraId, TraDesc) VALUES (2, 'Oficina')");
+				db.Exec("INSERT INTO LugCobro (CobId, CobDesc) VALUES (2, 'Caja central')");
+				db.Exec("INSERT INTO Locales (LocId, LocDesc) VALUES (2, 'Sede Centro')");
+				Assert.Equal("Oficina", new pgettradesc(db.Context).executeUdp(2).TrimEnd());
+				Assert.Equal("Caja central", new pgetdeslugcobro(db.Context).executeUdp(2).TrimEnd());
+				Assert.Equal("Sede Centro", new pgetdeslocal(db.Context).executeUdp(2).TrimEnd());
+				Assert.Equal("", new pgetdeslocal(db.Context).executeUdp(3));
 			}
 		}
 	}
