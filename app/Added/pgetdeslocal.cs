@@ -1,4 +1,4 @@
-// Project procedure pgetdeslocal (absent from every part): reads the description of a premises, written from its caller (041 selevaluados).
+// Project procedure pgetdeslocal (absent from every part): gives the description of a premises (Locales), written from its callers (041).
 using System;
 using GeneXus.Application;
 using GeneXus.Data;
@@ -10,7 +10,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// Returns the description of a premises LocId (Locales.LocDesc); empty when there is none.
+	/// LocDesc is the description of premises LocId (Locales); empty when there is none.
 	/// </summary>
 	public class pgetdeslocal : GXProcedure
 	{
@@ -37,29 +37,22 @@ namespace GeneXus.Programs
 		public void execute( short aP0_LocId ,
 		                     out string aP1_LocDesc )
 		{
-			this.AV8LocId = aP0_LocId;
-			this.AV9LocDesc = "" ;
+			this.A522LocId = aP0_LocId;
+			this.AV8LocDesc = "" ;
 			initialize();
 			executePrivate();
-			aP1_LocDesc=this.AV9LocDesc;
-		}
-
-		public string executeUdp( short aP0_LocId )
-		{
-			execute(aP0_LocId, out aP1_LocDesc);
-			return AV9LocDesc ;
+			aP1_LocDesc=this.AV8LocDesc;
 		}
 
 		void executePrivate( )
 		{
-			AV9LocDesc = "";
-			/* Using cursor P00DL2 */
-			pr_default.execute(0, new Object[] {AV8LocId});
+			AV8LocDesc = "";
+			/* Using cursor P00HJ2 */
+			pr_default.execute(0, new Object[] {A522LocId});
 			while ( (pr_default.getStatus(0) != 101) )
 			{
-				A522LocId = P00DL2_A522LocId[0];
-				A523LocDesc = P00DL2_A523LocDesc[0];
-				AV9LocDesc = A523LocDesc;
+				A523LocDesc = P00HJ2_A523LocDesc[0];
+				AV8LocDesc = A523LocDesc;
 				/* Exiting from a For First loop. */
 				if (true) break;
 			}
@@ -83,32 +76,28 @@ namespace GeneXus.Programs
 
 		public override void initialize( )
 		{
-			scmdbuf = "";
-			P00DL2_A522LocId = new short[1] ;
-			P00DL2_A523LocDesc = new string[] {""} ;
+			P00HJ2_A522LocId = new short[1] ;
+			P00HJ2_A523LocDesc = new string[] {""} ;
 			A523LocDesc = "";
 			pr_default = new DataStoreProvider(context, new pgetdeslocal__default(),
 				new Object[][] {
 					new Object[] {
-					P00DL2_A522LocId, P00DL2_A523LocDesc
+					P00HJ2_A522LocId, P00HJ2_A523LocDesc
 					}
 				}
 			);
 			context.Gx_err = 0;
 		}
 
-		private short AV8LocId ;
 		private short A522LocId ;
-		private string AV9LocDesc ;
+		private string AV8LocDesc ;
 		private string A523LocDesc ;
-		private string scmdbuf ;
 		private IGxDataStore dsTELLAVIO_MASTER ;
 		private IGxDataStore dsMaster ;
 		private IGxDataStore dsDefault ;
 		private IDataStoreProvider pr_default ;
-		private short[] P00DL2_A522LocId ;
-		private string[] P00DL2_A523LocDesc ;
-		private string aP1_LocDesc ;
+		private short[] P00HJ2_A522LocId ;
+		private string[] P00HJ2_A523LocDesc ;
 	}
 
 	public class pgetdeslocal__default : DataStoreHelperBase, IDataStoreHelper
@@ -126,12 +115,12 @@ namespace GeneXus.Programs
 		{
 			if ( def == null )
 			{
-				Object[] prmP00DL2;
-				prmP00DL2 = new Object[] {
-				new ParDef("@AV8LocId",GXType.Int16,3,0)
+				Object[] prmP00HJ2;
+				prmP00HJ2 = new Object[] {
+				new ParDef("@LocId",GXType.Int16,3,0)
 				};
 				def= new CursorDef[] {
-					new CursorDef("P00DL2", "SELECT [LocId], [LocDesc] FROM [Locales] WITH (NOLOCK) WHERE [LocId] = @AV8LocId ORDER BY [LocId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00DL2,1, GxCacheFrequency.OFF ,false,true )
+					new CursorDef("P00HJ2", "SELECT [LocId], [LocDesc] FROM [Locales] WITH (NOLOCK) WHERE [LocId] = @LocId ORDER BY [LocId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00HJ2,1, GxCacheFrequency.OFF ,false,true )
 				};
 			}
 		}

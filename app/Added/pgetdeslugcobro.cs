@@ -1,4 +1,4 @@
-// Project procedure pgetdeslugcobro (absent from every part): reads the description of a collection place, written from its caller (041 selevaluados).
+// Project procedure pgetdeslugcobro (absent from every part): gives the description of a collection place (LugCobro), written from its callers (041).
 using System;
 using GeneXus.Application;
 using GeneXus.Data;
@@ -10,7 +10,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// Returns the description of a collection place CobId (LugCobro.CobDesc); empty when there is none.
+	/// CobDesc is the description of collection place CobId (LugCobro); empty when there is none.
 	/// </summary>
 	public class pgetdeslugcobro : GXProcedure
 	{
@@ -37,29 +37,22 @@ namespace GeneXus.Programs
 		public void execute( short aP0_CobId ,
 		                     out string aP1_CobDesc )
 		{
-			this.AV8CobId = aP0_CobId;
-			this.AV9CobDesc = "" ;
+			this.A524CobId = aP0_CobId;
+			this.AV8CobDesc = "" ;
 			initialize();
 			executePrivate();
-			aP1_CobDesc=this.AV9CobDesc;
-		}
-
-		public string executeUdp( short aP0_CobId )
-		{
-			execute(aP0_CobId, out aP1_CobDesc);
-			return AV9CobDesc ;
+			aP1_CobDesc=this.AV8CobDesc;
 		}
 
 		void executePrivate( )
 		{
-			AV9CobDesc = "";
-			/* Using cursor P00LC2 */
-			pr_default.execute(0, new Object[] {AV8CobId});
+			AV8CobDesc = "";
+			/* Using cursor P00HI2 */
+			pr_default.execute(0, new Object[] {A524CobId});
 			while ( (pr_default.getStatus(0) != 101) )
 			{
-				A524CobId = P00LC2_A524CobId[0];
-				A525CobDesc = P00LC2_A525CobDesc[0];
-				AV9CobDesc = A525CobDesc;
+				A525CobDesc = P00HI2_A525CobDesc[0];
+				AV8CobDesc = A525CobDesc;
 				/* Exiting from a For First loop. */
 				if (true) break;
 			}
@@ -83,32 +76,28 @@ namespace GeneXus.Programs
 
 		public override void initialize( )
 		{
-			scmdbuf = "";
-			P00LC2_A524CobId = new short[1] ;
-			P00LC2_A525CobDesc = new string[] {""} ;
+			P00HI2_A524CobId = new short[1] ;
+			P00HI2_A525CobDesc = new string[] {""} ;
 			A525CobDesc = "";
 			pr_default = new DataStoreProvider(context, new pgetdeslugcobro__default(),
 				new Object[][] {
 					new Object[] {
-					P00LC2_A524CobId, P00LC2_A525CobDesc
+					P00HI2_A524CobId, P00HI2_A525CobDesc
 					}
 				}
 			);
 			context.Gx_err = 0;
 		}
 
-		private short AV8CobId ;
 		private short A524CobId ;
-		private string AV9CobDesc ;
+		private string AV8CobDesc ;
 		private string A525CobDesc ;
-		private string scmdbuf ;
 		private IGxDataStore dsTELLAVIO_MASTER ;
 		private IGxDataStore dsMaster ;
 		private IGxDataStore dsDefault ;
 		private IDataStoreProvider pr_default ;
-		private short[] P00LC2_A524CobId ;
-		private string[] P00LC2_A525CobDesc ;
-		private string aP1_CobDesc ;
+		private short[] P00HI2_A524CobId ;
+		private string[] P00HI2_A525CobDesc ;
 	}
 
 	public class pgetdeslugcobro__default : DataStoreHelperBase, IDataStoreHelper
@@ -126,12 +115,12 @@ namespace GeneXus.Programs
 		{
 			if ( def == null )
 			{
-				Object[] prmP00LC2;
-				prmP00LC2 = new Object[] {
-				new ParDef("@AV8CobId",GXType.Int16,3,0)
+				Object[] prmP00HI2;
+				prmP00HI2 = new Object[] {
+				new ParDef("@CobId",GXType.Int16,3,0)
 				};
 				def= new CursorDef[] {
-					new CursorDef("P00LC2", "SELECT [CobId], [CobDesc] FROM [LugCobro] WITH (NOLOCK) WHERE [CobId] = @AV8CobId ORDER BY [CobId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00LC2,1, GxCacheFrequency.OFF ,false,true )
+					new CursorDef("P00HI2", "SELECT [CobId], [CobDesc] FROM [LugCobro] WITH (NOLOCK) WHERE [CobId] = @CobId ORDER BY [CobId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00HI2,1, GxCacheFrequency.OFF ,false,true )
 				};
 			}
 		}

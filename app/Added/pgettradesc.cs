@@ -1,4 +1,4 @@
-// Project procedure pgettradesc (absent from every part): reads the description of a work type, written from its caller (041 selevaluados).
+// Project procedure pgettradesc (absent from every part): gives the description of a work type (Trabajos), written from its callers (041).
 using System;
 using GeneXus.Application;
 using GeneXus.Data;
@@ -10,7 +10,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// Returns the description of a work type TraId (Trabajos.TraDesc); empty when there is none.
+	/// TraDesc is the description of work type TraId (Trabajos); empty when there is none.
 	/// </summary>
 	public class pgettradesc : GXProcedure
 	{
@@ -37,29 +37,22 @@ namespace GeneXus.Programs
 		public void execute( short aP0_TraId ,
 		                     out string aP1_TraDesc )
 		{
-			this.AV8TraId = aP0_TraId;
-			this.AV9TraDesc = "" ;
+			this.A129TraId = aP0_TraId;
+			this.AV8TraDesc = "" ;
 			initialize();
 			executePrivate();
-			aP1_TraDesc=this.AV9TraDesc;
-		}
-
-		public string executeUdp( short aP0_TraId )
-		{
-			execute(aP0_TraId, out aP1_TraDesc);
-			return AV9TraDesc ;
+			aP1_TraDesc=this.AV8TraDesc;
 		}
 
 		void executePrivate( )
 		{
-			AV9TraDesc = "";
-			/* Using cursor P00TD2 */
-			pr_default.execute(0, new Object[] {AV8TraId});
+			AV8TraDesc = "";
+			/* Using cursor P00HH2 */
+			pr_default.execute(0, new Object[] {A129TraId});
 			while ( (pr_default.getStatus(0) != 101) )
 			{
-				A129TraId = P00TD2_A129TraId[0];
-				A130TraDesc = P00TD2_A130TraDesc[0];
-				AV9TraDesc = A130TraDesc;
+				A130TraDesc = P00HH2_A130TraDesc[0];
+				AV8TraDesc = A130TraDesc;
 				/* Exiting from a For First loop. */
 				if (true) break;
 			}
@@ -83,32 +76,28 @@ namespace GeneXus.Programs
 
 		public override void initialize( )
 		{
-			scmdbuf = "";
-			P00TD2_A129TraId = new short[1] ;
-			P00TD2_A130TraDesc = new string[] {""} ;
+			P00HH2_A129TraId = new short[1] ;
+			P00HH2_A130TraDesc = new string[] {""} ;
 			A130TraDesc = "";
 			pr_default = new DataStoreProvider(context, new pgettradesc__default(),
 				new Object[][] {
 					new Object[] {
-					P00TD2_A129TraId, P00TD2_A130TraDesc
+					P00HH2_A129TraId, P00HH2_A130TraDesc
 					}
 				}
 			);
 			context.Gx_err = 0;
 		}
 
-		private short AV8TraId ;
 		private short A129TraId ;
-		private string AV9TraDesc ;
+		private string AV8TraDesc ;
 		private string A130TraDesc ;
-		private string scmdbuf ;
 		private IGxDataStore dsTELLAVIO_MASTER ;
 		private IGxDataStore dsMaster ;
 		private IGxDataStore dsDefault ;
 		private IDataStoreProvider pr_default ;
-		private short[] P00TD2_A129TraId ;
-		private string[] P00TD2_A130TraDesc ;
-		private string aP1_TraDesc ;
+		private short[] P00HH2_A129TraId ;
+		private string[] P00HH2_A130TraDesc ;
 	}
 
 	public class pgettradesc__default : DataStoreHelperBase, IDataStoreHelper
@@ -126,12 +115,12 @@ namespace GeneXus.Programs
 		{
 			if ( def == null )
 			{
-				Object[] prmP00TD2;
-				prmP00TD2 = new Object[] {
-				new ParDef("@AV8TraId",GXType.Int16,3,0)
+				Object[] prmP00HH2;
+				prmP00HH2 = new Object[] {
+				new ParDef("@TraId",GXType.Int16,3,0)
 				};
 				def= new CursorDef[] {
-					new CursorDef("P00TD2", "SELECT [TraId], [TraDesc] FROM [Trabajos] WITH (NOLOCK) WHERE [TraId] = @AV8TraId ORDER BY [TraId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00TD2,1, GxCacheFrequency.OFF ,false,true )
+					new CursorDef("P00HH2", "SELECT [TraId], [TraDesc] FROM [Trabajos] WITH (NOLOCK) WHERE [TraId] = @TraId ORDER BY [TraId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00HH2,1, GxCacheFrequency.OFF ,false,true )
 				};
 			}
 		}

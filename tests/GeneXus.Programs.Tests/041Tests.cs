@@ -26,10 +26,12 @@ namespace GeneXus.Programs.Tests
 				db.Exec("INSERT INTO Trabajos (TraId, TraDesc) VALUES (2, 'Oficina')");
 				db.Exec("INSERT INTO LugCobro (CobId, CobDesc) VALUES (2, 'Caja central')");
 				db.Exec("INSERT INTO Locales (LocId, LocDesc) VALUES (2, 'Sede Centro')");
-				Assert.Equal("Oficina", new pgettradesc(db.Context).executeUdp(2).TrimEnd());
-				Assert.Equal("Caja central", new pgetdeslugcobro(db.Context).executeUdp(2).TrimEnd());
-				Assert.Equal("Sede Centro", new pgetdeslocal(db.Context).executeUdp(2).TrimEnd());
-				Assert.Equal("", new pgetdeslocal(db.Context).executeUdp(3));
+				string tra, cob, loc, none;
+				new pgettradesc(db.Context).execute(2, out tra);
+				new pgetdeslugcobro(db.Context).execute(2, out cob);
+				new pgetdeslocal(db.Context).execute(2, out loc);
+				new pgetdeslocal(db.Context).execute(3, out none);
+				Assert.Equal("Oficina|Caja central|Sede Centro|", tra.TrimEnd() + "|" + cob.TrimEnd() + "|" + loc.TrimEnd() + "|" + none);
 			}
 		}
 	}

@@ -133,10 +133,20 @@ namespace GeneXus.Utils
 		}
 
 		// An edit: named by its internal name so the post reads it back; a disabled edit stays posted (read only).
+		// A clickable edit (kind p1 5, its click event in the client call) is a submit posting the event that
+		// shows the value, the value posted under the edit's name.
 		public static void gx_single_line_edit(IGxContext context, string id, string value, string formattedValue, string tags, string eventCall, string link, string target, string tooltip, string placeholder, string jsonclick, int p1, string cssClass, string style, string p2, string p3, string p4, int visible, int enabled, int p5, string type, string p6, int size, string sizeUnit, int height, string heightUnit, int maxLength, int isPassword, int p7, int p8, int p9, int autoComplete, int p10, bool p11, string p12, string align, bool p13, string p14, string helpUrl)
 		{
 			if (string.IsNullOrEmpty(formattedValue))
 				formattedValue = value;
+			string evt = p1 == 5 ? EventOf(eventCall) : "";
+			if (evt.Length > 0)
+			{
+				Fallback(context, id, formattedValue);
+				context.WriteHtmlText("<button type=\"submit\" name=\"_EventName\" value=\"" + Enc(evt) + "\"" + Attr("id", id) + Attr("class", cssClass) + Attr("title", tooltip)
+					+ Attr("style", (style ?? "") + (visible == 0 ? "display:none;" : "")) + ">" + HttpUtility.HtmlEncode(formattedValue) + "</button>");
+				return;
+			}
 			string inputType = isPassword != 0 ? "password" : (string.IsNullOrEmpty(type) ? "text" : type);
 			context.WriteHtmlText("<input type=\"" + inputType + "\" name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" value=\"" + Enc(formattedValue) + "\""
 				+ Attr("class", cssClass) + Attr("title", tooltip) + Attr("placeholder", placeholder)
@@ -208,11 +218,12 @@ namespace GeneXus.Utils
 		}
 
 		// (combobox, id, value, _, jsonclick, _, event call, type, _, visible, enabled, ..., class [18], ...): a select of
-		// the combobox's items; a disabled one posts its value; with an event, a button posting it follows.
+		// the combobox's items, showing the value (the first item when none has it, as a browser shows it); a disabled
+		// one posts the value it shows; with an event, a button posting it follows.
 		public static void gx_combobox_ctrl1(IGxContext context, params object[] p)
 		{
 			GXCombobox cmb = (GXCombobox)p[0];
-			string id = S(p[1]), value = S(p[2]).Trim();
+			string id = S(p[1]), value = cmb.getValidValue(S(p[2]).Trim()).Trim();
 			bool enabled = I(p[10]) != 0;
 			if (!enabled)
 				Fallback(context, id, value);
@@ -221,9 +232,9 @@ namespace GeneXus.Utils
 			for (int i = 1; i <= cmb.ItemCount; i++)
 				sb.Append("<option value=\"" + Enc(cmb.getItemValue(i)) + "\"" + (cmb.getItemValue(i).Trim() == value ? " selected" : "") + ">" + HttpUtility.HtmlEncode(cmb.getItemText(i)) + "</option>");
 			sb.Append("</select>");
-			// No script posts a changed selection: its event has a button of its own.
+			// No script posts a changed selection: its event has a button of its own (hidden with the combo box).
 			string evt = EventOf(S(p[6]));
-			if (evt.Length > 0 && enabled)
+			if (evt.Length > 0 && enabled && I(p[9]) != 0)
 				sb.Append("<button type=\"submit\" name=\"_EventName\" value=\"" + Enc(evt) + "\">Ok</button>");
 			context.WriteHtmlText(sb.ToString());
 		}
