@@ -99,6 +99,11 @@ namespace GeneXus.Programs
 				/* Read saved SDTs. */
 				nRC_GXsfl_113 = (int)(context.localUtil.CToN( cgiGet( "nRC_GXsfl_113"), ",", "."));
 				nRC_GXsfl_113 = (int)(context.localUtil.CToN( cgiGet( "nRC_GXsfl_113"), ",", "."));
+				// The values the page keeps for its events in hidden fields (SendCloseFormHiddens),
+				// read back as an AJAX client would send them.
+				AV47modo = cgiGet( "vMODO");
+				AV92forzarDSP = StringUtil.StrToBool( cgiGet( "vFORZARDSP"));
+				AV81serverDate = context.localUtil.CToD( cgiGet( "vSERVERDATE"), 0);
 				nGXsfl_113_fel_idx = 0;
 				while ( nGXsfl_113_fel_idx < nRC_GXsfl_113 )
 				{
@@ -117,6 +122,9 @@ namespace GeneXus.Programs
 					if ( ( AV50SDTEvObjRes.Count >= AV101GXV1 ) && ( AV101GXV1 > 0 ) )
 					{
 						AV50SDTEvObjRes.CurrentItem = ((SdtSDTEvObjRes_SDTEvObjResItem)AV50SDTEvObjRes.Item(AV101GXV1));
+						// The row's compliance and observation as posted, into its objective.
+						((SdtSDTEvObjRes_SDTEvObjResItem)AV50SDTEvObjRes.CurrentItem).gxTpr_Evobcump = (short)(context.localUtil.CToN( cgiGet( edtavCtlevobcump_Internalname), ",", "."));
+						((SdtSDTEvObjRes_SDTEvObjResItem)AV50SDTEvObjRes.CurrentItem).gxTpr_Evobobs = cgiGet( edtavCtlevobobs_Internalname);
 					}
 					// Each outer row posts its own nested row count under a name carrying that
 					// row's suffix. For outer row 2 the name is "nRC_GXsfl_138_0002".
