@@ -293,7 +293,9 @@ CREATE TABLE HorMarcas (
 );
 
 -- An employee's positions (alta FunAL), with their twelve amounts FunImp1..12; the open one has no
-	-- FunFecBaja. FunFecIngr: when it began; CalFerId: its holiday calendar (CalFer1).,
+-- FunFecBaja. FunFecIngr: when it began; CalFerId: its holiday calendar (CalFer, its days in CalFer1);
+-- DiLId its day scale, FunHrsDiar its hours a day, FunMenJor monthly (M) or daily (J) pay, FunDiasTra its
+-- working days a month (0: parameter DTrabajo of its pay).
 CREATE TABLE IF NOT EXISTS CargosFu (
 	FunId INTEGER NOT NULL,
 	FunAL SMALLINT NOT NULL,
@@ -618,4 +620,10 @@ CREATE TABLE IF NOT EXISTS LugCobro (
 CREATE TABLE IF NOT EXISTS Locales (
 	LocId SMALLINT NOT NULL PRIMARY KEY,
 	LocDesc NCHAR(30) COLLATE NOCASE
+);
+
+-- Global evaluation scales ("Escalas de evaluación global"), the list of Evaluaci.EEGId (evaluacio).
+CREATE TABLE IF NOT EXISTS EscEvGlo (
+	EEGId SMALLINT NOT NULL PRIMARY KEY,
+	EEGNom NCHAR(40) COLLATE NOCASE
 );
