@@ -50,6 +50,8 @@ namespace GeneXus.Programs
 					if ( ( AV47SDTResEval.Count >= AV117GXV1 ) && ( AV117GXV1 > 0 ) )
 					{
 						AV47SDTResEval.CurrentItem = ((SdtSDTResEvalExt_Competencias)AV47SDTResEval.Item(AV117GXV1));
+						// The row's comment as posted, into its competency.
+						((SdtSDTResEvalExt_Competencias)AV47SDTResEval.CurrentItem).gxTpr_Evingcomentario = cgiGet( edtavCtlevingcomentario_Internalname);
 					}
 					// Each competency row posts its own hidden row count for its nested scales
 					// grid, so the count is read once per parent row.
@@ -70,6 +72,9 @@ namespace GeneXus.Programs
 						if ( ( ((SdtSDTResEvalExt_Competencias)AV47SDTResEval.Item(AV117GXV1)).gxTpr_Escalas.Count >= AV121GXV5 ) && ( AV121GXV5 > 0 ) )
 						{
 							((SdtSDTResEvalExt_Competencias)AV47SDTResEval.Item(AV117GXV1)).gxTpr_Escalas.CurrentItem = ((SdtSDTResEvalExt_Competencias_Escalas)((SdtSDTResEvalExt_Competencias)AV47SDTResEval.Item(AV117GXV1)).gxTpr_Escalas.Item(AV121GXV5));
+							// The scale row's tick (a grade) or concept (a conduct) as posted.
+							((SdtSDTResEvalExt_Competencias_Escalas)((SdtSDTResEvalExt_Competencias)AV47SDTResEval.Item(AV117GXV1)).gxTpr_Escalas.CurrentItem).gxTpr_Selecc = StringUtil.StrToBool( cgiGet( chkavCtlselecc_Internalname));
+							((SdtSDTResEvalExt_Competencias_Escalas)((SdtSDTResEvalExt_Competencias)AV47SDTResEval.Item(AV117GXV1)).gxTpr_Escalas.CurrentItem).gxTpr_Evconeid1 = (short)(NumberUtil.Val( cgiGet( cmbavCtlevconeid1_Internalname), "."));
 						}
 					}
 					// If no scale rows were posted, control properties are still set up for row 1
