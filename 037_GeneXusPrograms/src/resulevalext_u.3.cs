@@ -62,6 +62,9 @@ namespace GeneXus.Programs {
                if ( ( AV47SDTResEval.Count >= AV115GXV1 ) && ( AV115GXV1 > 0 ) )
                {
                   AV47SDTResEval.CurrentItem = ((SdtSDTResEvalExt_Competencias)AV47SDTResEval.Item(AV115GXV1));
+                  // The row's comment as posted, into its competency (what the client keeps in
+                  // the grid's collection).
+                  ((SdtSDTResEvalExt_Competencias)AV47SDTResEval.CurrentItem).gxTpr_Evingcomentario = cgiGet( edtavCtlevingcomentario_Internalname);
                }
                // Each competency row carries its own posted count of nested scale rows, named with
                // the outer row's 4-digit suffix. For example, row 3 reads "nRC_GXsfl_122_0003".
@@ -80,6 +83,9 @@ namespace GeneXus.Programs {
                   if ( ( ((SdtSDTResEvalExt_Competencias)((SdtSDTResEvalExt_Competencias)AV47SDTResEval.Item(AV115GXV1))).gxTpr_Escalas.Count >= AV119GXV5 ) && ( AV119GXV5 > 0 ) )
                   {
                      ((SdtSDTResEvalExt_Competencias)((SdtSDTResEvalExt_Competencias)AV47SDTResEval.Item(AV115GXV1))).gxTpr_Escalas.CurrentItem = ((SdtSDTResEvalExt_Competencias_Escalas)((SdtSDTResEvalExt_Competencias)AV47SDTResEval.Item(AV115GXV1)).gxTpr_Escalas.Item(AV119GXV5));
+                     // The scale row's tick and concept as posted.
+                     ((SdtSDTResEvalExt_Competencias_Escalas)((SdtSDTResEvalExt_Competencias)AV47SDTResEval.Item(AV115GXV1)).gxTpr_Escalas.Item(AV119GXV5)).gxTpr_Selecc = StringUtil.StrToBool( cgiGet( chkavCtlselecc_Internalname));
+                     ((SdtSDTResEvalExt_Competencias_Escalas)((SdtSDTResEvalExt_Competencias)AV47SDTResEval.Item(AV115GXV1)).gxTpr_Escalas.Item(AV119GXV5)).gxTpr_Evconeid1 = (short)(NumberUtil.Val( cgiGet( cmbavCtlevconeid1_Internalname), "."));
                   }
                }
                // With no scale rows posted, control names are still set up for row 1, so later

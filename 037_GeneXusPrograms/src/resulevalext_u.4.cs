@@ -340,7 +340,7 @@ namespace GeneXus.Programs {
                      AV50SDTResEvalEscalas = ((SdtSDTResEvalExt_Competencias_Escalas)AV49SDTResEvalCompetencias.gxTpr_Escalas.Item(AV136GXV19));
                      if ( AV50SDTResEvalEscalas.gxTpr_Selecc )
                      {
-                        AV105contEscalas = (int)(AV105contEscalas+1);
+                        AV105contEscalas = (short)(AV105contEscalas+1);
                      }
                      AV136GXV19 = (int)(AV136GXV19+1);
                   }

@@ -19,15 +19,9 @@ namespace GeneXus.Http
 		public GXStringList Jscriptsrc = new GXStringList();
 	}
 
-	// Meta tags of the page head: name (or http-equiv) and content.
-	public class GXMeta
+	// Meta tags of the page head: name (or http-equiv) and content (a list control, as a page casts it).
+	public class GXMeta : GeneXus.WebControls.GXWebListControl
 	{
-		internal readonly List<KeyValuePair<string, string>> Items = new List<KeyValuePair<string, string>>();
-
-		public void addItem(string name, string content, int type)
-		{
-			Items.Add(new KeyValuePair<string, string>(name, content));
-		}
 	}
 
 	// A list read by 1-based position, as pages loop over it.
@@ -44,5 +38,19 @@ namespace GeneXus.Utils
 {
 	public class GxContentInfo
 	{
+	}
+}
+
+namespace GeneXus.WebControls
+{
+	// A list of (value, text) items, as the form's meta tags are kept.
+	public class GXWebListControl
+	{
+		internal readonly List<KeyValuePair<string, string>> Items = new List<KeyValuePair<string, string>>();
+
+		public void addItem(string name, string content, int type)
+		{
+			Items.Add(new KeyValuePair<string, string>(name, content));
+		}
 	}
 }
