@@ -17,3 +17,6 @@ namespace Model { }
 // Libraries named in using directives of 025 (no type of theirs is used; no package serves them).
 namespace ExifLib { }
 namespace Jayrock.Json { }
+// A spreadsheet reader's namespace named in a using directive of 029 and 030 (no type of its is used; the package
+// served today names its namespace otherwise).
+namespace Excel { }

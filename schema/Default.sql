@@ -291,7 +291,8 @@ CREATE TABLE HorMarcas (
 );
 
 -- An employee's positions (alta FunAL), with their twelve amounts FunImp1..12; the open one has no
--- FunFecBaja.
+-- FunFecBaja. FunFecIngr the position's start, CalFerId its holiday calendar, DiLId, FunHrsDiar (hours a
+-- day), FunMenJor (M monthly, J daily paid) and FunDiasTra (working days a month) as the leave plans read them.
 CREATE TABLE IF NOT EXISTS CargosFu (
 	FunId INTEGER NOT NULL,
 	FunAL SMALLINT NOT NULL,
@@ -301,6 +302,12 @@ CREATE TABLE IF NOT EXISTS CargosFu (
 	FunImp5 NUMERIC(12,2), FunImp6 NUMERIC(12,2), FunImp7 NUMERIC(12,2), FunImp8 NUMERIC(12,2),
 	FunImp9 NUMERIC(12,2), FunImp10 NUMERIC(12,2), FunImp11 NUMERIC(12,2), FunImp12 NUMERIC(12,2),
 	FunFecBaja DATE,
+	FunFecIngr DATE,
+	CalFerId NVARCHAR(1) COLLATE NOCASE,
+	DiLId SMALLINT,
+	FunHrsDiar NUMERIC(5,2),
+	FunMenJor NCHAR(1) COLLATE NOCASE,
+	FunDiasTra SMALLINT,
 	PRIMARY KEY (FunId, FunAL)
 );
 
@@ -308,6 +315,12 @@ CREATE TABLE IF NOT EXISTS CargosFu (
 CREATE TABLE IF NOT EXISTS Concept (
 	ConId SMALLINT NOT NULL PRIMARY KEY,
 	ConDesc NCHAR(24) COLLATE NOCASE
+);
+
+-- Holiday calendars and their names (planlicenciasupervisor).
+CREATE TABLE IF NOT EXISTS CalFer (
+	CalFerId NVARCHAR(1) NOT NULL PRIMARY KEY COLLATE NOCASE,
+	CalFerDsc NCHAR(30) COLLATE NOCASE
 );
 
 -- Holiday calendars: one row per calendar and holiday date (pesferiado).

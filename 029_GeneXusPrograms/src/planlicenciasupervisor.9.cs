@@ -1,6 +1,7 @@
 using System;
 using System.Web;
 using System.Web.UI;
+using System.Web.SessionState;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Cache;

@@ -10,7 +10,7 @@ namespace GeneXus.Data.NTier
 {
 	/// <summary>Rewrites, at run time, what SQLite does not take: table and query hints, TOP n,
 	/// OFFSET/FETCH, CONVERT (the empty date literal among them), GETDATE/GETUTCDATE,
-	/// SCOPE_IDENTITY, LEN/SUBSTRING/ISNULL, DATEADD/DATEDIFF units, [DB]..[T] and owner prefixes,
+	/// SCOPE_IDENTITY, LEN/SUBSTRING/ISNULL, DATEADD/DATEDIFF units, YEAR, [DB]..[T] and owner prefixes,
 	/// @name and :name parameters (to positional ?), and + next to text (to ||).</summary>
 	internal static class SqlDialect
 	{
@@ -255,6 +255,7 @@ namespace GeneXus.Data.NTier
 				return;
 			SqliteFunction.RegisterFunction(typeof(DateAddFunction));
 			SqliteFunction.RegisterFunction(typeof(DateDiffFunction));
+			SqliteFunction.RegisterFunction(typeof(YearFunction));
 			registered = true;
 		}
 
@@ -332,6 +333,17 @@ namespace GeneXus.Data.NTier
 		static DateTime Trunc(DateTime d, long ticks)
 		{
 			return new DateTime(d.Ticks - d.Ticks % ticks);
+		}
+	}
+
+	[SqliteFunction(Name = "YEAR", Arguments = 1, FuncType = FunctionType.Scalar)]
+	internal class YearFunction : SqliteFunction
+	{
+		public override object Invoke(object[] args)
+		{
+			if (args[0] is DBNull)
+				return DBNull.Value;
+			return (long)SqlDialect.DateArg(args[0]).Year;
 		}
 	}
 }
