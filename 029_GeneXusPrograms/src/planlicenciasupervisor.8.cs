@@ -178,14 +178,14 @@ namespace GeneXus.Programs
 						AV37flagTipoLicAnual = true;
 					}
 					// Total days come from the plan's modified count when it is non-zero.
-					// Otherwise annual leave (type "LA") uses AV32DiasAnt and other types use the
-					// type's maximum. Example: PLiCantDia 0, type "LA", AV32DiasAnt 20 gives 20;
-					// PLiCantDia 12 gives 12 whatever the type.
+					// Otherwise annual leave (type "LA") uses the employee's annual days (Diasant) and
+					// other types use the type's maximum. Example: PLiCantDia 0, type "LA", Diasant 20
+					// gives 20; PLiCantDia 12 gives 12 whatever the type.
 					if ( A1345PLiCantDia == 0 )
 					{
 						if ( StringUtil.StrCmp(A1310TLicTipo, "LA") == 0 )
 						{
-							AV94totalDias = (short)(AV32DiasAnt);
+							AV94totalDias = (short)(AV105SDTFunIdFunALItem.gxTpr_Diasant);
 						}
 						else
 						{

@@ -372,18 +372,20 @@ namespace GeneXus.Http
 		public GXMasterPage MasterPageObj;
 
 		// The events of a form post. What they draw (a grid an event refreshes, which the runtime sends to
-		// an AJAX client) is dropped: the page is drawn whole after them, its layout (wbLoad) anew. A request
-		// the page's start refused (403) runs no event.
+		// an AJAX client) is dropped: the page is drawn whole after them, its layout (wbLoad) anew, with the
+		// messages that the dropped part showed. A request the page's start refused (403) runs no event.
 		public void DispatchPostedEvents()
 		{
 			if (context.HttpContext != null && context.HttpContext.Response.StatusCode == 403)
 				return;
 			GxWebState st = ((GxContext)context).WebState;
 			int drawn = st.Html.Length;
+			var shown = new System.Collections.Generic.Dictionary<object, int>(st.MessagesShown);
 			DispatchEvents();
 			if (st.Html.Length > drawn)
 			{
 				st.Html.Length = drawn;
+				st.MessagesShown = shown;
 				System.Reflection.FieldInfo wbLoad = GetType().GetField("wbLoad", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 				if (wbLoad != null)
 					wbLoad.SetValue(this, false);
