@@ -10,11 +10,12 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Cursors: the leave types of the type filter (H003X2), the closing date (H003X3), the
-   /// supervisor's groups (H003X4), the employments of the year (H003X5, dynamic), the days of the
-   /// year's leaves (H003X6, dynamic), the year's leave rows with their type (H003X7, dynamic), the
-   /// annual type (H003X8, H003X9), the filtered type (H003X10, H003X12) and the default grouping
-   /// attribute (H003X11). Column order follows the buffers of planlicenciasupervisor.initialize.
+   /// Cursors: the leave types of the type filter, those not closed to the supervisor (H003X2), the
+   /// closing date (H003X3), the supervisor's groups (H003X4), the employments of the year (H003X5,
+   /// dynamic), the days of the year's leaves (H003X6, dynamic), the year's leave rows with their
+   /// type (H003X7, dynamic), the annual type (H003X8, H003X9), the filtered type (H003X10, H003X12)
+   /// and the default grouping attribute (H003X11). Column order follows the buffers of
+   /// planlicenciasupervisor.initialize.
    /// </summary>
    public class planlicenciasupervisor__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -88,8 +89,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The year's leaves (counted for it, or begun in it) of the types the supervisor may change or
-      /// consult, narrowed by the type, state ("TO" all), acceptance (of the types that need it) and
+      /// The year's leaves (counted for it, or begun in it) of the types not closed to the supervisor
+      /// (TLicPermSu "N"), narrowed by the type, state ("TO" all), acceptance (of the types that need it) and
       /// dates: with both dates, the leaves that overlap them; with one, those that end after the
       /// first or begin before the last.
       /// </summary>
@@ -115,7 +116,7 @@ namespace GeneXus.Programs {
          Object[] GXv_Object6 = new Object[2];
          scmdbuf = "SELECT T1.[PLiFecFin], T1.[PLiAceptad], T2.[TLicReqAce], T1.[PLiEstado], T1.[TLicId], T1.[PLiAnioGoz], T1.[PLiFecInic], T2.[TLicPermSu], T1.[FunAL], T1.[FunId], T2.[TLicTipo], T1.[PLiCantDia], T2.[TLicCantMa], T1.[PLiCorrel], T2.[TLicDes], T2.[TLicAbrevi], T1.[PLiDias], T1.[PLiFecRein], T1.[PLiObsFun], T1.[PLiObsSupe], T1.[PLiFecModi] FROM ([PlanLice] T1 WITH (NOLOCK) LEFT JOIN [TiposLic] T2 WITH (NOLOCK) ON T2.[TLicId] = T1.[TLicId])";
          AddWhere(sWhereString, "(T1.[PLiAnioGoz] = @AV21anio or YEAR(T1.[PLiFecInic]) = @AV21anio1)");
-         AddWhere(sWhereString, "(T2.[TLicPermSu] = 'M' or T2.[TLicPermSu] = 'C')");
+         AddWhere(sWhereString, "(T2.[TLicPermSu] <> 'N')");
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV62TLicIdF)) )
          {
             AddWhere(sWhereString, "(T1.[TLicId] = @AV62TLicIdF)");
@@ -277,7 +278,7 @@ namespace GeneXus.Programs {
             new ParDef("@AV62TLicIdF",GXType.NChar,5,0)
             };
             def= new CursorDef[] {
-                new CursorDef("H003X2", "SELECT [TLicId], [TLicDes], [TLicPermSu] FROM [TiposLic] WITH (NOLOCK) WHERE ([TLicPermSu] = 'M' or [TLicPermSu] = 'C') ORDER BY [TLicDes] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH003X2,100, GxCacheFrequency.OFF ,true,false )
+                new CursorDef("H003X2", "SELECT [TLicId], [TLicDes], [TLicPermSu] FROM [TiposLic] WITH (NOLOCK) WHERE [TLicPermSu] <> 'N' ORDER BY [TLicDes] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH003X2,100, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("H003X3", "SELECT TOP 1 [CfId], [CfFchCierr] FROM [Configur] WITH (NOLOCK) ORDER BY [CfId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH003X3,1, GxCacheFrequency.OFF ,false,true )
                ,new CursorDef("H003X4", "SELECT [SupFunAId], [SupFunId], [SupA] FROM [Supervi1] WITH (NOLOCK) WHERE [SupFunId] = @AV16SdtGlobal__Funid and [SupFunAId] = @AV7FunAId ORDER BY [SupFunId], [SupFunAId], [SupA] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH003X4,100, GxCacheFrequency.OFF ,false,false )
                ,new CursorDef("H003X5", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH003X5,100, GxCacheFrequency.OFF ,true,false )
