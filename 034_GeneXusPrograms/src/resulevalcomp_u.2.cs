@@ -36,6 +36,20 @@ namespace GeneXus.Programs
 				// Same value as read a few lines above; it is read again before the row loop uses
 				// it.
 				nRC_GXsfl_103 = (int)(context.localUtil.CToN( cgiGet( "nRC_GXsfl_103"), ",", "."));
+				// The values the page keeps for its events in hidden fields (SendCloseFormHiddens),
+				// read back as an AJAX client would send them.
+				AV69EvComentarios = StringUtil.StrToBool( cgiGet( "vEVCOMENTARIOS"));
+				AV64EvObsEvaluado = (short)(context.localUtil.CToN( cgiGet( "vEVOBSEVALUADO"), ",", "."));
+				AV62EvFecIngDObsEv = context.localUtil.CToD( cgiGet( "vEVFECINGDOBSEV"), 0);
+				AV63EvFecIngHObsEv = context.localUtil.CToD( cgiGet( "vEVFECINGHOBSEV"), 0);
+				AV74EvCFunId = (int)(context.localUtil.CToN( cgiGet( "vEVCFUNID"), ",", "."));
+				AV10EvCalifREval = (short)(context.localUtil.CToN( cgiGet( "vEVCALIFREVAL"), ",", "."));
+				AV9EvCalifAEval = context.localUtil.CToN( cgiGet( "vEVCALIFAEVAL"), ",", ".");
+				AV60EvPostulado = (short)(context.localUtil.CToN( cgiGet( "vEVPOSTULADO"), ",", "."));
+				AV61EvPostFund = cgiGet( "vEVPOSTFUND");
+				AV59EEGId1 = (short)(context.localUtil.CToN( cgiGet( "vEEGID1"), ",", "."));
+				AV72EvJuiGlobal = cgiGet( "vEVJUIGLOBAL");
+				AV75EvFunPublicar = StringUtil.StrToBool( cgiGet( "vEVFUNPUBLICAR"));
 				nGXsfl_103_fel_idx = 0;
 				while ( nGXsfl_103_fel_idx < nRC_GXsfl_103 )
 				{
@@ -54,6 +68,18 @@ namespace GeneXus.Programs
 					if ( ( AV46SDTResEval2.Count >= AV88GXV1 ) && ( AV88GXV1 > 0 ) )
 					{
 						AV46SDTResEval2.CurrentItem = ((SdtSDTResEvalComp_Competencias)AV46SDTResEval2.Item(AV88GXV1));
+						// The row's ticks and comment as posted, into its competency.
+						((SdtSDTResEvalComp_Competencias)AV46SDTResEval2.CurrentItem).gxTpr_Selecc_c1 = StringUtil.StrToBool( cgiGet( chkavCtlselecc_c1_Internalname));
+						((SdtSDTResEvalComp_Competencias)AV46SDTResEval2.CurrentItem).gxTpr_Selecc_c2 = StringUtil.StrToBool( cgiGet( chkavCtlselecc_c2_Internalname));
+						((SdtSDTResEvalComp_Competencias)AV46SDTResEval2.CurrentItem).gxTpr_Selecc_c3 = StringUtil.StrToBool( cgiGet( chkavCtlselecc_c3_Internalname));
+						((SdtSDTResEvalComp_Competencias)AV46SDTResEval2.CurrentItem).gxTpr_Selecc_c4 = StringUtil.StrToBool( cgiGet( chkavCtlselecc_c4_Internalname));
+						((SdtSDTResEvalComp_Competencias)AV46SDTResEval2.CurrentItem).gxTpr_Selecc_c5 = StringUtil.StrToBool( cgiGet( chkavCtlselecc_c5_Internalname));
+						((SdtSDTResEvalComp_Competencias)AV46SDTResEval2.CurrentItem).gxTpr_Selecc_c6 = StringUtil.StrToBool( cgiGet( chkavCtlselecc_c6_Internalname));
+						((SdtSDTResEvalComp_Competencias)AV46SDTResEval2.CurrentItem).gxTpr_Selecc_c7 = StringUtil.StrToBool( cgiGet( chkavCtlselecc_c7_Internalname));
+						((SdtSDTResEvalComp_Competencias)AV46SDTResEval2.CurrentItem).gxTpr_Selecc_c8 = StringUtil.StrToBool( cgiGet( chkavCtlselecc_c8_Internalname));
+						((SdtSDTResEvalComp_Competencias)AV46SDTResEval2.CurrentItem).gxTpr_Selecc_c9 = StringUtil.StrToBool( cgiGet( chkavCtlselecc_c9_Internalname));
+						((SdtSDTResEvalComp_Competencias)AV46SDTResEval2.CurrentItem).gxTpr_Selecc_c10 = StringUtil.StrToBool( cgiGet( chkavCtlselecc_c10_Internalname));
+						((SdtSDTResEvalComp_Competencias)AV46SDTResEval2.CurrentItem).gxTpr_Evingcomentario = cgiGet( edtavCtlevingcomentario_Internalname);
 					}
 				}
 				// With no posted rows, the row index still has to point at row 1 so the control

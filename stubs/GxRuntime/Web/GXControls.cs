@@ -29,7 +29,16 @@ namespace GeneXus.WebControls
 		}
 	}
 
-	public class GXCombobox
+	// The base the code casts a control to for its client description.
+	public class GXWebControl
+	{
+		public virtual string ToJavascriptSource()
+		{
+			return "";
+		}
+	}
+
+	public class GXCombobox : GXWebControl
 	{
 		readonly List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
 		public string Name = "";
@@ -73,7 +82,7 @@ namespace GeneXus.WebControls
 		}
 
 		// The items and the current value as JSON, the form in which the page keeps them between requests.
-		public string ToJavascriptSource()
+		public override string ToJavascriptSource()
 		{
 			JArray list = new JArray();
 			foreach (var i in items)

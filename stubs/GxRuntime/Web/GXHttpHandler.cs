@@ -354,6 +354,7 @@ namespace GeneXus.Http
 			if (!methods.ContainsKey(containerName))
 				methods[containerName] = new System.Collections.Generic.List<string>();
 			methods[containerName].Add(methodName);
+			((GxContext)context).WebState.ControlMethodParms[containerName + "." + methodName] = parms;
 		}
 
 		protected void flushBuffer()

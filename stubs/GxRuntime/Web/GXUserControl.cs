@@ -1,4 +1,5 @@
-// Stand-in for the runtime's user control host: renders a control's container and, when the page asked for it, its message as a plain HTML dialog.
+// Stand-in for the runtime's user control host: renders a control's container and, when the page asked for it, its modal
+// dialog or its message as plain HTML.
 using System;
 using System.Collections.Generic;
 using System.Web;
@@ -42,6 +43,13 @@ namespace GeneXus.WebControls
 					context.WriteHtmlText("<button type=\"submit\" name=\"_EventName\" value=\"\">" + HttpUtility.HtmlEncode(caption.Length > 0 ? caption : "Ok") + "</button>");
 				}
 				context.WriteHtmlText("</dialog>");
+			}
+			// A message (title, text) shown beside the page: here in place, once.
+			object[] msg;
+			if (((GxContext)context).WebState.ControlMethodParms.TryGetValue(containerName + ".ShowMessage", out msg) && msg != null && msg.Length > 1)
+			{
+				context.WriteHtmlText("<div class=\"" + HttpUtility.HtmlAttributeEncode(Prop("Type")) + "\"><strong>" + HttpUtility.HtmlEncode(Convert.ToString(msg[0])) + "</strong>");
+				context.WriteHtmlText("<div>" + HttpUtility.HtmlEncode(Convert.ToString(msg[1])) + "</div></div>");
 			}
 			context.WriteHtmlText("</div>");
 		}

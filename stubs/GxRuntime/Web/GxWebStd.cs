@@ -137,6 +137,15 @@ namespace GeneXus.Utils
 		{
 			if (string.IsNullOrEmpty(formattedValue))
 				formattedValue = value;
+			// With an event (a grid cell the user clicks) it is a submit posting it; its value still posts.
+			string evt = EventOf(eventCall);
+			if (evt.Length > 0)
+			{
+				Fallback(context, id, formattedValue);
+				context.WriteHtmlText("<button type=\"submit\" name=\"_EventName\" value=\"" + Enc(evt) + "\"" + Attr("id", id) + Attr("class", cssClass) + Attr("title", tooltip)
+					+ Attr("style", (style ?? "") + (visible == 0 ? "display:none;" : "")) + ">" + HttpUtility.HtmlEncode(formattedValue) + "</button>");
+				return;
+			}
 			string inputType = isPassword != 0 ? "password" : (string.IsNullOrEmpty(type) ? "text" : type);
 			context.WriteHtmlText("<input type=\"" + inputType + "\" name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" value=\"" + Enc(formattedValue) + "\""
 				+ Attr("class", cssClass) + Attr("title", tooltip) + Attr("placeholder", placeholder)
