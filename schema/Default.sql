@@ -24,7 +24,9 @@ CREATE TABLE Funciona (
 	FunOrdPMov SMALLINT,
 	FunApe1 NCHAR(20) COLLATE NOCASE,
 	FunNom1 NCHAR(20) COLLATE NOCASE,
-	FunSModMar SMALLINT
+	FunSModMar SMALLINT,
+	FunApe2 NCHAR(20) COLLATE NOCASE,
+	FunNom2 NCHAR(20) COLLATE NOCASE
 );
 
 -- Password history of an employee.
@@ -290,18 +292,36 @@ CREATE TABLE HorMarcas (
 	HMConMLT SMALLINT
 );
 
--- An employee's positions (alta FunAL), with their twelve amounts FunImp1..12; the open one has no
--- FunFecBaja.
+-- An employee's positions (alta FunAL: the position FunCarId, work type, collection place and
+-- premises), with their twelve amounts FunImp1..12; the open one has no FunFecBaja. FunFecIngr: when it
+-- began; CalFerId: its holiday calendar (CalFer, its days in CalFer1); DiLId its day scale, FunHrsDiar its
+-- hours a day, FunMenJor monthly (M) or daily (J) pay, FunDiasTra its working days a month (0: parameter
+-- DTrabajo of its pay).
 CREATE TABLE IF NOT EXISTS CargosFu (
 	FunId INTEGER NOT NULL,
 	FunAL SMALLINT NOT NULL,
 	FunFecReco DATE,
+	FunFecIngr DATE,
+	CalFerId NVARCHAR(1) COLLATE NOCASE,
+	DiLId SMALLINT,
+	FunHrsDiar NUMERIC(5,2),
+	FunMenJor NCHAR(1) COLLATE NOCASE,
+	FunDiasTra SMALLINT,
 	FunPTCobra NCHAR(3) COLLATE NOCASE,
 	FunImp1 NUMERIC(12,2), FunImp2 NUMERIC(12,2), FunImp3 NUMERIC(12,2), FunImp4 NUMERIC(12,2),
 	FunImp5 NUMERIC(12,2), FunImp6 NUMERIC(12,2), FunImp7 NUMERIC(12,2), FunImp8 NUMERIC(12,2),
 	FunImp9 NUMERIC(12,2), FunImp10 NUMERIC(12,2), FunImp11 NUMERIC(12,2), FunImp12 NUMERIC(12,2),
 	FunFecBaja DATE,
+	FunCarId SMALLINT, TraId SMALLINT, CobId SMALLINT, LocId SMALLINT,
 	PRIMARY KEY (FunId, FunAL)
+);
+
+-- The cost centres of an employee's position (selevaluados' cost-centre filter).
+CREATE TABLE IF NOT EXISTS CargosF1 (
+	FunId INTEGER NOT NULL,
+	FunAL SMALLINT NOT NULL,
+	FunCCId NCHAR(12) NOT NULL COLLATE NOCASE,
+	PRIMARY KEY (FunId, FunAL, FunCCId)
 );
 
 -- Payroll concepts (pgetcondesc, which vistaprevia calls for its column captions).
@@ -310,7 +330,12 @@ CREATE TABLE IF NOT EXISTS Concept (
 	ConDesc NCHAR(24) COLLATE NOCASE
 );
 
--- Holiday calendars: one row per calendar and holiday date (pesferiado).
+-- Holiday calendars (CalFer) and their holidays: one row per calendar and holiday date (pesferiado).
+CREATE TABLE IF NOT EXISTS CalFer (
+	CalFerId NVARCHAR(1) NOT NULL PRIMARY KEY COLLATE NOCASE,
+	CalFerDsc NCHAR(30) COLLATE NOCASE
+);
+
 CREATE TABLE IF NOT EXISTS CalFer1 (
 	CalFerId NVARCHAR(1) NOT NULL COLLATE NOCASE,
 	CalFerFch DATE NOT NULL,
@@ -605,4 +630,10 @@ CREATE TABLE IF NOT EXISTS LugCobro (
 CREATE TABLE IF NOT EXISTS Locales (
 	LocId SMALLINT NOT NULL PRIMARY KEY,
 	LocDesc NCHAR(30) COLLATE NOCASE
+);
+
+-- Global evaluation scales ("Escalas de evaluación global"), the list of Evaluaci.EEGId (evaluacio).
+CREATE TABLE IF NOT EXISTS EscEvGlo (
+	EEGId SMALLINT NOT NULL PRIMARY KEY,
+	EEGNom NCHAR(40) COLLATE NOCASE
 );

@@ -133,12 +133,13 @@ namespace GeneXus.Utils
 		}
 
 		// An edit: named by its internal name so the post reads it back; a disabled edit stays posted (read only).
+		// A clickable edit (kind p1 5, its click event in the client call) is a submit posting the event that
+		// shows the value, the value posted under the edit's name.
 		public static void gx_single_line_edit(IGxContext context, string id, string value, string formattedValue, string tags, string eventCall, string link, string target, string tooltip, string placeholder, string jsonclick, int p1, string cssClass, string style, string p2, string p3, string p4, int visible, int enabled, int p5, string type, string p6, int size, string sizeUnit, int height, string heightUnit, int maxLength, int isPassword, int p7, int p8, int p9, int autoComplete, int p10, bool p11, string p12, string align, bool p13, string p14, string helpUrl)
 		{
 			if (string.IsNullOrEmpty(formattedValue))
 				formattedValue = value;
-			// With an event (a grid cell the user clicks) it is a submit posting it; its value still posts.
-			string evt = EventOf(eventCall);
+			string evt = p1 == 5 ? EventOf(eventCall) : "";
 			if (evt.Length > 0)
 			{
 				Fallback(context, id, formattedValue);
@@ -152,6 +153,10 @@ namespace GeneXus.Utils
 				+ (size > 0 ? " size=\"" + size + "\"" : "") + (maxLength > 0 ? " maxlength=\"" + maxLength + "\"" : "")
 				+ (isPassword != 0 ? " autocomplete=\"off\"" : "") + (enabled == 0 ? " readonly" : "")
 				+ Attr("style", (style ?? "") + (visible == 0 ? "display:none;" : "")) + ">");
+			// No script posts a changed value: a value-changed event has a button of its own, as a combo box's.
+			evt = EventOf(eventCall);
+			if (evt.EndsWith(".CONTROLVALUECHANGED.", StringComparison.Ordinal) && enabled != 0 && visible != 0)
+				context.WriteHtmlText("<button type=\"submit\" name=\"_EventName\" value=\"" + Enc(evt) + "\">Ok</button>");
 		}
 
 		// A grid row's edit: the properties of gx_single_line_edit but its help URL.
@@ -200,7 +205,8 @@ namespace GeneXus.Utils
 		}
 
 		// (id, value, caption, _, visible, enabled, checked value, _, style, class, _, _, tags). An unticked box posts
-		// the unchecked value that goes with the checked one; a disabled box posts its value.
+		// the unchecked value that goes with the checked one; a disabled box posts its value. A box whose page maps
+		// its validation event (<ID>.ISVALID, fired by the client framework when it changes) gets a button posting it.
 		public static void gx_checkbox_ctrl(IGxContext context, params object[] p)
 		{
 			string id = S(p[0]), value = S(p[1]), on = S(p[6]);
@@ -211,14 +217,17 @@ namespace GeneXus.Utils
 				+ Attr("style", S(p[8]) + (I(p[4]) == 0 ? "display:none;" : "")) + ">");
 			if (S(p[2]).Length > 0)
 				context.WriteHtmlText("<label for=\"" + Enc(id) + "\">" + HttpUtility.HtmlEncode(S(p[2])) + "</label>");
+			if (enabled && ((GxContext)context).WebState.Events.Contains(id + ".ISVALID"))
+				context.WriteHtmlText("<button type=\"submit\" name=\"_EventName\" value=\"E" + Enc(id.ToUpperInvariant()) + ".ISVALID.\">Ok</button>");
 		}
 
 		// (combobox, id, value, _, jsonclick, _, event call, type, _, visible, enabled, ..., class [18], ...): a select of
-		// the combobox's items; a disabled one posts its value; with an event, a button posting it follows.
+		// the combobox's items, showing the value (the first item when none has it, as a browser shows it); a disabled
+		// one posts the value it shows; with an event, a button posting it follows.
 		public static void gx_combobox_ctrl1(IGxContext context, params object[] p)
 		{
 			GXCombobox cmb = (GXCombobox)p[0];
-			string id = S(p[1]), value = S(p[2]).Trim();
+			string id = S(p[1]), value = cmb.getValidValue(S(p[2]).Trim()).Trim();
 			bool enabled = I(p[10]) != 0;
 			if (!enabled)
 				Fallback(context, id, value);
@@ -227,9 +236,9 @@ namespace GeneXus.Utils
 			for (int i = 1; i <= cmb.ItemCount; i++)
 				sb.Append("<option value=\"" + Enc(cmb.getItemValue(i)) + "\"" + (cmb.getItemValue(i).Trim() == value ? " selected" : "") + ">" + HttpUtility.HtmlEncode(cmb.getItemText(i)) + "</option>");
 			sb.Append("</select>");
-			// No script posts a changed selection: its event has a button of its own.
+			// No script posts a changed selection: its event has a button of its own (hidden with the combo box).
 			string evt = EventOf(S(p[6]));
-			if (evt.Length > 0 && enabled)
+			if (evt.Length > 0 && enabled && I(p[9]) != 0)
 				sb.Append("<button type=\"submit\" name=\"_EventName\" value=\"" + Enc(evt) + "\">Ok</button>");
 			context.WriteHtmlText(sb.ToString());
 		}
