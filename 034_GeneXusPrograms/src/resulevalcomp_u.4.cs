@@ -76,7 +76,7 @@ namespace GeneXus.Programs
          {
             // Dates are formatted with two-digit years and slashes, and the id is written without
             // padding up to 8 digits.
-            AV56AudDescripcion = "Ingreso/Modificación evaluación " + StringUtil.Trim( StringUtil.Str( (decimal)(AV15EvId), 8, 0)) + " " + StringUtil.Trim( AV19EvNom) + ", Período desde " + StringUtil.Trim( context.localUtil.DToC( AV14EvFecIni, 2, "/")) + " hasta " + StringUtil.Trim( context.localUtil.DToC( AV13EvFecFin, 2, "/")) + ", Evaluador " + StringUtil.Trim( AV22EvOFunApeNom) + ", Evaluado " + StringUtil.Trim( AV22EvOFunApeNom);
+            AV56AudDescripcion = "Ingreso/Modificación evaluación " + StringUtil.Trim( StringUtil.Str( (decimal)(AV15EvId), 8, 0)) + " " + StringUtil.Trim( AV19EvNom) + ", Período desde " + StringUtil.Trim( context.localUtil.DToC( AV14EvFecIni, 2, "/")) + " hasta " + StringUtil.Trim( context.localUtil.DToC( AV13EvFecFin, 2, "/")) + ", Evaluador " + StringUtil.Trim( AV26EvRFunApeNom) + ", Evaluado " + StringUtil.Trim( AV22EvOFunApeNom);
             GXt_int2 = 21;
             // The audit entry is written before any data is saved, and only once the validations
             // above have passed.
