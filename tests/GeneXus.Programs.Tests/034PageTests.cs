@@ -87,6 +87,9 @@ namespace GeneXus.Programs.Tests
 				Assert.Contains(" checked", Tag(host, "CTLSELECC_C3_0002"));
 				Assert.Equal("15/01/24", Field(host, "vEVFEC"));
 				Assert.Contains("id=\"TBLBOTONES\" class=\"FlexButtons\" style=\"display:none;\"", host.Html);
+				// Its links: editing this form, and the extended form of the same evaluee.
+				Assert.Contains("<a href=\"" + Url(host, "UPD", 6).Substring(1) + "\" id=\"IMGMODIFICAR\"", host.Html);
+				Assert.Contains("<a href=\"" + host.EncryptedUrl("resulevalext.aspx", "DSP", 7, 5, 3, 1, "E").Substring(1) + "\" id=\"IMGDETALLADO\"", host.Html);
 				Assert.Equal(new[] { "21 Ingreso/Modificación evaluación 7 Desempeño 2023, Período desde 01/01/2023 hasta 31/12/2023, Evaluador GOMEZ, LUIS, Evaluado PEREZ, ANA",
 					"22 Consulta evaluación 7 Desempeño 2023, Período desde 01/01/2023 hasta 31/12/2023, Evaluador GOMEZ, LUIS, Evaluado PEREZ, ANA" }, Audit(host));
 			}
