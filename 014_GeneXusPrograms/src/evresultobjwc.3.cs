@@ -35,6 +35,8 @@ namespace GeneXus.Programs {
             wcpOAV41EvId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV41EvId"), ",", "."));
             GRIDEVRESULT_nFirstRecordOnPage = (long)(context.localUtil.CToN( cgiGet( sPrefix+"GRIDEVRESULT_nFirstRecordOnPage"), ",", "."));
             GRIDEVRESULT_nEOF = (short)(context.localUtil.CToN( cgiGet( sPrefix+"GRIDEVRESULT_nEOF"), ",", "."));
+            // The file chosen to import, kept in the form (an AJAX client sends it with its events).
+            AV87ArchUpload = cgiGet( sPrefix+"vARCHUPLOAD");
             // Each counter posted back must lie between 0 and 999999, matching its six-digit
             // display width. An out-of-range value is reported, focus moves to that field, and the
             // value is reset to 0 instead of being kept.
