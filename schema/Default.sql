@@ -292,10 +292,11 @@ CREATE TABLE HorMarcas (
 	HMConMLT SMALLINT
 );
 
--- An employee's positions (alta FunAL), with their twelve amounts FunImp1..12; the open one has no
--- FunFecBaja. FunFecIngr: when it began; CalFerId: its holiday calendar (CalFer, its days in CalFer1);
--- DiLId its day scale, FunHrsDiar its hours a day, FunMenJor monthly (M) or daily (J) pay, FunDiasTra its
--- working days a month (0: parameter DTrabajo of its pay).
+-- An employee's positions (alta FunAL: the position FunCarId, work type, collection place and
+-- premises), with their twelve amounts FunImp1..12; the open one has no FunFecBaja. FunFecIngr: when it
+-- began; CalFerId: its holiday calendar (CalFer, its days in CalFer1); DiLId its day scale, FunHrsDiar its
+-- hours a day, FunMenJor monthly (M) or daily (J) pay, FunDiasTra its working days a month (0: parameter
+-- DTrabajo of its pay).
 CREATE TABLE IF NOT EXISTS CargosFu (
 	FunId INTEGER NOT NULL,
 	FunAL SMALLINT NOT NULL,
@@ -311,7 +312,16 @@ CREATE TABLE IF NOT EXISTS CargosFu (
 	FunImp5 NUMERIC(12,2), FunImp6 NUMERIC(12,2), FunImp7 NUMERIC(12,2), FunImp8 NUMERIC(12,2),
 	FunImp9 NUMERIC(12,2), FunImp10 NUMERIC(12,2), FunImp11 NUMERIC(12,2), FunImp12 NUMERIC(12,2),
 	FunFecBaja DATE,
+	FunCarId SMALLINT, TraId SMALLINT, CobId SMALLINT, LocId SMALLINT,
 	PRIMARY KEY (FunId, FunAL)
+);
+
+-- The cost centres of an employee's position (selevaluados' cost-centre filter).
+CREATE TABLE IF NOT EXISTS CargosF1 (
+	FunId INTEGER NOT NULL,
+	FunAL SMALLINT NOT NULL,
+	FunCCId NCHAR(12) NOT NULL COLLATE NOCASE,
+	PRIMARY KEY (FunId, FunAL, FunCCId)
 );
 
 -- Payroll concepts (pgetcondesc, which vistaprevia calls for its column captions).

@@ -414,12 +414,16 @@ namespace GeneXus.Application
 		public bool Redirected;
 		// User control methods the page asked to run, by control container: rendered with the control.
 		public Dictionary<string, List<string>> ControlMethods = new Dictionary<string, List<string>>();
+		// Their arguments, by container and method ("GXUI_MESSAGE1Container.ShowMessage").
+		public Dictionary<string, object[]> ControlMethodParms = new Dictionary<string, object[]>();
 		// Hidden structured values the page keeps in the form, written with the form's state.
 		public Dictionary<string, string> HiddenValues = new Dictionary<string, string>();
 		// How many messages of each message list were already written.
 		public Dictionary<object, int> MessagesShown = new Dictionary<object, int>();
 		// The paging buttons of the paged grid whose last row was written, for after its table's end.
 		public string PendingPager;
+		// The events the page maps (its event metadata).
+		public HashSet<string> Events = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 
 		// Whether the HTML written so far ends with an opened table cell (a grid row's <td ...>).
 		public bool EndsWithOpenCell()

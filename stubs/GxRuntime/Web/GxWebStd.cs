@@ -153,6 +153,10 @@ namespace GeneXus.Utils
 				+ (size > 0 ? " size=\"" + size + "\"" : "") + (maxLength > 0 ? " maxlength=\"" + maxLength + "\"" : "")
 				+ (isPassword != 0 ? " autocomplete=\"off\"" : "") + (enabled == 0 ? " readonly" : "")
 				+ Attr("style", (style ?? "") + (visible == 0 ? "display:none;" : "")) + ">");
+			// No script posts a changed value: a value-changed event has a button of its own, as a combo box's.
+			evt = EventOf(eventCall);
+			if (evt.EndsWith(".CONTROLVALUECHANGED.", StringComparison.Ordinal) && enabled != 0 && visible != 0)
+				context.WriteHtmlText("<button type=\"submit\" name=\"_EventName\" value=\"" + Enc(evt) + "\">Ok</button>");
 		}
 
 		// A grid row's edit: the properties of gx_single_line_edit but its help URL.
@@ -201,7 +205,8 @@ namespace GeneXus.Utils
 		}
 
 		// (id, value, caption, _, visible, enabled, checked value, _, style, class, _, _, tags). An unticked box posts
-		// the unchecked value that goes with the checked one; a disabled box posts its value.
+		// the unchecked value that goes with the checked one; a disabled box posts its value. A box whose page maps
+		// its validation event (<ID>.ISVALID, fired by the client framework when it changes) gets a button posting it.
 		public static void gx_checkbox_ctrl(IGxContext context, params object[] p)
 		{
 			string id = S(p[0]), value = S(p[1]), on = S(p[6]);
@@ -212,6 +217,8 @@ namespace GeneXus.Utils
 				+ Attr("style", S(p[8]) + (I(p[4]) == 0 ? "display:none;" : "")) + ">");
 			if (S(p[2]).Length > 0)
 				context.WriteHtmlText("<label for=\"" + Enc(id) + "\">" + HttpUtility.HtmlEncode(S(p[2])) + "</label>");
+			if (enabled && ((GxContext)context).WebState.Events.Contains(id + ".ISVALID"))
+				context.WriteHtmlText("<button type=\"submit\" name=\"_EventName\" value=\"E" + Enc(id.ToUpperInvariant()) + ".ISVALID.\">Ok</button>");
 		}
 
 		// (combobox, id, value, _, jsonclick, _, event call, type, _, visible, enabled, ..., class [18], ...): a select of
