@@ -257,13 +257,24 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// The parameters come encrypted with the session key (mode, evaluation, evaluee, position,
-      /// evaluator, caller, as GetSelfLink writes them); a changed or foreign query gets 403.
+      /// evaluator, caller, as GetSelfLink writes them); a request without the session cookie, or
+      /// with a changed or foreign query, gets 403.
       /// </summary>
       protected void PA192( )
       {
          if ( nDonePA == 0 )
          {
             GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( )) ;
+            if ( StringUtil.StrCmp(StringUtil.RTrim( context.GetCookie( "GX_SESSION_ID")), "") == 0 )
+            {
+               GxWebError = 1;
+               context.HttpContext.Response.StatusDescription = 403.ToString();
+               context.HttpContext.Response.StatusCode = 403;
+               context.WriteHtmlText( "<title>403 Forbidden</title>") ;
+               context.WriteHtmlText( "<h1>403 Forbidden</h1>") ;
+               context.WriteHtmlText( "<p /><hr />") ;
+               GXUtil.WriteLog("send_http_error_code " + 403.ToString());
+            }
             if ( ( StringUtil.StrCmp(context.GetRequestQueryString( ), "") != 0 ) && ( GxWebError == 0 ) && ! isAjaxCallMode( ) && ! isFullAjaxMode( ) )
             {
                GXDecQS = UriDecrypt64( context.GetRequestQueryString( ), GXKey) ;
