@@ -56,8 +56,12 @@ namespace GeneXus.Utils
 			return quoted.Count > 1 && evt.Length > 0 ? quoted[0] + evt : evt;
 		}
 
+		// The document starts here: what a page's start wrote before it (hidden values, written again in the form) is dropped.
 		public static void gx_html_headers(IGxContext context, int mode, string p1, string p2, GXMeta meta, GXMeta metaequiv, bool p3)
 		{
+			GxContext gx = context as GxContext;
+			if (gx != null)
+				gx.WebState.Html.Length = 0;
 			context.WriteHtmlTextNl("<!DOCTYPE html>");
 			context.WriteHtmlTextNl("<html>");
 			context.WriteHtmlTextNl("<head>");
