@@ -78,12 +78,9 @@ namespace GeneXus.Programs {
                WS1D2( ) ;
                if ( ! isAjaxCallMode( ) )
                {
-                  // On a full, non-Ajax request, an nDynComponent of 0 ends the request with an
-                  // exception. The cleanup call at the end of this method is then skipped.
-                  if ( nDynComponent == 0 )
-                  {
-                     throw new System.Net.WebException("WebComponent is not allowed to run");
-                  }
+                  // Served standalone at its URL (IsMain, no AJAX client to load it), the
+                  // component draws itself as the page.
+                  WE1D2( ) ;
                }
             }
             // For Ajax requests the reply is JSON. If a redirect is pending, the headers are
