@@ -72,5 +72,109 @@ namespace GeneXus.Programs.Tests
 				Assert.Equal(403, host.Status);
 			}
 		}
+
+		static Dictionary<string, string> Set(params string[] nameValue)
+		{
+			var d = new Dictionary<string, string>();
+			for (int i = 0; i < nameValue.Length; i += 2)
+				d[nameValue[i]] = nameValue[i + 1];
+			return d;
+		}
+
+		[Fact]
+		public void FiltersByStatePositionObservationsAndEvalueeKeptInTheSessionInHumanResources()
+		{
+			using (var host = Host("H"))
+			{
+				host.Get(Url(host));
+				Assert.Contains("<option value=\"0\" selected>Todos</option><option value=\"5\">Analista</option><option value=\"6\">Cajero</option></select>", host.Html);
+				Assert.Contains("style=\"\" >Evaluador</th>", host.Html);
+				host.Submit("EVESTADO.ISVALID.", Set("vESTADO", "2"));
+				Assert.Equal("Gomez, Luis Incompleta", Rows(host));
+				host.Submit("EVEVOCARIDFILTRO.ISVALID.", Set("vESTADO", "0", "vEVOCARIDFILTRO", "5"));
+				Assert.Equal("Sosa, Juan|Perez, Ana|Diaz, Eva 12,50 (85%)", Rows(host));
+				host.Submit("EVORDEN.ISVALID.", Set("vEVOCARIDFILTRO", "0", "vOBSEVALUADO", "S"));
+				Assert.Equal("Gomez, Luis Incompleta", Rows(host));
+				host.Submit("EVORDEN.ISVALID.", Set("vOBSEVALUADO", "N", "vEVOFUNIDFILTRO", "102"));
+				Assert.Equal("Diaz, Eva 12,50 (85%)", Rows(host));
+				Assert.Equal("DIAZ EVA", Fields(host)["vEVOFUNAPENOMFILTRO"]);
+				// The counters stay the evaluator's; the filters come back with the next visit.
+				Assert.Equal("1 1 1 3", Counters(host));
+				host.Get(Url(host));
+				Assert.Equal("Diaz, Eva 12,50 (85%)", Rows(host));
+				Assert.Equal("N", Fields(host)["vOBSEVALUADO"]);
+			}
+		}
+
+		[Fact]
+		public void OrdersByScoreOrPosition()
+		{
+			using (var host = Host())
+			{
+				host.Get(Url(host));
+				host.Submit("EVORDEN.ISVALID.", Set("vORDEN", "3"));
+				Assert.Equal("Perez, Ana|Sosa, Juan|Gomez, Luis Incompleta|Diaz, Eva 12,50 (85%)", Rows(host));
+				host.Submit("EVORDEN.ISVALID.", Set("vORDEN", "4"));
+				Assert.Equal("Diaz, Eva 12,50 (85%)|Gomez, Luis Incompleta|Perez, Ana|Sosa, Juan", Rows(host));
+				host.Submit("EVORDEN.ISVALID.", Set("vORDEN", "5"));
+				Assert.Equal("Perez, Ana|Diaz, Eva 12,50 (85%)|Sosa, Juan|Gomez, Luis Incompleta", Rows(host));
+			}
+		}
+
+		[Fact]
+		public void PagesOfTen()
+		{
+			using (var host = Host())
+			{
+				for (int f = 1; f <= 9; f++)
+					host.Db.Exec("INSERT INTO Evaluado (EvId, EvOFunId, EvOCarId, EvRFunId, EvCalifAEv, EvCalifREv) VALUES (1, @p0, 5, 200, -2, 0)", 100 + 10 * f);
+				host.Db.Exec("INSERT INTO Funciona (FunId, FunApe1, FunNom1) SELECT 100 + 10 * x, 'Z' || x, 'N' FROM (SELECT 1 x UNION SELECT 2 UNION SELECT 3 UNION SELECT 4 UNION SELECT 5 UNION SELECT 6 UNION SELECT 7 UNION SELECT 8 UNION SELECT 9)");
+				host.Get(Url(host));
+				Assert.Equal(10, Rows(host).Split('|').Length);
+				Assert.Equal("10 1 1 12", Counters(host));
+				host.Submit("EGRIDEVRESULT_NEXTPAGE.");
+				Assert.Equal("Z7, N|Z8, N|Z9, N", Rows(host));
+				host.Submit("EGRIDEVRESULT_PREVPAGE.");
+				Assert.Equal(10, Rows(host).Split('|').Length);
+				host.Submit("EGRIDEVRESULT_LASTPAGE.");
+				Assert.Equal("Z7, N|Z8, N|Z9, N", Rows(host));
+			}
+		}
+
+		[Fact]
+		public void TheScoreIsRedUnderTheRequiredPercentageGreenOverItGreyIncomplete()
+		{
+			using (var host = Host())
+			{
+				// Position 5 requires 3 of its competency's grades 1 to 4: 67%.
+				host.Db.Exec("INSERT INTO CoCargo (CarId, CoCaFecVig, CoCId, CoCaOrden, CoCaReq) VALUES (5, '2023-01-01 00:00:00', 10, 1, 3)");
+				host.Db.Exec("INSERT INTO CoDiccio (CoCId, CoCNom, CoEId, CoCCompTip) VALUES (10, 'Liderazgo', 1, 1)");
+				host.Db.Exec("INSERT INTO CoEscal1 (CoEId, CoEId1, CoEGrado, CoENA) VALUES (1, 1, 'Bajo', 'N'), (1, 2, 'Medio', 'N'), (1, 3, 'Bueno', 'N'), (1, 4, 'Alto', 'N')");
+				host.Db.Exec("INSERT INTO CoDicci1 (CoCId, CoEId1) VALUES (10, 1), (10, 2), (10, 3), (10, 4)");
+				host.Db.Exec("UPDATE Evaluado SET EvCalifAEv = 3.5, EvCalifREv = 83 WHERE EvOFunId = 100");
+				host.Db.Exec("UPDATE Evaluado SET EvCalifAEv = 2, EvCalifREv = 33 WHERE EvOFunId = 102");
+				host.Get(Url(host));
+				var f = Fields(host);
+				Assert.Equal("3,00 (67%)", f["vREQUERIDO_0002"].Trim());
+				Assert.Equal("", f["vREQUERIDO_0003"]);
+				string[] colours = System.Text.RegularExpressions.Regex.Matches(host.Html, "name=\"vPUNTAJE_[^>]*color:(#[0-9A-F]+);").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value).ToArray();
+				// Sosa not evaluated (0%) red, Perez 83% green, Gomez incomplete grey, Diaz 33% red.
+				Assert.Equal(new[] { "#F50000", "#008910", "#808080", "#F50000" }, colours);
+			}
+		}
+
+		[Fact]
+		public void ViewOpensTheRowsEvaluationFormAndAddOpensTheChoiceOfEvaluees()
+		{
+			using (var host = Host("H"))
+			{
+				host.Get(Url(host));
+				host.Submit("E'VER'.0004");
+				Assert.Equal(host.EncryptedUrl("resulevalcomp_u.aspx", "UPD", 1, 102, 5, 200, "", "  12,50 (85%)").Substring(1), host.Location);
+				host.Get(Url(host));
+				host.Submit("E'AGREGAR'.");
+				Assert.Equal(host.EncryptedUrl("selevaluados.aspx", 1).Substring(1), host.Location);
+			}
+		}
 	}
 }
