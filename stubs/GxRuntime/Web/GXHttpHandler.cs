@@ -357,6 +357,7 @@ namespace GeneXus.Http
 			if (!methods.ContainsKey(containerName))
 				methods[containerName] = new System.Collections.Generic.List<string>();
 			methods[containerName].Add(methodName);
+			((GxContext)context).WebState.ControlMethodParms[containerName + "." + methodName] = parms;
 		}
 
 		protected void flushBuffer()
@@ -378,18 +379,20 @@ namespace GeneXus.Http
 
 		// The events of a form post. What they draw (a grid an event refreshes, which the runtime sends to
 		// an AJAX client) is dropped: the page is drawn whole after them, its layout (wbLoad), its Refresh
-		// event (gx_refresh_fired) and its grids' records (*_nCurrentRecord) anew. A request the page's start
-		// refused (403) runs no event.
+		// event (gx_refresh_fired) and its grids' records (*_nCurrentRecord) anew, with the messages that the
+		// dropped part showed. A request the page's start refused (403) runs no event.
 		public void DispatchPostedEvents()
 		{
 			if (context.HttpContext != null && context.HttpContext.Response.StatusCode == 403)
 				return;
 			GxWebState st = ((GxContext)context).WebState;
 			int drawn = st.Html.Length;
+			var shown = new System.Collections.Generic.Dictionary<object, int>(st.MessagesShown);
 			DispatchEvents();
 			if (st.Html.Length > drawn)
 			{
 				st.Html.Length = drawn;
+				st.MessagesShown = shown;
 				foreach (System.Reflection.FieldInfo f in GetType().GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance))
 				{
 					if (f.Name == "wbLoad" || f.Name == "gx_refresh_fired")
