@@ -647,13 +647,3 @@ CREATE TABLE IF NOT EXISTS EscEvGlo (
 	EEGId SMALLINT NOT NULL PRIMARY KEY,
 	EEGNom NCHAR(40) COLLATE NOCASE
 );
-
--- The grades of a global scale (EEGId1), each saying whether it allows a nomination (EEGPostula 1):
--- the global grade of an evaluee (Evaluado.EEGId1) in the extended form (resulevalext_u).
-CREATE TABLE IF NOT EXISTS EscEvGl1 (
-	EEGId SMALLINT NOT NULL,
-	EEGId1 SMALLINT NOT NULL,
-	EEGDesc NCHAR(40) COLLATE NOCASE,
-	EEGPostula SMALLINT,
-	PRIMARY KEY (EEGId, EEGId1)
-);

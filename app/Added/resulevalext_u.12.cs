@@ -505,7 +505,7 @@ namespace GeneXus.Programs {
 
    /// <summary>
    /// The cursors of resulevalext_u, in the order and with the buffers that its initialize gives
-   /// pr_default: the global grades of a scale (EscEvGl1, with whether each allows a nomination),
+   /// pr_default: the global grades of a scale (TELLAVIO_ESCALACALIFGLOBAL, as 035 names it, with whether each allows a nomination),
    /// the competencies of a position in force from a date (CoCargo, CoDiccio), the grades of a
    /// graded competency and the conducts of a conducts one (CoDicci1 with its scale's CoEscal1),
    /// and the concepts of a concept scale (TELLAVIO_CONEVAL).
@@ -562,8 +562,8 @@ namespace GeneXus.Programs {
             new ParDef("@AV47SDTResEval__Coneid",GXType.Int16,4,0)
             };
             def= new CursorDef[] {
-                new CursorDef("H00192", "SELECT [EEGId], [EEGDesc], [EEGId1] FROM [EscEvGl1] WITH (NOLOCK) WHERE [EEGId] = @AV61EEGId ORDER BY [EEGId], [EEGId1] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00192,100, GxCacheFrequency.OFF ,false,false )
-               ,new CursorDef("H00193", "SELECT TOP 1 [EEGId1], [EEGId], [EEGPostula] FROM [EscEvGl1] WITH (NOLOCK) WHERE [EEGId] = @AV61EEGId and [EEGId1] = @AV62EEGId1 ORDER BY [EEGId], [EEGId1] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00193,1, GxCacheFrequency.OFF ,false,true )
+                new CursorDef("H00192", "SELECT [EEGId], [EEGDesc], [EEGId1] FROM [TELLAVIO_ESCALACALIFGLOBAL] WITH (NOLOCK) WHERE [EEGId] = @AV61EEGId ORDER BY [EEGId], [EEGId1] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00192,100, GxCacheFrequency.OFF ,false,false )
+               ,new CursorDef("H00193", "SELECT TOP 1 [EEGId1], [EEGId], [EEGPostula] FROM [TELLAVIO_ESCALACALIFGLOBAL] WITH (NOLOCK) WHERE [EEGId] = @AV61EEGId and [EEGId1] = @AV62EEGId1 ORDER BY [EEGId], [EEGId1] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00193,1, GxCacheFrequency.OFF ,false,true )
                ,new CursorDef("H00194", "SELECT T1.[CarId], T1.[CoCaFecVig], T1.[CoCId], T2.[CoCNom], T2.[CoCDes], T2.[CoCCompTip], T2.[ConEId], T1.[CoCaOrden] FROM ([CoCargo] T1 WITH (NOLOCK) INNER JOIN [CoDiccio] T2 WITH (NOLOCK) ON T2.[CoCId] = T1.[CoCId]) WHERE (T1.[CarId] = @AV20EvOCarId) AND (T1.[CoCaFecVig] = @AV5CoCaFecVig) ORDER BY T1.[CoCaOrden] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00194,100, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("H00195", "SELECT T2.[CoEId], T3.[CoENA], T1.[CoCId], T1.[CoEId1], T3.[CoEGrado], T1.[CoCGDes] FROM (([CoDicci1] T1 WITH (NOLOCK) INNER JOIN [CoDiccio] T2 WITH (NOLOCK) ON T2.[CoCId] = T1.[CoCId]) LEFT JOIN [CoEscal1] T3 WITH (NOLOCK) ON T3.[CoEId] = T2.[CoEId] AND T3.[CoEId1] = T1.[CoEId1]) WHERE (T1.[CoCId] = @AV6CoCId) AND (T3.[CoENA] <> 'S') ORDER BY T1.[CoCId], T1.[CoEId1] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00195,100, GxCacheFrequency.OFF ,false,false )
                ,new CursorDef("H00196", "SELECT T2.[CoEId], T1.[CoCId], T1.[CoEId1], T3.[CoEGrado], T1.[CoCGDes] FROM (([CoDicci1] T1 WITH (NOLOCK) INNER JOIN [CoDiccio] T2 WITH (NOLOCK) ON T2.[CoCId] = T1.[CoCId]) LEFT JOIN [CoEscal1] T3 WITH (NOLOCK) ON T3.[CoEId] = T2.[CoEId] AND T3.[CoEId1] = T1.[CoEId1]) WHERE T1.[CoCId] = @AV6CoCId ORDER BY T1.[CoCId], T1.[CoEId1] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00196,100, GxCacheFrequency.OFF ,false,false )

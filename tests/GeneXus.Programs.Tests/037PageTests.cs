@@ -115,7 +115,7 @@ namespace GeneXus.Programs.Tests
 			using (var host = Host(cantMaxPost: 2, eegId: (short)3, postular: true))
 			{
 				host.Db.Exec("DELETE FROM CoCargo WHERE CoCId = 10");
-				host.Db.Exec("INSERT INTO EscEvGl1 (EEGId, EEGId1, EEGDesc, EEGPostula) VALUES (3, 1, 'Cumple', 0), (3, 2, 'Supera', 1)");
+				host.Db.Exec("INSERT INTO TELLAVIO_ESCALACALIFGLOBAL (EEGId, EEGId1, EEGDesc, EEGPostula) VALUES (3, 1, 'Cumple', 0), (3, 2, 'Supera', 1)");
 				host.Db.Exec("INSERT INTO Evaluado (EvId, EvOFunId, EvOCarId, EvRFunId, EvCalifAEv, EvPostulad) VALUES (1, 101, 5, 200, -2, 0)");
 				host.Get(Url(host, "UPD"));
 				Assert.Contains("<option value=\"2\">Supera</option>", host.Html);
