@@ -603,6 +603,16 @@ CREATE TABLE IF NOT EXISTS TELLAVIO_CONEVAL (
 	PRIMARY KEY (ConEId, ConEId1)
 );
 
+-- Global grade scales of the evaluations (Evaluaci.EEGId): each grade (EEGId1) with its text and
+-- whether it allows a nomination (EEGPostula 1) (resulevalext).
+CREATE TABLE IF NOT EXISTS TELLAVIO_ESCALACALIFGLOBAL (
+	EEGId SMALLINT NOT NULL,
+	EEGId1 SMALLINT NOT NULL,
+	EEGDesc NCHAR(40) COLLATE NOCASE,
+	EEGPostula SMALLINT,
+	PRIMARY KEY (EEGId, EEGId1)
+);
+
 -- Work types, collection places and premises of the employees (pgettradesc, pgetdeslugcobro,
 -- pgetdeslocal).
 CREATE TABLE IF NOT EXISTS Trabajos (

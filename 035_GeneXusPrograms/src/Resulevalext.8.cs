@@ -24,7 +24,7 @@ using GeneXus.Data;
 using GeneXus.Core.genexus;
 namespace GeneXus.Programs
 {
-	public class resulevalext : GXDataArea , System.Web.SessionState.IRequiresSessionState
+	public partial class resulevalext : GXDataArea , System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Sets the enabled and visible state of every evaluation field. It first enables the

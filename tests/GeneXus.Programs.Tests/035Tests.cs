@@ -3,8 +3,8 @@ using Xunit;
 
 namespace GeneXus.Programs.Tests
 {
-	/// Part 035 (procedures; the panel resulevalext is not built): whether a concept grade needs a
-	/// written foundation.
+	/// Part 035's procedure pgetconefund: whether a concept grade needs a written foundation (the page
+	/// resulevalext: 035PageTests.cs).
 	[Collection("db")]
 	public class Part035Tests
 	{

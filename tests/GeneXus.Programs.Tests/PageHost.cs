@@ -107,9 +107,10 @@ namespace GeneXus.Programs.Tests
 		public static List<KeyValuePair<string, string>> FormFields(string html)
 		{
 			var fields = new List<KeyValuePair<string, string>>();
-			foreach (Match m in Regex.Matches(html, "<input ([^>]*)>|<select ([^>]*)>(.*?)</select>|<textarea ([^>]*)>(.*?)</textarea>", RegexOptions.Singleline))
+			// An input's quoted values may hold '>' (a structured value's JSON).
+			foreach (Match m in Regex.Matches(html, "<input ((?:[^>\"]|\"[^\"]*\")*)>|<select ([^>]*)>(.*?)</select>|<textarea ([^>]*)>(.*?)</textarea>", RegexOptions.Singleline))
 			{
-				string tag = m.Value.Substring(0, m.Value.IndexOf('>') + 1);
+				string tag = m.Groups[1].Success ? m.Value : m.Value.Substring(0, m.Value.IndexOf('>') + 1);
 				string name = Attr(tag, "name");
 				if (name == null || Regex.IsMatch(tag, "\\sdisabled[\\s>]"))
 					continue;
@@ -148,6 +149,8 @@ namespace GeneXus.Programs.Tests
 			return Html;
 		}
 
+		static readonly bool requestValidation20 = (string)XDocument.Load(Path.Combine(ServerFixture.RepoRoot, "web", "web.config")).Descendants("httpRuntime").First().Attribute("requestValidationMode") == "2.0";
+
 		// The factory web.config names for *.aspx.
 		static IHttpHandlerFactory HandlerFactory()
 		{
@@ -159,6 +162,10 @@ namespace GeneXus.Programs.Tests
 		{
 			var worker = new Worker(method, url, body, string.Join("; ", cookies.Select(c => c.Key + "=" + c.Value)));
 			var http = new HttpContext(worker);
+			// web.config's request validation mode 2.0 leaves a handler's posted values (HTML among them) as
+			// they are when served; outside a web server System.Web validates them (4.0): marked as checked.
+			if (requestValidation20)
+				typeof(HttpRequest).GetField("checked_form", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(http.Request, true);
 			SessionStateUtility.AddHttpSessionStateToContext(http, new HttpSessionStateContainer(sessionId, session, new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
 			HttpContext.Current = http;
 			try

@@ -414,6 +414,8 @@ namespace GeneXus.Application
 		public bool Redirected;
 		// User control methods the page asked to run, by control container: rendered with the control.
 		public Dictionary<string, List<string>> ControlMethods = new Dictionary<string, List<string>>();
+		// Their arguments, by control container and method (container.method), of the last call.
+		public Dictionary<string, object[]> ControlMethodParms = new Dictionary<string, object[]>();
 		// Hidden structured values the page keeps in the form, written with the form's state.
 		public Dictionary<string, string> HiddenValues = new Dictionary<string, string>();
 		// How many messages of each message list were already written.

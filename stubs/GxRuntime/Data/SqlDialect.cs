@@ -25,7 +25,7 @@ namespace GeneXus.Data.NTier
 		static readonly Regex offsetFetch = new Regex(@"\bOFFSET\s+(\S+)\s+ROWS?\s+FETCH\s+(?:NEXT|FIRST)\s+(\S+)\s+ROWS?\s+ONLY\b", I);
 		static readonly Regex fetchFirst = new Regex(@"\bFETCH\s+FIRST\s+(\S+)\s+ROWS?\s+ONLY\b", I);
 		static readonly Regex otherDb = new Regex(@"(?:\[(\w+)\]|\b(\w+))\s*\.\s*(?:\[dbo\]|dbo)?\s*\.\s*(?=(\[?\w+)\]?)", I);
-		static readonly Regex owner = new Regex(@"\b(FROM|JOIN|INTO|UPDATE)(\s+)(\w+)\.(?=\w)", I);
+		static readonly Regex owner = new Regex(@"\b(FROM|JOIN|INTO|UPDATE)([\s(]+)(\w+)\.(?=\w)", I);
 		static readonly Regex[] functions = {
 			new Regex(@"\bGETDATE\s*\(\s*\)", I), new Regex(@"\bGETUTCDATE\s*\(\s*\)", I),
 			new Regex(@"\bSCOPE_IDENTITY\s*\(\s*\)|@@IDENTITY\b", I), new Regex(@"\bLEN\s*\(", I),

@@ -1,4 +1,4 @@
-// Stand-in for the runtime's user control host: renders a control's container and, when the page asked for it, its message as a plain HTML dialog.
+// Stand-in for the runtime's user control host: renders a control's container and, when the page asked for it, its modal or its message as a plain HTML dialog.
 using System;
 using System.Collections.Generic;
 using System.Web;
@@ -43,6 +43,10 @@ namespace GeneXus.WebControls
 				}
 				context.WriteHtmlText("</dialog>");
 			}
+			// A message (title, text as HTML) the page asked to show: shown open, as the modal above.
+			object[] message;
+			if (((GxContext)context).WebState.ControlMethodParms.TryGetValue(containerName + ".ShowMessage", out message) && message != null && message.Length >= 2)
+				context.WriteHtmlText("<dialog open class=\"gx-usercontrol-message\"><h2>" + HttpUtility.HtmlEncode(Convert.ToString(message[0])) + "</h2><div>" + Convert.ToString(message[1]) + "</div></dialog>");
 			context.WriteHtmlText("</div>");
 		}
 	}
