@@ -101,6 +101,11 @@ namespace GeneXus.Programs {
             Gxui_message1_Type = cgiGet( "GXUI_MESSAGE1_Type");
             Gxui_message1_Position = cgiGet( "GXUI_MESSAGE1_Position");
             Gxui_message1_Duration = (int)(context.localUtil.CToN( cgiGet( "GXUI_MESSAGE1_Duration"), ",", "."));
+            // The values the page keeps for its events in hidden fields (SendCloseFormHiddens), read
+            // back as an AJAX client would send them: the mode a Modify or Cancel left.
+            AV95modo = cgiGet( "vMODO");
+            AV110forzarDSP = StringUtil.StrToBool( cgiGet( "vFORZARDSP"));
+            AV61serverDate = context.localUtil.CToD( cgiGet( "vSERVERDATE"), 0);
             /* Read saved values. */
             nRC_GXsfl_122 = (int)(context.localUtil.CToN( cgiGet( "nRC_GXsfl_122"), ",", "."));
             nGXsfl_122_fel_idx = 0;
@@ -118,6 +123,8 @@ namespace GeneXus.Programs {
                if ( ( AV101SDTResEval.Count >= AV116GXV1 ) && ( AV116GXV1 > 0 ) )
                {
                   AV101SDTResEval.CurrentItem = ((SdtSDTResEvalExt_Competencias)AV101SDTResEval.Item(AV116GXV1));
+                  // The row's comment as posted, into its competency.
+                  ((SdtSDTResEvalExt_Competencias)AV101SDTResEval.CurrentItem).gxTpr_Evingcomentario = cgiGet( edtavCtlevingcomentario_Internalname);
                }
                // Each competence row posts its own count of scale rows, keyed by the 4-digit
                // competence suffix; for competence row 3 the field is "nRC_GXsfl_141_0003".
@@ -137,6 +144,9 @@ namespace GeneXus.Programs {
                   if ( ( ((SdtSDTResEvalExt_Competencias)AV101SDTResEval.Item(AV116GXV1)).gxTpr_Escalas.Count >= AV120GXV5 ) && ( AV120GXV5 > 0 ) )
                   {
                      ((SdtSDTResEvalExt_Competencias)AV101SDTResEval.Item(AV116GXV1)).gxTpr_Escalas.CurrentItem = ((SdtSDTResEvalExt_Competencias_Escalas)((SdtSDTResEvalExt_Competencias)AV101SDTResEval.Item(AV116GXV1)).gxTpr_Escalas.Item(AV120GXV5));
+                     // The scale row's tick (a grade) or concept (a conduct) as posted.
+                     ((SdtSDTResEvalExt_Competencias_Escalas)((SdtSDTResEvalExt_Competencias)AV101SDTResEval.Item(AV116GXV1)).gxTpr_Escalas.CurrentItem).gxTpr_Selecc = StringUtil.StrToBool( cgiGet( chkavCtlselecc_Internalname));
+                     ((SdtSDTResEvalExt_Competencias_Escalas)((SdtSDTResEvalExt_Competencias)AV101SDTResEval.Item(AV116GXV1)).gxTpr_Escalas.CurrentItem).gxTpr_Evconeid1 = (short)(NumberUtil.Val( cgiGet( cmbavCtlevconeid1_Internalname), "."));
                   }
                }
                // With no posted scale rows, the control names are still set up for row 1 so later

@@ -134,7 +134,7 @@ namespace GeneXus.Programs.Tests
 		}
 
 		[Fact]
-		public void ModifyEnablesTheFormAndCancelLocksItAgain()
+		public void ModifyEnablesTheFormUntilCancel()
 		{
 			using (var host = Host())
 			{
@@ -143,6 +143,10 @@ namespace GeneXus.Programs.Tests
 				host.Submit("E'MODIFICAR'.");
 				Assert.DoesNotContain(" readonly", Control(host, "vEVFEC"));
 				Assert.DoesNotContain("disabled", Control(host, "CTLSELECC_00010001"));
+				// A failed save keeps the form as Modify left it.
+				host.Submit("EENTER.", new Dictionary<string, string> { { "vEVFEC", "" } });
+				Assert.Equal("Falta indicar la fecha de evaluación", Messages(host.Html));
+				Assert.DoesNotContain(" readonly", Control(host, "vEVFEC"));
 				host.Submit("E'CANCELAR'.");
 				Assert.Contains(" readonly", Control(host, "vEVFEC"));
 				Assert.Contains("disabled", Control(host, "CTLSELECC_00010001"));

@@ -1,12 +1,9 @@
 // Stand-in for the runtime's web object bases (handler, data area, master page): a request runs the page's
 // webExecute, what it writes is sent as plain HTML, or the redirect it asked for.
 using System;
-using System.Collections;
 using System.IO;
-using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
-using System.Text.RegularExpressions;
 using System.Web;
 using GeneXus.Application;
 using GeneXus.Encryption;
@@ -129,64 +126,12 @@ namespace GeneXus.Http
 			return parms[index];
 		}
 
-		// A structured value kept in the form (JSON) read back into the page's variable. The client framework
-		// keeps a collection shown in a grid in step with the grid's cells; here the cells posted with it
-		// (CTL<field>_<row>, a nested grid's row being its own four digits before its parent row's) are set
-		// into the items read back.
+		// A structured value kept in the form (JSON) read back into the page's variable.
 		protected void ajax_req_read_hidden_sdt(string json, object sdt)
 		{
 			IGxJSONAble target = sdt as IGxJSONAble;
 			if (target != null && !string.IsNullOrEmpty(json))
-			{
 				target.FromJSonString(json, null);
-				HttpContext http = context.HttpContext;
-				if (sdt is IGxCollection && http != null)
-					foreach (string name in http.Request.Form.AllKeys)
-						SetPostedCell((IList)sdt, name ?? "");
-			}
-		}
-
-		static readonly Regex postedCell = new Regex(@"^CTL(\w+?)_((?:\d{4})+)$");
-
-		void SetPostedCell(IList items, string name)
-		{
-			Match m = postedCell.Match(name);
-			if (!m.Success)
-				return;
-			string field = "gxTpr_" + m.Groups[1].Value, rows = m.Groups[2].Value;
-			object item = null;
-			for (int end = rows.Length; end > 0; end -= 4)
-			{
-				IList level = item == null ? items : NestedItems(item, field);
-				int row = int.Parse(rows.Substring(end - 4, 4));
-				if (level == null || row < 1 || row > level.Count)
-					return;
-				item = level[row - 1];
-			}
-			PropertyInfo p = item.GetType().GetProperty(field, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
-			if (p == null || !p.CanWrite)
-				return;
-			string value = cgiGet(name);
-			if (p.PropertyType == typeof(string))
-				p.SetValue(item, value, null);
-			else if (p.PropertyType == typeof(bool))
-				p.SetValue(item, value == "true" || value == "1", null);
-			else if (p.PropertyType.IsPrimitive || p.PropertyType == typeof(decimal))
-				p.SetValue(item, Convert.ChangeType(context.localUtil.CToN(value, ",", "."), p.PropertyType), null);
-		}
-
-		// The collection of an item whose items have the field.
-		static IList NestedItems(object item, string field)
-		{
-			foreach (PropertyInfo p in item.GetType().GetProperties())
-			{
-				Type t = p.PropertyType;
-				while (t != null && !(t.IsGenericType && typeof(IGxCollection).IsAssignableFrom(t)))
-					t = t.BaseType;
-				if (t != null && p.Name.StartsWith("gxTpr_") && t.GetGenericArguments()[0].GetProperty(field, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase) != null)
-					return (IList)p.GetValue(item, null);
-			}
-			return null;
 		}
 
 		// AJAX markers come only from the client framework, which is not served: they are not decrypted,
