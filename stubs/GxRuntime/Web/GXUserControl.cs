@@ -1,4 +1,5 @@
-// Stand-in for the runtime's user control host: renders a control's container and, when the page asked for it, its modal or its message as a plain HTML dialog.
+// Stand-in for the runtime's user control host: renders a control's container and, when the page asked for it, its modal
+// dialog or its message as plain HTML.
 using System;
 using System.Collections.Generic;
 using System.Web;
@@ -43,10 +44,13 @@ namespace GeneXus.WebControls
 				}
 				context.WriteHtmlText("</dialog>");
 			}
-			// A message (title, text as HTML) the page asked to show: shown open, as the modal above.
-			object[] message;
-			if (((GxContext)context).WebState.ControlMethodParms.TryGetValue(containerName + ".ShowMessage", out message) && message != null && message.Length >= 2)
-				context.WriteHtmlText("<dialog open class=\"gx-usercontrol-message\"><h2>" + HttpUtility.HtmlEncode(Convert.ToString(message[0])) + "</h2><div>" + Convert.ToString(message[1]) + "</div></dialog>");
+			// A message (title, text) shown beside the page: here in place, once.
+			object[] msg;
+			if (((GxContext)context).WebState.ControlMethodParms.TryGetValue(containerName + ".ShowMessage", out msg) && msg != null && msg.Length > 1)
+			{
+				context.WriteHtmlText("<div class=\"" + HttpUtility.HtmlAttributeEncode(Prop("Type")) + "\"><strong>" + HttpUtility.HtmlEncode(Convert.ToString(msg[0])) + "</strong>");
+				context.WriteHtmlText("<div>" + HttpUtility.HtmlEncode(Convert.ToString(msg[1])) + "</div></div>");
+			}
 			context.WriteHtmlText("</div>");
 		}
 	}
