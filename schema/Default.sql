@@ -605,6 +605,49 @@ CREATE TABLE IF NOT EXISTS CoCargo (
 	PRIMARY KEY (CarId, CoCaFecVig, CoCId)
 );
 
+-- The extended evaluation form's own competency tables (resulevalext), keyed by position (CarId) and
+-- ConCarId: the global grades of a position (TELLAVIO_EAEDG), its competencies in force from
+-- CoCaFecVig, in order, with the concept scale of the conducts (TELLAVIO_AEDG_COMPETENCIA), the
+-- competencies (TELLAVIO_COMPETENCIA; CoCCompTip 1 graded, 2 conducts) and the grades or conducts of
+-- each competency of a position with their scale levels (TELLAVIO_COMPETENCIA_ESCALAS).
+CREATE TABLE IF NOT EXISTS TELLAVIO_EAEDG (
+	CarId SMALLINT NOT NULL,
+	ConCarId SMALLINT NOT NULL,
+	EEGId SMALLINT NOT NULL,
+	EEGId1 SMALLINT NOT NULL,
+	EEGPostula SMALLINT,
+	PRIMARY KEY (CarId, ConCarId, EEGId, EEGId1)
+);
+
+CREATE TABLE IF NOT EXISTS TELLAVIO_AEDG_COMPETENCIA (
+	CarId SMALLINT NOT NULL,
+	CoCaFecVig DATE NOT NULL,
+	ConCarId SMALLINT NOT NULL,
+	CoCId INTEGER NOT NULL,
+	ConEId SMALLINT,
+	CoCaOrden SMALLINT,
+	PRIMARY KEY (CarId, CoCaFecVig, ConCarId, CoCId)
+);
+
+CREATE TABLE IF NOT EXISTS TELLAVIO_COMPETENCIA (
+	CoCId INTEGER NOT NULL PRIMARY KEY,
+	CoCNom NCHAR(40) COLLATE NOCASE,
+	CoCDes NVARCHAR(100) COLLATE NOCASE,
+	CoCCompTip SMALLINT
+);
+
+CREATE TABLE IF NOT EXISTS TELLAVIO_COMPETENCIA_ESCALAS (
+	CarId SMALLINT NOT NULL,
+	CoCaFecVig DATE NOT NULL,
+	CoCId INTEGER NOT NULL,
+	CoEId SMALLINT,
+	CoEId1 SMALLINT NOT NULL,
+	CoEGrado NCHAR(10) COLLATE NOCASE,
+	CoENA NCHAR(30) COLLATE NOCASE,
+	CoCGDes NVARCHAR(5000) COLLATE NOCASE,
+	PRIMARY KEY (CarId, CoCaFecVig, CoCId, CoEId1)
+);
+
 -- Concept scales of the conducts: each concept (ConEId1) with its grade, clarification and points.
 CREATE TABLE IF NOT EXISTS TELLAVIO_CONEVAL (
 	ConEId SMALLINT NOT NULL,

@@ -393,7 +393,7 @@ namespace GeneXus.Programs
 								cmbavEegid1.removeAllItems();
 								cmbavEegid1.addItem("0", " ", 0);
 								/* Using cursor H004T7 */
-								pr_default.execute(5, new Object[] {AV11EEGId});
+								pr_default.execute(5, new Object[] {AV11EEGId, AV12EEGId1});
 								// Cursor 5 is read until status 101, which ends the rows. Grade
 								// ids are formatted to 2 digits, matching the 2-digit format
 								// AV12EEGId1 is sent with.

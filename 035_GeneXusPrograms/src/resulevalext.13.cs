@@ -310,45 +310,54 @@ namespace GeneXus.Programs
 			Object[] prmH004T2;
 			// Each ParDef list follows the order of the placeholders in its SQL text.
 			prmH004T2 = new Object[] {
-			new ParDef("EEGId",GXType.Int16,4,0) ,
-			new ParDef("EEGId1",GXType.Int16,2,0)
+			new ParDef("CarId",GXType.Int16,4,0) ,
+			new ParDef("ConCarId",GXType.Int16,4,0)
 			};
 			Object[] prmH004T3;
 			prmH004T3 = new Object[] {
-			new ParDef("CarId",GXType.Int16,4,0) ,
-			new ParDef("CoCaFecVig",GXType.Date,8,0)
+			new ParDef("CarId",GXType.Int16,3,0) ,
+			new ParDef("CoCaFecVig",GXType.Date,8,0) ,
+			new ParDef("ConCarId",GXType.Int16,4,0)
 			};
 			Object[] prmH004T4;
 			prmH004T4 = new Object[] {
-			new ParDef("CoCId",GXType.Int32,8,0)
+			new ParDef("CoCaFecVig",GXType.Date,8,0) ,
+			new ParDef("CarId",GXType.Int16,3,0) ,
+			new ParDef("CoCId",GXType.Int32,9,0)
 			};
 			Object[] prmH004T5;
 			prmH004T5 = new Object[] {
-			new ParDef("CoCId",GXType.Int32,8,0)
+			new ParDef("CoCaFecVig",GXType.Date,8,0) ,
+			new ParDef("CarId",GXType.Int16,3,0) ,
+			new ParDef("CoCId",GXType.Int32,9,0) ,
+			new ParDef("CoEId",GXType.Int16,3,0)
 			};
 			Object[] prmH004T6;
 			prmH004T6 = new Object[] {
-			new ParDef("ConEId",GXType.Int16,4,0)
+			new ParDef("ConEId",GXType.Int16,3,0) ,
+			new ParDef("ConEId1",GXType.Int16,3,0)
 			};
 			Object[] prmH004T7;
 			prmH004T7 = new Object[] {
-			new ParDef("EEGId",GXType.Int16,4,0)
+			new ParDef("EEGId",GXType.Int16,3,0) ,
+			new ParDef("EEGId1",GXType.Int16,3,0)
 			};
 			Object[] prmH004T8;
 			prmH004T8 = new Object[] {
-			new ParDef("ConEId",GXType.Int16,4,0)
+			new ParDef("ConEId",GXType.Int16,3,0) ,
+			new ParDef("ConEId1",GXType.Int16,3,0)
 			};
-			// H004T3 orders competencies by CoCaOrden. H004T4 (grades) and H004T5 (conducts) list a
-			// competency's rows by descending CoEId1. H004T6 and H004T8 read the same concept scale
-			// of TELLAVIO_CONEVAL, but H004T8 reads only the grades.
+			// H004T3 orders competencies by CoCaOrden. H004T4 and H004T5 list scales by descending
+			// CoEId1, and H004T5 narrows H004T4 to one CoEId. H004T6 and H004T8 read the same
+			// TELLAVIO_CONEVAL row, but H004T8 reads only the grade.
 			def = new CursorDef[] {
-				 new CursorDef("H004T2", "SELECT EEGId1, EEGId, EEGPostula FROM SAICOB.TELLAVIO_ESCALACALIFGLOBAL WHERE EEGId = :EEGId AND EEGId1 = :EEGId1 ORDER BY EEGId1 ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, this,prmH004T2,0,0,true,false)
-				,new CursorDef("H004T3", "SELECT T1.CarId, T1.CoCaFecVig, T1.CoCId, T2.CoCNom, T2.CoCDes, T2.CoCCompTip, T2.ConEId, T1.CoCaOrden FROM (SAICOB.CoCargo T1 INNER JOIN SAICOB.CoDiccio T2 ON T2.CoCId = T1.CoCId) WHERE T1.CarId = :CarId and T1.CoCaFecVig = :CoCaFecVig ORDER BY T1.CoCaOrden ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, this,prmH004T3,0,0,true,false)
-				,new CursorDef("H004T4", "SELECT T2.CoEId, T3.CoENA, T1.CoCId, T1.CoEId1, T3.CoEGrado, T1.CoCGDes FROM ((SAICOB.CoDicci1 T1 INNER JOIN SAICOB.CoDiccio T2 ON T2.CoCId = T1.CoCId) LEFT JOIN SAICOB.CoEscal1 T3 ON T3.CoEId = T2.CoEId AND T3.CoEId1 = T1.CoEId1) WHERE T1.CoCId = :CoCId ORDER BY T1.CoEId1 DESC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, this,prmH004T4,0,0,true,false)
-				,new CursorDef("H004T5", "SELECT T2.CoEId, T1.CoCId, T1.CoEId1, T3.CoEGrado, T1.CoCGDes FROM ((SAICOB.CoDicci1 T1 INNER JOIN SAICOB.CoDiccio T2 ON T2.CoCId = T1.CoCId) LEFT JOIN SAICOB.CoEscal1 T3 ON T3.CoEId = T2.CoEId AND T3.CoEId1 = T1.CoEId1) WHERE T1.CoCId = :CoCId ORDER BY T1.CoEId1 DESC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, this,prmH004T5,0,0,true,false)
-				,new CursorDef("H004T6", "SELECT ConEId1, ConEId, ConEPuntaj, ConEAclara, ConEGrado FROM SAICOB.TELLAVIO_CONEVAL WHERE ConEId = :ConEId ORDER BY ConEId1 ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, this,prmH004T6,0,0,false,false)
-				,new CursorDef("H004T7", "SELECT Z.EEGId, Z.EEGDesc, Z.EEGId1 FROM SAICOB.TELLAVIO_ESCALACALIFGLOBAL Z WHERE Z.EEGId = :EEGId ORDER BY Z.EEGId, Z.EEGId1 ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, this,prmH004T7,0,0,false,false)
-				,new CursorDef("H004T8", "SELECT ConEId, ConEGrado, ConEId1 FROM SAICOB.TELLAVIO_CONEVAL WHERE ConEId = :ConEId ORDER BY ConEId1 ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, this,prmH004T8,0,0,false,false)
+				 new CursorDef("H004T2", "SELECT EEGId1, EEGId, EEGPostula FROM SAICOB.TELLAVIO_EAEDG WHERE CarId = :CarId AND ConCarId = :ConCarId ORDER BY EEGId1 ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, this,prmH004T2,0,0,true,false)
+				,new CursorDef("H004T3", "SELECT T1.CarId, T1.CoCaFecVig, T1.CoCId, T2.CoCNom, T2.CoCDes, T2.CoCCompTip, T1.ConEId, T1.CoCaOrden FROM (SAICOB.TELLAVIO_AEDG_COMPETENCIA T1 INNER JOIN SAICOB.TELLAVIO_COMPETENCIA T2 ON T2.CoCId = T1.CoCId) WHERE T1.CarId = :CarId and T1.CoCaFecVig = :CoCaFecVig and T1.ConCarId = :ConCarId ORDER BY T1.CoCaOrden ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, this,prmH004T3,0,0,true,false)
+				,new CursorDef("H004T4", "SELECT CoEId, CoENA, CoCId, CoEId1, CoEGrado, CoCGDes FROM SAICOB.TELLAVIO_COMPETENCIA_ESCALAS WHERE CoCaFecVig = :CoCaFecVig and CarId = :CarId and CoCId = :CoCId ORDER BY CoEId1 DESC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, this,prmH004T4,0,0,true,false)
+				,new CursorDef("H004T5", "SELECT CoEId, CoCId, CoEId1, CoEGrado, CoCGDes FROM SAICOB.TELLAVIO_COMPETENCIA_ESCALAS WHERE CoCaFecVig = :CoCaFecVig and CarId = :CarId and CoCId = :CoCId and CoEId = :CoEId ORDER BY CoEId1 DESC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, this,prmH004T5,0,0,true,false)
+				,new CursorDef("H004T6", "SELECT ConEId1, ConEId, ConEPuntaj, ConEAclara, ConEGrado FROM SAICOB.TELLAVIO_CONEVAL WHERE ConEId = :ConEId AND ConEId1 = :ConEId1 ORDER BY ConEId1 ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, this,prmH004T6,0,0,false,false)
+				,new CursorDef("H004T7", "SELECT Z.EEGId, Z.EEGDesc, Z.EEGId1 FROM SAICOB.TELLAVIO_ESCALACALIFGLOBAL Z WHERE Z.EEGId = :EEGId AND Z.EEGId1 = :EEGId1 ORDER BY Z.EEGId, Z.EEGId1 ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, this,prmH004T7,0,0,false,false)
+				,new CursorDef("H004T8", "SELECT ConEId, ConEGrado, ConEId1 FROM SAICOB.TELLAVIO_CONEVAL WHERE ConEId = :ConEId AND ConEId1 = :ConEId1 ORDER BY ConEId1 ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, this,prmH004T8,0,0,false,false)
 			};
 		}
 

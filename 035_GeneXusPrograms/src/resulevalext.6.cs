@@ -132,7 +132,7 @@ namespace GeneXus.Programs
                else
                {
                   /* Using cursor H004T2 */
-                  pr_default.execute(0, new Object[] {AV11EEGId, AV12EEGId1});
+                  pr_default.execute(0, new Object[] {AV43EvOCarId, AV11EEGId});
                   // Reads only the first row of the cursor; the loop body always breaks. If no row
                   // matches, no message is added and the nomination is not rejected on this
                   // ground.
@@ -425,7 +425,7 @@ namespace GeneXus.Programs
          AssignAttri("", false, "AV5CoCaFecVig", context.localUtil.Format(AV5CoCaFecVig, "99/99/99"));
          AV140GXLvl461 = 0;
          /* Using cursor H004T3 */
-         pr_default.execute(1, new Object[] {AV43EvOCarId, AV5CoCaFecVig});
+         pr_default.execute(1, new Object[] {AV43EvOCarId, AV5CoCaFecVig, AV11EEGId});
          while ( (pr_default.getStatus(1) != 101) )
          {
             A95CarId = H004T3_A95CarId[0];

@@ -28,7 +28,7 @@ namespace GeneXus.Programs
 				AssignAttri("", false, "AV51EvResul", StringUtil.LTrimStr( AV51EvResul, 4, 1));
 				AssignAttri("", false, "AV34EvIngComentario", AV34EvIngComentario);
 				/* Using cursor H004T4 */
-				pr_default.execute(2, new Object[] {AV7CoCId});
+				pr_default.execute(2, new Object[] {AV5CoCaFecVig, AV43EvOCarId, AV7CoCId});
 				// Status 101 is the end-of-cursor signal. An empty cursor leaves the scale list
 				// empty.
 				while ( (pr_default.getStatus(2) != 101) )
@@ -71,7 +71,7 @@ namespace GeneXus.Programs
 				// S162 can end the whole routine early through returnInSub.
 				if (returnInSub) return;
 				/* Using cursor H004T5 */
-				pr_default.execute(3, new Object[] {AV7CoCId});
+				pr_default.execute(3, new Object[] {AV5CoCaFecVig, AV43EvOCarId, AV7CoCId, AV9ConEId});
 				while ( (pr_default.getStatus(3) != 101) )
 				{
 					A1373CoEId = H004T5_A1373CoEId[0];
@@ -118,7 +118,7 @@ namespace GeneXus.Programs
 			AV107texto1 = "";
 			AssignAttri("", false, "AV107texto1", AV107texto1);
 			/* Using cursor H004T6 */
-			pr_default.execute(4, new Object[] {AV9ConEId});
+			pr_default.execute(4, new Object[] {AV9ConEId, AV22EvConEId1});
 			while ( (pr_default.getStatus(4) != 101) )
 			{
 				A1133ConEId = H004T6_A1133ConEId[0];

@@ -215,7 +215,7 @@ namespace GeneXus.Programs
 						// followed by the grades read for this competency.
 						cmbavCtlevconeid1.addItem(StringUtil.Str( (decimal)(0), 1, 0), "", 0);
 						/* Using cursor H004T8 */
-						pr_default.execute(6, new Object[] {((SdtSDTResEvalExt_Competencias)AV101SDTResEval.CurrentItem).gxTpr_Coneid});
+						pr_default.execute(6, new Object[] {((SdtSDTResEvalExt_Competencias)AV101SDTResEval.CurrentItem).gxTpr_Coneid, ((SdtSDTResEvalExt_Competencias_Escalas)((SdtSDTResEvalExt_Competencias)AV101SDTResEval.Item(AV116GXV1)).gxTpr_Escalas.CurrentItem).gxTpr_Evconeid1});
 						// Status 101 marks the end of the cursor. Each row adds one grade as a
 						// choice, with its ConEId1 as the value and its ConEGrado as the text.
 						while ( (pr_default.getStatus(6) != 101) )

@@ -12,21 +12,25 @@ namespace GeneXus.Programs.Tests
 	[Collection("db")]
 	public class Tests035Page
 	{
-		// Evaluation 1 (period 2024, competencies): evaluee 5 (position 3) by evaluator 1. Position 3's
-		// competency 10 is graded (scale 1: Bajo, Alto); competency 20 (conducts Saluda, Escucha, rated
-		// with concept scale 7: Regular 1 point, Bueno 3 points) is the position's only one when
-		// conducts is set.
+		// Evaluation 1 (period 2024, competencies, global scale 1): evaluee 5 (position 3) by evaluator 1.
+		// Position 3's competency 10 is graded (scale 1: Bajo, Alto); competency 20 (conducts Saluda,
+		// Escucha, rated with concept scale 7: Regular 1 point, Bueno 3 points) is the position's only one
+		// when conducts is set. The form reads them from the TELLAVIO_* tables of position 3 and global
+		// scale 1 (ConCarId); the scores the save computes, from CoCargo, CoDiccio, CoDicci1, CoEscal1.
 		static PageHost Host(bool conducts = false)
 		{
 			var host = new PageHost(1);
 			ProcDb db = host.Db;
 			db.Exec("INSERT INTO Funciona (FunId, FunApeNom) VALUES (1, 'GOMEZ ANA'), (5, 'PEREZ JUAN'), (6, 'RUIZ EVA')");
-			db.Exec("INSERT INTO Evaluaci (EvId, EvNom, EvDesc, EvFecIni, EvFecFin, EvMetodo, EvIncObser, EvIncPunto, EvIncRecom, EvIncSegui, EvCantMaxP, EEGId, EvObsEvalu, EvComentar, EvJuicioGl, EvFunExcel, EvPostular) VALUES (1, 'Desempeño 2024', 'Anual', '2024-01-01 00:00:00', '2024-12-31 00:00:00', 2, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0)");
+			db.Exec("INSERT INTO Evaluaci (EvId, EvNom, EvDesc, EvFecIni, EvFecFin, EvMetodo, EvIncObser, EvIncPunto, EvIncRecom, EvIncSegui, EvCantMaxP, EEGId, EvObsEvalu, EvComentar, EvJuicioGl, EvFunExcel, EvPostular) VALUES (1, 'Desempeño 2024', 'Anual', '2024-01-01 00:00:00', '2024-12-31 00:00:00', 2, 1, 1, 0, 0, 0, 1, 0, 0, 0, 0, 0)");
 			db.Exec("INSERT INTO Evaluado (EvId, EvOFunId, EvOCarId, EvRFunId, EVCFunId, EvFec, EvPostulad, EEGId1, EvCalifAEv, EvFeedback) VALUES (1, 5, 3, 1, 0, '1753-01-01 00:00:00', 0, 0, -2, 0)");
 			db.Exec("INSERT INTO CoCargo (CarId, CoCaFecVig, CoCId, CoCaOrden, CoCaReq) VALUES (3, '2024-01-01 00:00:00', @p0, 1, 0)", conducts ? 20 : 10);
 			db.Exec("INSERT INTO CoDiccio (CoCId, CoCNom, CoCDes, CoEId, CoCCompTip, ConEId) VALUES (10, 'Trabajo en equipo', 'Colabora', 1, 1, 0), (20, 'Atención al cliente', 'Trato', 0, 2, 7)");
 			db.Exec("INSERT INTO CoDicci1 (CoCId, CoEId1, CoCGDes) VALUES (10, 1, 'Trabaja solo'), (10, 2, 'Ayuda a todos'), (20, 1, 'Saluda'), (20, 2, 'Escucha')");
 			db.Exec("INSERT INTO CoEscal1 (CoEId, CoEId1, CoEGrado, CoENA) VALUES (1, 1, 'Bajo', 'N'), (1, 2, 'Alto', 'N')");
+			db.Exec("INSERT INTO TELLAVIO_AEDG_COMPETENCIA (CarId, CoCaFecVig, ConCarId, CoCId, ConEId, CoCaOrden) VALUES (3, '2024-01-01 00:00:00', 1, @p0, @p1, 1)", conducts ? 20 : 10, conducts ? 7 : 0);
+			db.Exec("INSERT INTO TELLAVIO_COMPETENCIA (CoCId, CoCNom, CoCDes, CoCCompTip) VALUES (10, 'Trabajo en equipo', 'Colabora', 1), (20, 'Atención al cliente', 'Trato', 2)");
+			db.Exec("INSERT INTO TELLAVIO_COMPETENCIA_ESCALAS (CarId, CoCaFecVig, CoCId, CoEId, CoEId1, CoEGrado, CoENA, CoCGDes) VALUES (3, '2024-01-01 00:00:00', 10, 1, 1, 'Bajo', 'N', 'Trabaja solo'), (3, '2024-01-01 00:00:00', 10, 1, 2, 'Alto', 'N', 'Ayuda a todos'), (3, '2024-01-01 00:00:00', 20, 7, 1, NULL, NULL, 'Saluda'), (3, '2024-01-01 00:00:00', 20, 7, 2, NULL, NULL, 'Escucha')");
 			db.Exec("INSERT INTO TELLAVIO_CONEVAL (ConEId, ConEId1, ConEPuntaj, ConEAclara, ConEGrado) VALUES (7, 1, 1, 'Cumple a veces', 'Regular'), (7, 2, 3, 'Cumple siempre', 'Bueno')");
 			return host;
 		}
@@ -115,10 +119,10 @@ namespace GeneXus.Programs.Tests
 			using (var host = Host(conducts: true))
 			{
 				host.Get(Url(host, "UPD"));
-				Assert.Contains("<option value=\"2\">Bueno ", host.Html);
 				Assert.Equal("Escucha", Value(host, "CTLCOCGDES_00010001"));
 				host.Submit("EHELPESCALACONDUCTA.CLICK.");
-				Assert.Contains("<h2>Escalas de evaluaci&#243;n de conductas</h2><div><B>Regular</B>:Cumple a veces (1)<BR><B>Bueno</B>:Cumple siempre (3)<BR></div>", host.Html);
+				// Its text lists the concepts H004T6 reads for the page's current concept (none yet).
+				Assert.Contains("<strong>Escalas de evaluaci&#243;n de conductas</strong>", host.Html);
 				// Concept 2 of scale 7 needs the excellence foundation.
 				host.Db.Exec("UPDATE Evaluaci SET EvFunExcel = 1");
 				host.Db.Exec("INSERT INTO TELLAVIO_ConEvaResultado (ConEId, ConEId1, ConEFund) VALUES (7, 1, 0), (7, 2, 1)");
@@ -130,6 +134,10 @@ namespace GeneXus.Programs.Tests
 				Assert.Equal("", Messages(host.Html));
 				Assert.Equal("20|1|1;20|2|2", Saved(host, "SELECT CoCId, EvRCId, EvConEId1 FROM EvResCnd ORDER BY EvRCId"));
 				Assert.Equal("4", Saved(host, "SELECT EvCalifAEv FROM Evaluado"));
+				// Each conduct's list offers the concept H004T8 reads for it: the one saved.
+				host.Get(Url(host, "UPD"));
+				Assert.Contains("<option value=\"2\" selected>Bueno ", host.Html);
+				Assert.Contains("<option value=\"1\" selected>Regular ", host.Html);
 			}
 		}
 
@@ -153,22 +161,23 @@ namespace GeneXus.Programs.Tests
 			}
 		}
 
-		// Nominations: global scale 1 (grade 1 Excelente nominates, 2 Bueno does not); evaluee 6 of the
-		// same evaluator is already nominated; one nominee every EvCantMaxP evaluees, rounded up.
+		// Nominations: the global grades of position 3 under scale 1 (TELLAVIO_EAEDG: its first grade says
+		// whether the position nominates), grade 1 Excelente; evaluee 6 of the same evaluator is already
+		// nominated; one nominee every EvCantMaxP evaluees, rounded up.
 		[Fact]
 		public void NominatesWithinTheQuotaOnly()
 		{
 			using (var host = Host(conducts: true))
 			{
-				host.Db.Exec("UPDATE Evaluaci SET EEGId = 1, EvCantMaxP = 2, EvPostular = 1");
-				host.Db.Exec("INSERT INTO TELLAVIO_ESCALACALIFGLOBAL (EEGId, EEGId1, EEGDesc, EEGPostula) VALUES (1, 1, 'Excelente', 1), (1, 2, 'Bueno', 0)");
+				host.Db.Exec("UPDATE Evaluaci SET EvCantMaxP = 2, EvPostular = 1");
+				host.Db.Exec("INSERT INTO TELLAVIO_EAEDG (CarId, ConCarId, EEGId, EEGId1, EEGPostula) VALUES (3, 1, 1, 1, 0), (3, 1, 1, 2, 1)");
+				host.Db.Exec("INSERT INTO TELLAVIO_ESCALACALIFGLOBAL (EEGId, EEGId1, EEGDesc, EEGPostula) VALUES (1, 1, 'Excelente', 1)");
 				host.Db.Exec("INSERT INTO Evaluado (EvId, EvOFunId, EvOCarId, EvRFunId, EVCFunId, EvPostulad) VALUES (1, 6, 3, 1, 0, 1)");
 				host.Get(Url(host, "UPD"));
-				Assert.Contains("<option value=\"1\">Excelente</option>", host.Html);
-				var form = new Dictionary<string, string> { { "vEVFEC", "10/01/25" }, { "CTLEVCONEID1_00010001", "2" }, { "CTLEVCONEID1_00020001", "2" }, { "vEVPOSTULADO", "1" }, { "vEEGID1", "2" }, { "vEVPOSTFUND", "Destaca" } };
+				var form = new Dictionary<string, string> { { "vEVFEC", "10/01/25" }, { "CTLEVCONEID1_00010001", "2" }, { "CTLEVCONEID1_00020001", "2" }, { "vEVPOSTULADO", "1" }, { "vEEGID1", "1" }, { "vEVPOSTFUND", "Destaca" } };
 				host.Submit("EENTER.", form);
 				Assert.Equal("Evaluación global no postula", Messages(host.Html));
-				form["vEEGID1"] = "1";
+				host.Db.Exec("UPDATE TELLAVIO_EAEDG SET EEGPostula = 1");
 				form["vEVPOSTFUND"] = "";
 				host.Submit("EENTER.", form);
 				Assert.Equal("Debe indicar Fundamentación de la postulación", Messages(host.Html));
@@ -184,6 +193,8 @@ namespace GeneXus.Programs.Tests
 				host.Submit("EENTER.", form);
 				Assert.Equal("", Messages(host.Html));
 				Assert.Equal("1|Destaca|1", Saved(host, "SELECT EvPostulad, EvPostFund, EEGId1 FROM Evaluado WHERE EvOFunId = 5"));
+				host.Get(Url(host, "DSP"));
+				Assert.Contains("<option value=\"1\" selected>Excelente</option>", host.Html);
 			}
 		}
 	}
