@@ -11,6 +11,7 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Reorg;
 namespace GeneXus.Programs
 {
@@ -246,7 +247,7 @@ namespace GeneXus.Programs
 					H004T7_A1387EEGId, H004T7_A1390EEGDesc, H004T7_A1388EEGId1
 					}
 					, new Object[] {
-					H004T8_A1133ConEId, H004T8_A1140ConEGrado, H004T8_A1137ConEId1
+					H004T8_A1133ConEId, H004T8_n1133ConEId, H004T8_A1140ConEGrado, H004T8_A1137ConEId1
 					}
 				}
 			);

@@ -273,6 +273,12 @@ namespace GeneXus.Http
 			return Crypto.Decrypt64(value, key);
 		}
 
+		// The key the page's own encrypted values are made with: the server key.
+		protected string GetEncryptionKey()
+		{
+			return Crypto.GetServerKey();
+		}
+
 		protected string UriEncrypt64(string value, string key)
 		{
 			return Crypto.UriEncrypt64(value, key);
