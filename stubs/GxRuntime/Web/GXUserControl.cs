@@ -40,7 +40,7 @@ namespace GeneXus.WebControls
 				if (Prop("BtnConfirmEnabled") != "0")
 				{
 					string caption = Prop("BtnConfirmName");
-					context.WriteHtmlText("<button type=\"submit\" name=\"_EventName\" value=\"\">" + HttpUtility.HtmlEncode(caption.Length > 0 ? caption : "Ok") + "</button>");
+					context.WriteHtmlText(GeneXus.Utils.GxWebStd.EventButton("", "", HttpUtility.HtmlEncode(caption.Length > 0 ? caption : "Ok")));
 				}
 				context.WriteHtmlText("</dialog>");
 			}

@@ -57,7 +57,7 @@ namespace GeneXus.WebControls
 			RowCount++;
 			string name = (string)properties["GridName"];
 			if (!string.IsNullOrEmpty(name) && row.Suffix != null && ((GxContext)context).WebState.Events.Contains(name + ".ONLINEACTIVATE"))
-				context.WriteHtmlText("<td><button type=\"submit\" name=\"_EventName\" value=\"" + (string)properties["CmpContext"] + "E" + name.ToUpperInvariant() + ".ONLINEACTIVATE." + row.Suffix + "\">&#10003;</button></td>");
+				context.WriteHtmlText("<td>" + GxWebStd.EventButton((string)properties["CmpContext"] + "E" + name.ToUpperInvariant() + ".ONLINEACTIVATE." + row.Suffix, "", "&#10003;") + "</td>");
 			context.WriteHtmlText("</tr>");
 			if (PageSize > 0 && !string.IsNullOrEmpty(name))
 				((GxContext)context).WebState.PendingPager = Pager((string)properties["CmpContext"] + "E" + name.ToUpperInvariant());
@@ -68,7 +68,7 @@ namespace GeneXus.WebControls
 			string[][] buttons = { new[] { "FIRSTPAGE", "|&lt;" }, new[] { "PREVPAGE", "&lt;" }, new[] { "NEXTPAGE", "&gt;" }, new[] { "LASTPAGE", "&gt;|" } };
 			System.Text.StringBuilder sb = new System.Text.StringBuilder("<div class=\"PagingButtons\">");
 			foreach (string[] b in buttons)
-				sb.Append("<button type=\"submit\" name=\"_EventName\" value=\"" + evt + "_" + b[0] + ".\">" + b[1] + "</button>");
+				sb.Append(GxWebStd.EventButton(evt + "_" + b[0] + ".", "", b[1]));
 			return sb.Append("</div>").ToString();
 		}
 

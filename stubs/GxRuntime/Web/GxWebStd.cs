@@ -16,6 +16,12 @@ namespace GeneXus.Utils
 			return HttpUtility.HtmlAttributeEncode(s ?? "");
 		}
 
+		// A submit posting the event evt (what a control's click or change does without the client framework).
+		internal static string EventButton(string evt, string attrs, string content)
+		{
+			return "<button type=\"submit\" name=\"_EventName\" value=\"" + Enc(evt) + "\"" + attrs + ">" + content + "</button>";
+		}
+
 		static string Attr(string name, string value)
 		{
 			return string.IsNullOrEmpty(value) ? "" : " " + name + "=\"" + Enc(value) + "\"";
@@ -124,7 +130,7 @@ namespace GeneXus.Utils
 			string evt = EventOf(eventCall);
 			string attrs = Attr("id", id) + Attr("class", cssClass) + Attr("title", tooltip) + Hidden(visible);
 			if (evt.Length > 0)
-				context.WriteHtmlText("<button type=\"submit\" name=\"_EventName\" value=\"" + Enc(evt) + "\"" + attrs + (enabled == 0 ? " disabled" : "") + ">" + text + "</button>");
+				context.WriteHtmlText(EventButton(evt, attrs + (enabled == 0 ? " disabled" : ""), text));
 			else if (!string.IsNullOrEmpty(link) && !IsScript(link))
 				context.WriteHtmlText("<a href=\"" + Enc(link) + "\"" + Attr("target", target) + attrs + ">" + text + "</a>");
 			else
@@ -147,8 +153,8 @@ namespace GeneXus.Utils
 			if (evt.Length > 0)
 			{
 				Fallback(context, id, formattedValue);
-				context.WriteHtmlText("<button type=\"submit\" name=\"_EventName\" value=\"" + Enc(evt) + "\"" + Attr("id", id) + Attr("class", cssClass) + Attr("title", tooltip)
-					+ Attr("style", (style ?? "") + (visible == 0 ? "display:none;" : "")) + ">" + HttpUtility.HtmlEncode(formattedValue) + "</button>");
+				context.WriteHtmlText(EventButton(evt, Attr("id", id) + Attr("class", cssClass) + Attr("title", tooltip)
+					+ Attr("style", (style ?? "") + (visible == 0 ? "display:none;" : "")), HttpUtility.HtmlEncode(formattedValue)));
 				return;
 			}
 			string inputType = isPassword != 0 ? "password" : (string.IsNullOrEmpty(type) ? "text" : type);
@@ -160,7 +166,7 @@ namespace GeneXus.Utils
 			// No script posts a changed value: a value-changed event has a button of its own, as a combo box's.
 			evt = EventOf(eventCall);
 			if (evt.EndsWith(".CONTROLVALUECHANGED.", StringComparison.Ordinal) && enabled != 0 && visible != 0)
-				context.WriteHtmlText("<button type=\"submit\" name=\"_EventName\" value=\"" + Enc(evt) + "\">Ok</button>");
+				context.WriteHtmlText(EventButton(evt, "", "Ok"));
 		}
 
 		// A grid row's edit: the properties of gx_single_line_edit but its help URL.
@@ -201,7 +207,7 @@ namespace GeneXus.Utils
 			string text = alt.Length > 0 ? alt : tooltip;
 			string img = url.Length > 0 ? "<img src=\"" + Enc(url) + "\" alt=\"" + Enc(text) + "\">" : HttpUtility.HtmlEncode(text);
 			if (evt.Length > 0)
-				context.WriteHtmlText("<button type=\"submit\" name=\"_EventName\" value=\"" + Enc(evt) + "\"" + attrs + (I(p[7]) == 0 ? " disabled" : "") + ">" + img + "</button>");
+				context.WriteHtmlText(EventButton(evt, attrs + (I(p[7]) == 0 ? " disabled" : ""), img));
 			else if (S(p[2]).Length > 0 && !IsScript(S(p[2])))
 				context.WriteHtmlText("<a href=\"" + Enc(S(p[2])) + "\"" + Attr("target", S(p[3])) + attrs + ">" + img + "</a>");
 			else
@@ -222,7 +228,7 @@ namespace GeneXus.Utils
 			if (S(p[2]).Length > 0)
 				context.WriteHtmlText("<label for=\"" + Enc(id) + "\">" + HttpUtility.HtmlEncode(S(p[2])) + "</label>");
 			if (enabled && ((GxContext)context).WebState.Events.Contains(id + ".ISVALID"))
-				context.WriteHtmlText("<button type=\"submit\" name=\"_EventName\" value=\"E" + Enc(id.ToUpperInvariant()) + ".ISVALID.\">Ok</button>");
+				context.WriteHtmlText(EventButton("E" + id.ToUpperInvariant() + ".ISVALID.", "", "Ok"));
 		}
 
 		// (combobox, id, value, _, jsonclick, _, event call, type, _, visible, enabled, ..., class [18], ...): a select of
@@ -243,7 +249,7 @@ namespace GeneXus.Utils
 			// No script posts a changed selection: its event has a button of its own (hidden with the combo box).
 			string evt = EventOf(S(p[6]));
 			if (evt.Length > 0 && enabled && I(p[9]) != 0)
-				sb.Append("<button type=\"submit\" name=\"_EventName\" value=\"" + Enc(evt) + "\">Ok</button>");
+				sb.Append(EventButton(evt, "", "Ok"));
 			context.WriteHtmlText(sb.ToString());
 		}
 
@@ -266,8 +272,8 @@ namespace GeneXus.Utils
 
 		public static void gx_button_ctrl(IGxContext context, string id, string p1, string caption, string jsonclick, int kind, string tooltip, string p2, string style, string cssClass, int visible, int enabled, string p3, string eventCall, string tags, string p4, string buttonType, string helpUrl)
 		{
-			context.WriteHtmlText("<button type=\"submit\" name=\"_EventName\" value=\"" + Enc(EventOf(eventCall)) + "\"" + Attr("id", id) + Attr("class", cssClass) + Attr("title", tooltip)
-				+ Attr("style", (style ?? "") + (visible == 0 ? "display:none;" : "")) + (enabled == 0 ? " disabled" : "") + ">" + HttpUtility.HtmlEncode(caption ?? "") + "</button>");
+			context.WriteHtmlText(EventButton(EventOf(eventCall), Attr("id", id) + Attr("class", cssClass) + Attr("title", tooltip)
+				+ Attr("style", (style ?? "") + (visible == 0 ? "display:none;" : "")) + (enabled == 0 ? " disabled" : ""), HttpUtility.HtmlEncode(caption ?? "")));
 		}
 
 		// The messages of the list not yet written in this request.
