@@ -116,6 +116,12 @@ namespace GeneXus.Programs.Tests
 				Assert.StartsWith("apdownload.aspx?", host.Location);
 				string file = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory + "PublicTempStorage").GetFiles("PlanMenLicencia_*.xlsx")
 					.OrderBy(f => f.LastWriteTimeUtc).Last().FullName;
+				// The browser follows to apdownload: the answer is the workbook, as an attachment under its name.
+				host.Get("/" + host.Location);
+				Assert.Equal(200, host.Status);
+				Assert.Equal("application/vnd.openxmlformats-officedocument.spreadsheetml.sheet", host.Headers["Content-Type"]);
+				Assert.Equal("attachment; filename=\"PlanMenLicencia.xlsx\"", host.Headers["Content-Disposition"]);
+				Assert.Equal(File.ReadAllBytes(file), host.Body);
 				var doc = new ExcelDocumentI();
 				doc.Open(file);
 				File.Delete(file);

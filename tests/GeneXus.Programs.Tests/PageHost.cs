@@ -28,6 +28,9 @@ namespace GeneXus.Programs.Tests
 		public int Status;
 		public string Location;
 		public string Html = "";
+		// The last answer's body and headers as sent (a download's file).
+		public byte[] Body;
+		public Dictionary<string, string> Headers;
 
 		// The web root as the application's folder, as the web server sets it, where System.Web reads web.config.
 		static PageHost()
@@ -181,7 +184,9 @@ namespace GeneXus.Programs.Tests
 				cookies[name] = http.Response.Cookies[name].Value;
 			Status = worker.Status;
 			Location = worker.Location;
-			Html = Encoding.UTF8.GetString(worker.Output.ToArray());
+			Body = worker.Output.ToArray();
+			Headers = worker.Headers;
+			Html = Encoding.UTF8.GetString(Body);
 		}
 
 		public void Dispose()
@@ -197,6 +202,7 @@ namespace GeneXus.Programs.Tests
 			public readonly MemoryStream Output = new MemoryStream();
 			public int Status = 200;
 			public string Location;
+			public readonly Dictionary<string, string> Headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
 			public Worker(string method, string url, string body, string cookie)
 			{
@@ -234,10 +240,10 @@ namespace GeneXus.Programs.Tests
 			}
 
 			public override void SendStatus(int statusCode, string statusDescription) { Status = statusCode; }
-			public override void SendKnownResponseHeader(int index, string value) { if (index == HeaderLocation) Location = value; }
-			public override void SendUnknownResponseHeader(string name, string value) { if (name == "Location") Location = value; }
+			public override void SendKnownResponseHeader(int index, string value) { Headers[GetKnownResponseHeaderName(index)] = value; if (index == HeaderLocation) Location = value; }
+			public override void SendUnknownResponseHeader(string name, string value) { Headers[name] = value; if (name == "Location") Location = value; }
 			public override void SendResponseFromMemory(byte[] data, int length) { Output.Write(data, 0, length); }
-			public override void SendResponseFromFile(string filename, long offset, long length) { }
+			public override void SendResponseFromFile(string filename, long offset, long length) { Output.Write(File.ReadAllBytes(filename), (int)offset, (int)length); }
 			public override void SendResponseFromFile(IntPtr handle, long offset, long length) { }
 			public override void FlushResponse(bool finalFlush) { }
 			public override void EndOfRequest() { }
