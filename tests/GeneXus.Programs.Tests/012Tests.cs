@@ -18,7 +18,7 @@ namespace GeneXus.Programs.Tests
 	public class Tests012
 	{
 		/// One SMTP conversation on 127.0.0.1: answers as a server would and keeps what it was sent.
-		class SmtpListener : IDisposable
+		internal class SmtpListener : IDisposable
 		{
 			TcpListener listener;
 			readonly Thread thread;

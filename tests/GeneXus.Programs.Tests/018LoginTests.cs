@@ -26,24 +26,29 @@ namespace GeneXus.Programs.Tests
 			return new HttpClient(handler) { BaseAddress = new Uri(server.BaseUrl), Timeout = TimeSpan.FromMinutes(3) };
 		}
 
-		// Posts the page's form with the three fields filled, pressing the button whose id is given.
+		// Posts the login page's form with the three fields filled, pressing the button whose id is given.
 		static Task<HttpResponseMessage> Post(HttpClient client, string page, string button, string user, string password, string company)
+		{
+			return Submit(client, page, button, new Dictionary<string, string> { { "vUSUNOMBRE", user }, { "vUSUCONTRA", password }, { "vBASE", company } });
+		}
+
+		// Posts a page's form to its action as a browser does: every input of the page (those named
+		// in values filled with them), plus the name and value of the pressed button.
+		static Task<HttpResponseMessage> Submit(HttpClient client, string page, string button, Dictionary<string, string> values)
 		{
 			var fields = new List<KeyValuePair<string, string>>();
 			foreach (Match input in Regex.Matches(page, "<input ([^>]*)>"))
 			{
 				string name = Attr(input.Value, "name");
 				if (name == null) continue;
-				string value = Attr(input.Value, "value") ?? "";
-				if (name == "vUSUNOMBRE") value = user;
-				if (name == "vUSUCONTRA") value = password;
-				if (name == "vBASE") value = company;
+				string value;
+				if (!values.TryGetValue(name, out value)) value = Attr(input.Value, "value") ?? "";
 				fields.Add(new KeyValuePair<string, string>(name, value));
 			}
 			Match pressed = Regex.Match(page, "<button [^>]*id=\"" + button + "\"[^>]*>");
 			Assert.True(pressed.Success, "no button " + button);
 			fields.Add(new KeyValuePair<string, string>(Attr(pressed.Value, "name"), Attr(pressed.Value, "value")));
-			return client.PostAsync("fennovan.aspx", new FormUrlEncodedContent(fields));
+			return client.PostAsync(Attr(Regex.Match(page, "<form [^>]*>").Value, "action"), new FormUrlEncodedContent(fields));
 		}
 
 		static string Attr(string tag, string name)
@@ -81,8 +86,8 @@ namespace GeneXus.Programs.Tests
 			TestDb.Execute(data, company, ca, "CONFAG", "PERMISOS", "NNNNNNNNNNNSNNNNNNNNNSSNNNNNNN");
 			TestDb.Execute(data, company, "INSERT INTO TellavioFuncionarios (FunId, FunDocumNr, FunUsuLDAP, FunActEgr, FunUsaAG, FunEmail) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
 				7, "12345678", "jperez", "A", 1, "jperez@empresa.uy");
-			TestDb.Execute(data, company, "INSERT INTO Funciona (FunId, FunNomApe, FunActEgr, FunUsaAG, FunPwdAG, FunPwdFech) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
-				7, "Juan Perez", "A", 1, Sha256("clave-buena"), DateTime.Today.ToString("yyyy-MM-dd"));
+			TestDb.Execute(data, company, "INSERT INTO Funciona (FunId, FunNomApe, FunActEgr, FunUsaAG, FunPwdAG, FunPwdFech, FunEmail) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)",
+				7, "Juan Perez", "A", 1, Sha256("clave-buena"), DateTime.Today.ToString("yyyy-MM-dd"), "jperez@empresa.uy");
 		}
 
 		string LogFrom(long offset)
@@ -129,18 +134,55 @@ namespace GeneXus.Programs.Tests
 			}
 		}
 
+		// The login page's forgot-password link (hidden until a wrong password, gente.ini
+		// recuperacontrasiemprevisible=N, but in the form; its event is E'NUEVACONTRASENIA') leads to
+		// enviacontrasenia.aspx, where the address on record gets a new password by mail.
+		async Task<string> ForgotPasswordPage(HttpClient client, string company)
+		{
+			string page = await Text(client.GetAsync("fennovan.aspx"));
+			HttpResponseMessage response = await Post(client, page, "NUEVACONTRA", "1.234.567-8", "", company);
+			Assert.Equal(HttpStatusCode.Found, response.StatusCode);
+			Assert.StartsWith("enviacontrasenia.aspx?", response.Headers.Location.OriginalString);
+			return await Text(client.GetAsync(response.Headers.Location.OriginalString));
+		}
+
 		[Fact]
-		public async Task ForgotPasswordSendsToEnviacontrasenia()
+		public async Task ForgottenPasswordIsMailedToTheAddressOnRecord()
 		{
 			MakeCompany("CLAVE018");
 			using (HttpClient client = NewClient())
+			using (var smtp = new Tests012.SmtpListener())
 			{
-				string page = await Text(client.GetAsync("fennovan.aspx"));
-				// The link is hidden until a wrong password (gente.ini recuperacontrasiemprevisible=N),
-				// but it is in the form and its event is E'NUEVACONTRASENIA'.
-				HttpResponseMessage response = await Post(client, page, "NUEVACONTRA", "1.234.567-8", "", "CLAVE018");
+				string nu = "INSERT INTO Parametr (ParTabla, ParParamet, ParIndice, ParValorCa, ParValorNu) VALUES ('AGSMTP', @p0, 0, @p1, @p2)";
+				TestDb.Execute(server.DataFolder, "CLAVE018", nu, "direccion", "gente@empresa.uy", 0);
+				TestDb.Execute(server.DataFolder, "CLAVE018", nu, "host", "127.0.0.1", 0);
+				TestDb.Execute(server.DataFolder, "CLAVE018", nu, "PUERTOSMTP", "", smtp.Port);
+				string page = await ForgotPasswordPage(client, "CLAVE018");
+				page = await Text(Submit(client, page, "BTN_ENVIAR", new Dictionary<string, string> { { "vFUNEMAIL", "JPerez@empresa.uy" } }));
+				smtp.Dispose();
+				Assert.Contains("Se envió una nueva contraseña a la casilla de correo ingresada.", WebUtility.HtmlDecode(page));
+				Assert.Contains("jperez@empresa.uy", smtp.Recipients, StringComparison.OrdinalIgnoreCase);
+				Assert.Matches("contraseña es:\\s+[A-Z0-9]{8}", smtp.Body());
+				// Back to the login page.
+				HttpResponseMessage response = await Submit(client, page, "BTN_VOLVER", new Dictionary<string, string>());
 				Assert.Equal(HttpStatusCode.Found, response.StatusCode);
-				Assert.StartsWith("enviacontrasenia.aspx?", response.Headers.Location.OriginalString);
+				Assert.Equal("fennovan.aspx", response.Headers.Location.OriginalString);
+			}
+		}
+
+		[Fact]
+		public async Task ForgottenPasswordToAnAddressNotOnRecordSendsNothingAndCountsTwoFailures()
+		{
+			MakeCompany("CLAVEMAL018");
+			using (HttpClient client = NewClient())
+			{
+				string page = await ForgotPasswordPage(client, "CLAVEMAL018");
+				page = await Text(Submit(client, page, "BTN_ENVIAR", new Dictionary<string, string> { { "vFUNEMAIL", "otra@empresa.uy" } }));
+				Assert.Contains("no coincide con las registradas", WebUtility.HtmlDecode(page));
+				// The failures are the session's login count, which the login page keeps: two (a
+				// mail sent would have put it back to 0, a mail failed added one).
+				page = await Text(client.GetAsync("fennovan.aspx"));
+				Assert.Matches("name=\"vAUXINT\"[^>]* value=\"2\"", page);
 			}
 		}
 	}

@@ -179,10 +179,12 @@ namespace GeneXus.Programs.Tests
 		{
 			IGxContext ctx = new GxContext();
 			IGxSession session = ctx.GetSession();
-			// First failed attempt: one second and a five-minute window.
+			// First failed attempt: one second and a five-minute window from the call's start, its
+			// end kept to the minute.
+			DateTime before = DateTime.Now;
 			new pdosleep(ctx).execute("LOGIN", 1);
 			DateTime hasta = ctx.localUtil.CToT(session.Get("VentanaSleepLoginHasta"), 2);
-			Assert.InRange(hasta, DateTime.Now.AddMinutes(4), DateTime.Now.AddMinutes(5));
+			Assert.InRange(hasta, before.AddMinutes(4), DateTime.Now.AddMinutes(5));
 			// A window already over: the counters go and there is no delay.
 			session.Set("VentanaSleepLoginHasta", ctx.localUtil.Format(DateTime.Now.AddMinutes(-1), "99/99/99 99:99"));
 			session.Set("IntentosLogin", "8");
