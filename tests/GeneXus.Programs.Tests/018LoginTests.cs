@@ -153,10 +153,10 @@ namespace GeneXus.Programs.Tests
 			using (HttpClient client = NewClient())
 			using (var smtp = new Tests012.SmtpListener())
 			{
-				string nu = "INSERT INTO Parametr (ParTabla, ParParamet, ParIndice, ParValorCa, ParValorNu) VALUES ('AGSMTP', @p0, 0, @p1, @p2)";
-				TestDb.Execute(server.DataFolder, "CLAVE018", nu, "direccion", "gente@empresa.uy", 0);
-				TestDb.Execute(server.DataFolder, "CLAVE018", nu, "host", "127.0.0.1", 0);
-				TestDb.Execute(server.DataFolder, "CLAVE018", nu, "PUERTOSMTP", "", smtp.Port);
+				string mail = "INSERT INTO Parametr (ParTabla, ParParamet, ParIndice, ParValorCa, ParValorNu) VALUES ('AGSMTP', @p0, 0, @p1, @p2)";
+				TestDb.Execute(server.DataFolder, "CLAVE018", mail, "direccion", "gente@empresa.uy", 0);
+				TestDb.Execute(server.DataFolder, "CLAVE018", mail, "host", "127.0.0.1", 0);
+				TestDb.Execute(server.DataFolder, "CLAVE018", mail, "PUERTOSMTP", "", smtp.Port);
 				string page = await ForgotPasswordPage(client, "CLAVE018");
 				page = await Text(Submit(client, page, "BTN_ENVIAR", new Dictionary<string, string> { { "vFUNEMAIL", "JPerez@empresa.uy" } }));
 				smtp.Dispose();
