@@ -1,12 +1,12 @@
 #!/bin/bash
 # Starts the program: ./start.sh [port]   (port: argument, else env PORT, else 8080)
-# Builds if needed into web/bin, creates the absent database files from schema/*.sql in the data
-# folder (env GX_DATA_FOLDER, else data/), then runs Mono's ASP.NET (fastcgi-mono-server4) behind
-# nginx on 127.0.0.1:port until Ctrl-C or TERM, which stops both.
+# Builds if needed into the web root's bin (env GX_WEB_ROOT, else web/), creates the absent database
+# files from schema/*.sql in the data folder (env GX_DATA_FOLDER, else data/), then runs Mono's ASP.NET
+# (fastcgi-mono-server4) behind nginx on 127.0.0.1:port until Ctrl-C or TERM, which stops both.
 set -u
 ROOT="$(cd "$(dirname "$0")" && pwd)"
 PORT="${1:-${PORT:-8080}}"
-WEB="$ROOT/web"
+WEB="${GX_WEB_ROOT:-$ROOT/web}"
 export GX_DATA_FOLDER="${GX_DATA_FOLDER:-$ROOT/data}"
 COMPANY="${GX_COMPANY:-DEMO}"
 

@@ -98,8 +98,6 @@ namespace GeneXus.Programs.Tests
 		public async Task LoginShowsThePagesAnswersUpToTheLicenceCheck()
 		{
 			MakeCompany("LOGIN018");
-			// The store version row (not a licence row): ctrlempresas then goes on to its [R] check.
-			TestDb.Execute(server.DataFolder, "TELLAVIO_MASTER", "INSERT OR REPLACE INTO U (UClave, UData) VALUES (@p0, @p1)", "Version", "5");
 			using (HttpClient client = NewClient())
 			{
 				string page = await Text(client.GetAsync("fennovan.aspx"));

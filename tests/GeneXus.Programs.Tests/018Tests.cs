@@ -232,7 +232,7 @@ namespace GeneXus.Programs.Tests
 				string clave = "Version";
 				decimal version = 0;
 				new lgversaicomaster(db.Context).execute("L", ref clave, ref version);
-				Assert.Equal(1m, version);
+				Assert.Equal(5m, version); // the row the schema ships
 				version = 5.5m;
 				new lgversaicomaster(db.Context).execute("G", ref clave, ref version);
 				version = 6;

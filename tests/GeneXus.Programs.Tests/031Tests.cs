@@ -85,7 +85,6 @@ namespace GeneXus.Programs.Tests
 		{
 			using (ProcDb db = new ProcDb("EMPRESA"))
 			{
-				db.ExecIn("TELLAVIO_MASTER", "INSERT INTO U (UClave, UData) VALUES ('Version','5')");
 				short retorno;
 				string msg;
 				new ctrlempresas(db.Context).execute("EMPRESA", out retorno, out msg);
@@ -105,7 +104,6 @@ namespace GeneXus.Programs.Tests
 				db.Exec(par, 60, "VERGEN", "");
 				db.Exec(par, 3, "VERGENWEB", "");
 				db.Exec("INSERT INTO Funciona (FunId, FunUsuUpn, FunActEgr, FunUsaAG, FunNomApe) VALUES (7,'ana@empresa.uy','A',1,'Ana')");
-				db.ExecIn("TELLAVIO_MASTER", "INSERT INTO U (UClave, UData) VALUES ('Version','5')");
 				bool ok;
 				new pvalidologinentraid(db.Context).execute("nadie@empresa.uy", "EMPRESA", out ok);
 				Assert.False(ok);

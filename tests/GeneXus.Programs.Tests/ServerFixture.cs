@@ -27,7 +27,10 @@ namespace GeneXus.Programs.Tests
 		public readonly HttpClient Client;
 		readonly Process server;
 
-		public ServerFixture()
+		public ServerFixture() : this(null) { }
+
+		/// A program of its own over the web root given (start.sh's GX_WEB_ROOT), e.g. one with other settings.
+		internal ServerFixture(string webRoot)
 		{
 			Directory.CreateDirectory(DataFolder);
 			var listener = new TcpListener(IPAddress.Loopback, 0);
@@ -38,6 +41,7 @@ namespace GeneXus.Programs.Tests
 			// setsid: its own process group, so that Dispose stops start.sh, mono and nginx together.
 			var psi = new ProcessStartInfo("setsid", $"bash -c \"exec bash '{RepoRoot}/start.sh' {port} >'{LogFile}' 2>&1 </dev/null\"") { UseShellExecute = false };
 			psi.EnvironmentVariables["GX_DATA_FOLDER"] = DataFolder;
+			if (webRoot != null) psi.EnvironmentVariables["GX_WEB_ROOT"] = webRoot;
 			server = Process.Start(psi);
 			Client = NewClient();
 			var deadline = DateTime.Now.AddMinutes(10);
