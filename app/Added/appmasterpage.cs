@@ -92,10 +92,7 @@ namespace GeneXus.Programs
       /// </summary>
       protected void EVT0A2( )
       {
-         if ( context.wbHandled == 0 )
-         {
-            (DataArea).DispatchPostedEvents( ) ;
-         }
+         (DataArea).DispatchPostedEvents( ) ;
       }
 
       /// <summary>

@@ -223,6 +223,7 @@ namespace GeneXus.Programs {
             GxWebStd.gx_bitmap( context, imgImgimpresion_Internalname, sImgUrl, "", "", "", context.GetTheme( ), 1, 1, "", "Imprimir", 0, 0, 0, "px", 0, "px", 0, 0, 5, imgImgimpresion_Jsonclick, "'"+""+"'"+",false,"+"'"+"E\\'IMPRESION\\'."+"'", StyleString, ClassString, "", "", "", "", " "+"data-gx-image"+" ", "", "", 1, false, false, context.GetImageSrcSet( sImgUrl), "HLP_PlanLicenciaSupervisor.htm");
             sImgUrl = "";
             GxWebStd.gx_bitmap( context, imgImgexcel2_Internalname, sImgUrl, "", "", "", context.GetTheme( ), 1, 1, "", "Exportar a Excel", 0, 0, 0, "px", 0, "px", 0, 0, 5, imgImgexcel2_Jsonclick, "'"+""+"'"+",false,"+"'"+"E\\'EXCELEXPORTA\\'."+"'", StyleString, ClassString, "", "", "", "", " "+"data-gx-image"+" ", "", "", 1, false, false, context.GetImageSrcSet( sImgUrl), "HLP_PlanLicenciaSupervisor.htm");
+            GxWebStd.gx_button_ctrl( context, "BTNEXCELIMPORTA", "", "Importar de Excel", "", 5, "Importar de Excel", "", StyleString, "BtnDefault", 1, 1, "standard", "'"+""+"'"+",false,"+"'"+"E\\'EXCELIMPORTA\\'."+"'", "", "", context.GetButtonType( ), "HLP_PlanLicenciaSupervisor.htm");
             GxWebStd.gx_div_end( context, "left", "top", "div");
             GxWebStd.gx_div_end( context, "left", "top", "div");
             GxWebStd.gx_div_end( context, "left", "top", "div");

@@ -54,6 +54,19 @@ namespace GeneXus.Programs.Tests
 			}
 		}
 
+		[Fact]
+		public void CopiesALineAndPastesItOnAnotherDay()
+		{
+			using (var host = Host())
+			{
+				host.Get(Url(host, "G1"));
+				Assert.Contains("value=\"E&#39;PEGAR&#39;.0003\"", host.Html);
+				host.Submit("E'COPIAR'.0002");
+				host.Submit("E'PEGAR'.0003");
+				Assert.Equal(new object[] { "2024-05-08 00:00:00", 3L, 9m, 13m }, Normal(host.Db.Rows("SELECT CroFecha, HMId, CroHIng1, CroHSal1 FROM Cronogra WHERE CroFecha = '2024-05-08 00:00:00'")[0]));
+			}
+		}
+
 		static object[] Normal(object[] row)
 		{
 			return new object[] { System.Convert.ToDateTime(row[0]).ToString("yyyy-MM-dd HH:mm:ss"), System.Convert.ToInt64(row[1]), System.Convert.ToDecimal(row[2]), System.Convert.ToDecimal(row[3]) };

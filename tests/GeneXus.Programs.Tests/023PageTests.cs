@@ -93,6 +93,29 @@ namespace GeneXus.Programs.Tests
 		}
 
 		[Fact]
+		public void TheNextPageShowsTheStaffBeyondTheFirstFifteen()
+		{
+			using (var host = Host())
+			{
+				for (int id = 20; id < 34; id++)
+				{
+					host.Db.Exec("INSERT INTO Funciona (FunId, FunApeNom, GHId, FunSModMar) VALUES (@p0, @p1, 'T1', 0)", id, "TORRES " + id);
+					host.Db.Exec("INSERT INTO FunAtrVa (FunId, FunAL, FunAId, FunAValor) VALUES (@p0, 0, 3, 'VENTAS')", id);
+					host.Db.Exec("INSERT INTO Marcas (FunId, MarFecha, MarNroJorn, MarHIng1, MarHSal1, MarHIng2, MarHSal2) VALUES (@p0, '2024-03-05 00:00:00', 1, 8, 12, 0, 0)", id);
+				}
+				host.Get(Day(host));
+				Assert.NotNull(Field(host, "vFUNAPENOM_0015"));
+				Assert.Null(Field(host, "vFUNAPENOM_0016"));
+				string first = Field(host, "vFUNAPENOM_0001");
+				host.Submit("EGRDMARCAS_NEXTPAGE.");
+				Assert.Equal("TORRES 33", Field(host, "vFUNAPENOM_0001"));
+				Assert.Null(Field(host, "vFUNAPENOM_0002"));
+				host.Submit("EGRDMARCAS_PREVPAGE.");
+				Assert.Equal(first, Field(host, "vFUNAPENOM_0001"));
+			}
+		}
+
+		[Fact]
 		public void PegarWritesTheCopiedMarksToTheRow()
 		{
 			using (var host = Host())

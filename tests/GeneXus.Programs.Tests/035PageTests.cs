@@ -120,12 +120,14 @@ namespace GeneXus.Programs.Tests
 			{
 				host.Get(Url(host, "UPD"));
 				Assert.Equal("Escucha", Value(host, "CTLCOCGDES_00010001"));
-				host.Submit("EHELPESCALACONDUCTA.CLICK.");
+				host.Submit("EHELPESCALACONDUCTA.CLICK.0001");
 				// Its text lists the concepts H004T6 reads for the page's current concept (none yet).
 				Assert.Contains("<strong>Escalas de evaluaci&#243;n de conductas</strong>", host.Html);
 				// Concept 2 of scale 7 needs the excellence foundation.
 				host.Db.Exec("UPDATE Evaluaci SET EvFunExcel = 1");
 				host.Db.Exec("INSERT INTO TELLAVIO_ConEvaResultado (ConEId, ConEId1, ConEFund) VALUES (7, 1, 0), (7, 2, 1)");
+				// The page keeps what it read when it was opened (its form sends it with each event): opened anew.
+				host.Get(Url(host, "UPD"));
 				var form = new Dictionary<string, string> { { "vEVFEC", "10/01/25" }, { "CTLEVCONEID1_00010001", "2" }, { "CTLEVCONEID1_00020001", "1" } };
 				host.Submit("EENTER.", form);
 				Assert.Equal("Debe indicar Fundamentación de excelente", Messages(host.Html));
@@ -138,6 +140,28 @@ namespace GeneXus.Programs.Tests
 				host.Get(Url(host, "UPD"));
 				Assert.Contains("<option value=\"2\" selected>Bueno ", host.Html);
 				Assert.Contains("<option value=\"1\" selected>Regular ", host.Html);
+			}
+		}
+
+		// A second conduct competency (30, concept scale 8): each row's help shows that row's text, which
+		// holds the concept H004T6 reads for it (the one saved for the conduct read last before it: concept 2 of Saluda).
+		[Fact]
+		public void EachRowsHelpShowsThatRowsScaleText()
+		{
+			using (var host = Host(conducts: true))
+			{
+				host.Db.Exec("INSERT INTO CoCargo (CarId, CoCaFecVig, CoCId, CoCaOrden, CoCaReq) VALUES (3, '2024-01-01 00:00:00', 30, 2, 0)");
+				host.Db.Exec("INSERT INTO TELLAVIO_AEDG_COMPETENCIA (CarId, CoCaFecVig, ConCarId, CoCId, ConEId, CoCaOrden) VALUES (3, '2024-01-01 00:00:00', 1, 30, 8, 2)");
+				host.Db.Exec("INSERT INTO TELLAVIO_COMPETENCIA (CoCId, CoCNom, CoCDes, CoCCompTip) VALUES (30, 'Iniciativa', 'Propone', 2)");
+				host.Db.Exec("INSERT INTO TELLAVIO_COMPETENCIA_ESCALAS (CarId, CoCaFecVig, CoCId, CoEId, CoEId1, CoEGrado, CoENA, CoCGDes) VALUES (3, '2024-01-01 00:00:00', 30, 8, 1, NULL, NULL, 'Propone mejoras')");
+				host.Db.Exec("INSERT INTO TELLAVIO_CONEVAL (ConEId, ConEId1, ConEPuntaj, ConEAclara, ConEGrado) VALUES (8, 2, 5, 'Propone siempre', 'Excelente')");
+				host.Db.Exec("INSERT INTO EvResCnd (EvId, EvOFunId, EvOCarId, EvRFunId, CoCId, EvRCId, EvConEId1, EvIngComen) VALUES (1, 5, 3, 1, 20, 1, 2, '')");
+				host.Get(Url(host, "UPD"));
+				Assert.Equal("Propone mejoras", Value(host, "CTLCOCGDES_00010002"));
+				host.Submit("EHELPESCALACONDUCTA.CLICK.0002");
+				Assert.Contains("conductas</strong><div>&lt;B&gt;Excelente&lt;/B&gt;:Propone siempre (5)&lt;BR&gt;</div>", host.Html);
+				host.Submit("EHELPESCALACONDUCTA.CLICK.0001");
+				Assert.Contains("conductas</strong><div></div>", host.Html);
 			}
 		}
 
@@ -190,6 +214,7 @@ namespace GeneXus.Programs.Tests
 				Assert.Equal("Se excede la cantidad a postular (1)", Messages(host.Html));
 				Assert.Equal("0", Saved(host, "SELECT EvPostulad FROM Evaluado WHERE EvOFunId = 5"));
 				host.Db.Exec("UPDATE Evaluaci SET EvCantMaxP = 1");
+				host.Get(Url(host, "UPD"));
 				host.Submit("EENTER.", form);
 				Assert.Equal("", Messages(host.Html));
 				Assert.Equal("1|Destaca|1", Saved(host, "SELECT EvPostulad, EvPostFund, EEGId1 FROM Evaluado WHERE EvOFunId = 5"));

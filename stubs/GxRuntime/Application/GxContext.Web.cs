@@ -424,6 +424,8 @@ namespace GeneXus.Application
 		public string PendingPager;
 		// The events the page maps (its event metadata).
 		public HashSet<string> Events = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+		// Each event's metadata (its handler, input and output values), as the page gives it.
+		public Dictionary<string, string> EventMetadata = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
 		// Whether the HTML written so far ends with an opened table cell (a grid row's <td ...>).
 		public bool EndsWithOpenCell()

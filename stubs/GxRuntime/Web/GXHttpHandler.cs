@@ -371,22 +371,29 @@ namespace GeneXus.Http
 			((GxContext)context).FlushOutput();
 		}
 
-		// Event metadata for the AJAX client. The names of the events the page maps are kept: a control
-		// from which only that client fires one (a grid row's activation, a check box's validation) posts it.
+		// Event metadata for the AJAX client, given in pieces. The names of the events the page maps are kept:
+		// a control from which only that client fires one (a grid row's activation, a check box's validation)
+		// posts it; and each event's metadata, whose input values a post sets (EventInputs.cs).
 		protected void setEventMetadata(string eventName, string metadata)
 		{
-			((GxContext)context).WebState.Events.Add(eventName);
+			GxWebState st = ((GxContext)context).WebState;
+			st.Events.Add(eventName);
+			string known;
+			st.EventMetadata[eventName] = st.EventMetadata.TryGetValue(eventName, out known) ? known + metadata : metadata;
 		}
 	}
 
-	public class GXDataArea : GXHttpHandler
+	public partial class GXDataArea : GXHttpHandler
 	{
 		public GXMasterPage MasterPageObj;
 
-		// The events of a form post. What they draw (a grid an event refreshes, which the runtime sends to
-		// an AJAX client) is dropped: the page is drawn whole after them, its layout (wbLoad), its Refresh
-		// event (gx_refresh_fired) and its grids' records (*_nCurrentRecord) anew, with the messages that the
-		// dropped part showed. A request the page's start refused (403) runs no event.
+		// The events of a form post, as the client framework sends them: the event's input values set from
+		// the posted fields, then the page's own dispatch (unless the page's start already ran its events,
+		// as a transaction does), then the handler the event map names where the page's dispatch has none.
+		// What they draw (a grid an event refreshes, which the runtime sends to an AJAX client) is dropped:
+		// the page is drawn whole after them, its layout (wbLoad), its Refresh event (gx_refresh_fired) and
+		// its grids' records (*_nCurrentRecord) anew, with the messages that the dropped part showed. A
+		// request the page's start refused (403) runs no event.
 		public void DispatchPostedEvents()
 		{
 			if (context.HttpContext != null && context.HttpContext.Response.StatusCode == 403)
@@ -394,7 +401,14 @@ namespace GeneXus.Http
 			GxWebState st = ((GxContext)context).WebState;
 			int drawn = st.Html.Length;
 			var shown = new System.Collections.Generic.Dictionary<object, int>(st.MessagesShown);
-			DispatchEvents();
+			string suffix, evt = PostedEvent(out suffix);
+			bool started = context.wbHandled != 0, own = evt == null || Dispatches(evt);
+			if (evt != null && (!started || !own))
+				SetEventInputs(evt, suffix);
+			if (!started)
+				DispatchEvents();
+			if (!own)
+				RunHandler(evt);
 			if (st.Html.Length > drawn)
 			{
 				st.Html.Length = drawn;

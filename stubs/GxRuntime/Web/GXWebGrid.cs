@@ -146,6 +146,19 @@ namespace GeneXus.WebControls
 		{
 		}
 
+		// A control's row event (its map names the grid's current row, GridCurrRow) that its call names without
+		// the row, as the client framework adds it: with the row's suffix, of a nested grid's row the outer
+		// row's (its last four digits), which the page's dispatch reads.
+		object[] RowEvent(object[] props, int call)
+		{
+			string evt = GxWebStd.EventOf(props[call] as string), meta;
+			if (Suffix == null || !evt.StartsWith("E") || !evt.EndsWith(".") || !((GxContext)context).WebState.EventMetadata.TryGetValue(evt.Substring(1, evt.Length - 2), out meta) || !meta.Contains("GridCurrRow"))
+				return props;
+			props = (object[])props.Clone();
+			props[call] = "'" + (evt + Suffix.Substring(Suffix.Length - 4)).Replace("\\", "\\\\").Replace("'", "\\'") + "'";
+			return props;
+		}
+
 		// Writes one control of the row, its properties laid out as the matching GxWebStd call takes them;
 		// the cell the page opened for it (<td ...>) is closed after it.
 		public void AddColumnProperties(string type, int kind, bool isAjaxCallMode, object[] props)
@@ -161,7 +174,7 @@ namespace GeneXus.WebControls
 					GxWebStd.Edit(context, props);
 					break;
 				case "bitmap":
-					GxWebStd.gx_bitmap(context, props);
+					GxWebStd.gx_bitmap(context, RowEvent(props, 20));
 					break;
 				case "checkbox":
 					GxWebStd.gx_checkbox_ctrl(context, props);

@@ -163,9 +163,12 @@ namespace GeneXus.Utils
 				+ (size > 0 ? " size=\"" + size + "\"" : "") + (maxLength > 0 ? " maxlength=\"" + maxLength + "\"" : "")
 				+ (isPassword != 0 ? " autocomplete=\"off\"" : "") + (enabled == 0 ? " readonly" : "")
 				+ Attr("style", (style ?? "") + (visible == 0 ? "display:none;" : "")) + ">");
-			// No script posts a changed value: a value-changed event has a button of its own, as a combo box's.
+			// No script posts a changed value: a value-changed event, or the validation event the page maps for
+			// the edit (<ID>.ISVALID), has a button of its own, as a combo box's.
 			evt = EventOf(eventCall);
-			if (evt.EndsWith(".CONTROLVALUECHANGED.", StringComparison.Ordinal) && enabled != 0 && visible != 0)
+			if (!evt.EndsWith(".CONTROLVALUECHANGED.", StringComparison.Ordinal))
+				evt = ((GxContext)context).WebState.Events.Contains(id + ".ISVALID") ? "E" + id.ToUpperInvariant() + ".ISVALID." : "";
+			if (evt.Length > 0 && enabled != 0 && visible != 0)
 				context.WriteHtmlText(EventButton(evt, "", "Ok"));
 		}
 
@@ -216,7 +219,8 @@ namespace GeneXus.Utils
 
 		// (id, value, caption, _, visible, enabled, checked value, _, style, class, _, _, tags). An unticked box posts
 		// the unchecked value that goes with the checked one; a disabled box posts its value. A box whose page maps
-		// its validation event (<ID>.ISVALID, fired by the client framework when it changes) gets a button posting it.
+		// its validation or click event (<ID>.ISVALID, <ID>.CLICK, fired by the client framework when it changes)
+		// gets a button posting it.
 		public static void gx_checkbox_ctrl(IGxContext context, params object[] p)
 		{
 			string id = S(p[0]), value = S(p[1]), on = S(p[6]);
@@ -227,8 +231,9 @@ namespace GeneXus.Utils
 				+ Attr("style", S(p[8]) + (I(p[4]) == 0 ? "display:none;" : "")) + ">");
 			if (S(p[2]).Length > 0)
 				context.WriteHtmlText("<label for=\"" + Enc(id) + "\">" + HttpUtility.HtmlEncode(S(p[2])) + "</label>");
-			if (enabled && ((GxContext)context).WebState.Events.Contains(id + ".ISVALID"))
-				context.WriteHtmlText(EventButton("E" + id.ToUpperInvariant() + ".ISVALID.", "", "Ok"));
+			foreach (string evt in new[] { ".ISVALID", ".CLICK" })
+				if (enabled && ((GxContext)context).WebState.Events.Contains(id + evt))
+					context.WriteHtmlText(EventButton("E" + id.ToUpperInvariant() + evt + ".", "", "Ok"));
 		}
 
 		// (combobox, id, value, _, jsonclick, _, event call, type, _, visible, enabled, ..., class [18], ...): a select of
