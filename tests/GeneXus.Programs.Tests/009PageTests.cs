@@ -67,6 +67,20 @@ namespace GeneXus.Programs.Tests
 			}
 		}
 
+		// Opened with no group (INS): the group typed in and confirmed (its validation event) is loaded.
+		[Fact]
+		public void TheGroupTypedInLoadsItsDays()
+		{
+			using (var host = Host())
+			{
+				host.Get(host.EncryptedUrl("crogrupo.aspx", "20240506", "20240508", "", "INS"));
+				Assert.DoesNotContain("vCROFECHASTR_0001", host.Html);
+				host.Submit("EVGHID.ISVALID.", new Dictionary<string, string> { { "vGHID", "g1" } });
+				Assert.Contains("name=\"vGHDESC\" id=\"vGHDESC\" value=\"Mañana\"", host.Html);
+				Assert.Contains("name=\"vHMDESC_0002\" id=\"vHMDESC_0002\" value=\"Oficina\"", host.Html);
+			}
+		}
+
 		static object[] Normal(object[] row)
 		{
 			return new object[] { System.Convert.ToDateTime(row[0]).ToString("yyyy-MM-dd HH:mm:ss"), System.Convert.ToInt64(row[1]), System.Convert.ToDecimal(row[2]), System.Convert.ToDecimal(row[3]) };

@@ -136,6 +136,34 @@ namespace GeneXus.Programs.Tests
 			}
 		}
 	
+		// A supervisor's "requires supervision" filter, ticked and confirmed (its click event), is kept for the next opening.
+		[Fact]
+		public void TheSupervisionFilterIsKeptForTheNextOpening()
+		{
+			using (var host = Host())
+			{
+				string url = host.EncryptedUrl("marcasunfun.aspx", 10, "20240304", "20240305", "UPD", "S");
+				host.Get(url);
+				Assert.DoesNotMatch("<input type=\"checkbox\" name=\"vREQSUP\"[^>]* checked", host.Html);
+				Assert.Contains("value=\"EVREQSUP.CLICK.\">Ok</button>", host.Html);
+				host.Submit("EVREQSUP.CLICK.", new Dictionary<string, string> { { "vREQSUP", "S" } });
+				host.Get(url);
+				Assert.Matches("<input type=\"checkbox\" name=\"vREQSUP\"[^>]* checked", host.Html);
+			}
+		}
+
+		// The range's end the page keeps in the form (vFECHASTAAUX, signed) goes with the row's event.
+		[Fact]
+		public void ModificarmarcasOpensTheMarksPageOverTheRange()
+		{
+			using (var host = Host())
+			{
+				host.Get(host.EncryptedUrl("marcasunfun.aspx", 10, "20240304", "20240305", "UPD", "N"));
+				host.Submit("E'MODIFICARMARCAS'.0001");
+				Assert.Equal(host.EncryptedUrl("marmodificar.aspx", 1, 10, "PEREZ JUAN", "20240304", "20240305", "20240304", 1, "G1", "Turno uno", "UPD"), "/" + host.Location);
+			}
+		}
+
 		[Fact]
 		public void ModificarcronoOpensTheSchedulePageOnTheRowsSlot()
 		{

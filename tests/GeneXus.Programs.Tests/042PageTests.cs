@@ -57,6 +57,21 @@ namespace GeneXus.Programs.Tests
 			}
 		}
 
+		// Employee 5's own slot (timetable 2, 13-17) against his group's (timetable 1, 8-12), shown beside it.
+		[Fact]
+		public void RestablecerPutsTheGroupsScheduleBack()
+		{
+			using (var host = Host())
+			{
+				host.Db.Exec("INSERT INTO Cronogra (CroFecha, CroGHId, CroFunId, CroNroJorn, HMId, CroHIng1, CroHSal1, CroHIng2, CroHSal2, CroHsExtra, CroCCId, CroObserva, TipoObsCod, CroPLiCorr) VALUES ('2024-05-02 00:00:00', 'A', 0, 1, 1, 8, 12, 0, 0, 0, '', '', '', 0), ('2024-05-02 00:00:00', '', 5, 1, 2, 13, 17, 0, 0, 0, '', '', '', 0)");
+				host.Get(Url(host, "UPD", 1, "", 5, 2, "13.00", "17.00"));
+				host.Submit("E'RESTABLECERC'.");
+				Assert.Contains("name=\"vCROHING1\" id=\"vCROHING1\" value=\"8,00\"", host.Html);
+				host.Submit("EENTER.");
+				Assert.Equal("1|8|12", Slot(host, 5, 1));
+			}
+		}
+
 		[Fact]
 		public void UpdatesAGroupsSlotAsCrogrupoOpensIt()
 		{

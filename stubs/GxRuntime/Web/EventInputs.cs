@@ -17,18 +17,19 @@ namespace GeneXus.Http
 	{
 		const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
-		// The posted event as the map names it ('COPIAR', VGHID.ISVALID), with its row suffix ("" for none);
-		// null for an event the map does not name.
-		string PostedEvent(out string suffix)
+		// The posted event as it is posted ('COPIAR', VGHID.ISVALID, RFR), with its row suffix ("" for none)
+		// and the name the map gives it (the refresh RFR is its REFRESH); null for an event the map does not name.
+		string PostedEvent(out string suffix, out string mapped)
 		{
-			suffix = "";
+			suffix = mapped = "";
 			string s = cgiGet("_EventName");
 			int dot = s.LastIndexOf('.');
 			if (s.Length < 2 || s[0] != 'E' || dot < 0)
 				return null;
 			suffix = s.Substring(dot + 1);
 			s = s.Substring(1, dot - 1);
-			return ((GxContext)context).WebState.EventMetadata.ContainsKey(s) ? s : null;
+			mapped = s == "RFR" ? "REFRESH" : s;
+			return ((GxContext)context).WebState.EventMetadata.ContainsKey(mapped) ? s : null;
 		}
 
 		// Whether the page's own code (outside its event map) compares the posted event with this name.

@@ -401,14 +401,14 @@ namespace GeneXus.Http
 			GxWebState st = ((GxContext)context).WebState;
 			int drawn = st.Html.Length;
 			var shown = new System.Collections.Generic.Dictionary<object, int>(st.MessagesShown);
-			string suffix, evt = PostedEvent(out suffix);
+			string suffix, mapped, evt = PostedEvent(out suffix, out mapped);
 			bool started = context.wbHandled != 0, own = evt == null || Dispatches(evt);
 			if (evt != null && (!started || !own))
-				SetEventInputs(evt, suffix);
+				SetEventInputs(mapped, suffix);
 			if (!started)
 				DispatchEvents();
 			if (!own)
-				RunHandler(evt);
+				RunHandler(mapped);
 			if (st.Html.Length > drawn)
 			{
 				st.Html.Length = drawn;
