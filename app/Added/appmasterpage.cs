@@ -87,8 +87,9 @@ namespace GeneXus.Programs
 
       /// <summary>
       /// The event posted in _EventName is dispatched by the content page itself, unless the page
-      /// already handled it in its start (a transaction runs its events there); what it draws
-      /// before the whole page is drawn is dropped (DispatchPostedEvents).
+      /// already handled it in its start (a transaction runs its events there); one its dispatch
+      /// has no branch for runs the handler its event map names; what it draws before the whole
+      /// page is drawn is dropped (DispatchPostedEvents).
       /// </summary>
       protected void EVT0A2( )
       {

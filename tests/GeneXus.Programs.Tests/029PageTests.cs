@@ -213,6 +213,19 @@ namespace GeneXus.Programs.Tests
 			}
 		}
 
+		// The import button opens the import page on the year shown and the closing date.
+		[Fact]
+		public void ImportOpensTheImportPageOnTheYear()
+		{
+			using (var host = Host())
+			{
+				host.Get(Url);
+				Assert.Contains("value=\"E&#39;EXCELIMPORTA&#39;.\"", host.Html);
+				host.Submit("E'EXCELIMPORTA'.");
+				Assert.Equal(host.EncryptedUrl("planlicenciaimportacion.aspx", 2024, ""), "/" + host.Location);
+			}
+		}
+
 		[Fact]
 		public void AYearWithoutRowsShowsNoneOrTheAnnualLeaveToPlan()
 		{
@@ -235,8 +248,10 @@ namespace GeneXus.Programs.Tests
 				Assert.Equal("0", Field(host, "CTLPLICORREL_0002"));
 				Assert.Equal("  /  /  ", Field(host, "CTLPLIFECINICIO_0002"));
 				// A year after the enabled one.
+				// (read when the page is opened: opened anew).
 				host.Db.Exec("UPDATE Parametr SET ParValorNu = 2022 WHERE ParParamet = 'ANIOHABIL'");
-				host.Submit("ERFR.");
+				host.Get(Url);
+				host.Submit("ERFR.", new Dictionary<string, string> { { "vANIO", "2024" } });
 				Assert.Contains("Se indicó un año posterior al Año habilitado", Text(host));
 				Assert.Equal("", Names(host));
 			}
@@ -262,6 +277,7 @@ namespace GeneXus.Programs.Tests
 				string print = host.EncryptedUrl("aplanlicenciaimpreso.aspx", "2024", "", "", "", "", "", "TO").Substring(1);
 				Assert.Equal(host.EncryptedUrl("redireccion.aspx", print, "planlicenciasupervisor.aspx").Substring(1), host.Location);
 				host.Get(Url);
+				Assert.Contains("value=\"E&#39;EXCELIMPORTA&#39;.\"", host.Html);
 				host.Submit("E'EXCELIMPORTA'.");
 				Assert.Equal(host.EncryptedUrl("planlicenciaimportacion.aspx", "2024", "").Substring(1), host.Location);
 			}
