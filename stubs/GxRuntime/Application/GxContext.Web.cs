@@ -218,15 +218,16 @@ namespace GeneXus.Application
 			return false;
 		}
 
-		// The URL stack serves the client framework's "return" navigation; nothing here reads it.
+		// The URL stack serves the client framework's "return" navigation; a popup's opener is kept by PopUpReturn.
 		public void PushCurrentUrl()
 		{
 		}
 
+		// A popup's return comes back to its opener as its form posted again (PopUpReturn).
 		public string GetRequestMethod()
 		{
 			HttpContext http = HttpContext;
-			return http == null ? "GET" : http.Request.HttpMethod.ToUpperInvariant();
+			return http == null ? "GET" : PopUpReturn.Replay(http) != null ? "POST" : http.Request.HttpMethod.ToUpperInvariant();
 		}
 
 		public int GetHttpSecure()
@@ -250,17 +251,14 @@ namespace GeneXus.Application
 			WebState.RedirectUrl = url;
 		}
 
-		// A popup of another page becomes a plain navigation to it; the page that opened it is where the
-		// popup's return goes back to.
+		// A popup of another page: the browser goes there once this page is drawn, and the drawn form is kept
+		// for the popup's return (PopUpReturn), its values to go to the variables named in returnParms.
 		public void PopUp(string url, object[] returnParms)
 		{
-			if (WillRedirect())
+			if (WillRedirect() || WebState.PopUpUrl != null)
 				return;
-			HttpContext http = HttpContext;
-			if (http != null)
-				ReturnUrls(http).Add(http.Request.RawUrl);
-			wjLoc = url;
-			WebState.PopUpOpened = true;
+			WebState.PopUpUrl = url;
+			WebState.PopUpReturnParms = returnParms ?? new object[0];
 		}
 
 		public void PopUp(string url)
@@ -273,44 +271,15 @@ namespace GeneXus.Application
 			PopUp(window.Url, null);
 		}
 
-		// The values a popup returns are assigned by the client framework to its opener; the opener
-		// shown again reads its state anew.
+		// The values a page opened as a popup returns to its opener, in the order of the opener's names.
 		public void setWebReturnParms(object[] values)
 		{
+			WebState.ReturnValues = values;
 		}
 
+		// The popup's own names of those values: the opener's names count.
 		public void setWebReturnParmsMetadata(object[] names)
 		{
-		}
-
-		static List<string> ReturnUrls(HttpContext http)
-		{
-			List<string> urls = http.Session == null ? null : http.Session["GxReturnUrls"] as List<string>;
-			if (urls == null)
-			{
-				urls = new List<string>();
-				if (http.Session != null)
-					http.Session["GxReturnUrls"] = urls;
-			}
-			return urls;
-		}
-
-		// Where a page's return goes: the last page that opened another and is not this one.
-		string ReturnUrl()
-		{
-			HttpContext http = HttpContext;
-			if (http == null)
-				return null;
-			List<string> urls = ReturnUrls(http);
-			string self = http.Request.Path;
-			while (urls.Count > 0)
-			{
-				string url = urls[urls.Count - 1];
-				urls.RemoveAt(urls.Count - 1);
-				if (!string.Equals(url.Split('?')[0], self, StringComparison.OrdinalIgnoreCase))
-					return url;
-			}
-			return null;
 		}
 
 		// The query string of the request (after '?').
@@ -367,7 +336,8 @@ namespace GeneXus.Application
 		{
 		}
 
-		// Sends what the request wrote: the pending redirect, else the HTML.
+		// Sends what the request wrote: the pending redirect (a page's return goes back to its opener, a popup
+		// is gone to once its opener is drawn), else the HTML.
 		internal void FlushOutput()
 		{
 			GxWebState st = WebState;
@@ -375,7 +345,9 @@ namespace GeneXus.Application
 			if (resp == null)
 				return;
 			if (st.RedirectUrl == null && st.nUserReturn == 1)
-				st.RedirectUrl = ReturnUrl();
+				st.RedirectUrl = PopUpReturn.Return(HttpContext, st.ReturnValues);
+			if (st.RedirectUrl == null && st.PopUpUrl != null)
+				st.RedirectUrl = PopUpReturn.Open(HttpContext, st.Html.ToString(), st.PopUpUrl, st.PopUpReturnParms);
 			if (st.RedirectUrl != null)
 			{
 				if (!st.Redirected)
@@ -405,7 +377,10 @@ namespace GeneXus.Application
 		public bool Wrapped;
 		public string wjLoc = "";
 		// A popup was opened: the browser goes there, and the opener's own navigation waits for its return.
-		public bool PopUpOpened;
+		public string PopUpUrl;
+		public object[] PopUpReturnParms;
+		// The values this page returns to the page that opened it.
+		public object[] ReturnValues;
 		public short wjLocDisableFrm;
 		public short nUserReturn;
 		public short wbHandled;

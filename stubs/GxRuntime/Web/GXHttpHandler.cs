@@ -214,12 +214,12 @@ namespace GeneXus.Http
 			context.WriteHtmlText(s);
 		}
 
-		// A posted field; where a name is posted more than once (hidden _EventName and the pressed button)
-		// the last non-empty value counts.
+		// A posted field (of the opener's form posted again, on a popup's return); where a name is posted more
+		// than once (hidden _EventName and the pressed button) the last non-empty value counts.
 		protected string cgiGet(string name)
 		{
 			HttpContext http = context.HttpContext;
-			string[] values = http == null ? null : http.Request.Form.GetValues(name);
+			string[] values = http == null ? null : (PopUpReturn.Replay(http) ?? http.Request.Form).GetValues(name);
 			if (values == null)
 				return "";
 			for (int i = values.Length - 1; i >= 0; i--)
@@ -251,10 +251,10 @@ namespace GeneXus.Http
 			return (GXWebComponent)Activator.CreateInstance(t, constructorArgs);
 		}
 
-		// A popup the same event opened (a plain navigation here) is gone to first; it returns to its opener.
+		// A popup the same event opened is gone to first; it returns to its opener.
 		protected void CallWebObject(string url)
 		{
-			if (!((GxContext)context).WebState.PopUpOpened)
+			if (((GxContext)context).WebState.PopUpUrl == null)
 				context.wjLoc = url;
 		}
 
