@@ -59,12 +59,13 @@ namespace GeneXus.Programs.Tests
 			return (string)host.Db.Scalar("SELECT PLiEstado FROM PlanLice WHERE FunId = @p0", funId);
 		}
 
-		// The refresh that follows the confirm page's answer: the answer, and the flag and row keys the
-		// confirm event returned, posted with the form.
-		static void Answer(PageHost host, string flag, string respuesta, string funId = "0", string funAL = "0", string correl = "0")
+		// The confirm page the last click opened, answered with its button (E'SI'. or E'NO'.), and its return to
+		// this page followed.
+		static void Answer(PageHost host, string button)
 		{
-			host.Get(Url);
-			host.Submit("ERFR.", new Dictionary<string, string> { { "vFLAGREFRESH", flag }, { "vRESPUESTA", respuesta }, { "vFUNIDGRID", funId }, { "vFUNALGRID", funAL }, { "vPLICORRELGRID", correl } });
+			host.Get("/" + host.Location);
+			host.Submit(button);
+			host.Get(host.Location);
 		}
 
 		[Fact]
@@ -115,17 +116,18 @@ namespace GeneXus.Programs.Tests
 		}
 
 		[Fact]
-		public void ConfirmAsksAndTheRefreshWithTheAnswerConfirmsTheRow()
+		public void ConfirmAsksOnTheConfirmPageAndItsSiConfirmsTheRow()
 		{
 			using (var host = Host())
 			{
 				host.Get(Url);
 				host.Submit("E'CONFIRMADA'.0002");
 				Assert.Equal(host.EncryptedUrl("confirm.aspx", "", "¿Desea confirmar la licencia?", "").Substring(1), host.Location);
+				Answer(host, "E'NO'.");
 				Assert.Equal("SO", State(host, 10));
-				Answer(host, "Confirma", "N", "10", "1", "1");
-				Assert.Equal("SO", State(host, 10));
-				Answer(host, "Confirma", "S", "10", "1", "1");
+				Assert.Equal("SO", Field(host, "CTLPLIESTADO_0002"));
+				host.Submit("E'CONFIRMADA'.0002");
+				Answer(host, "E'SI'.");
 				Assert.Equal("CO", State(host, 10));
 				host.Get(Url);
 				Assert.Equal("CO", Field(host, "CTLPLIESTADO_0002"));
@@ -162,7 +164,7 @@ namespace GeneXus.Programs.Tests
 				host.Get(Url);
 				host.Submit("E'CONFIRMARTODOS'.");
 				Assert.Equal(host.EncryptedUrl("confirm.aspx", "", "¿Desea confirmar licencias sin estado o en estado solicitud?", "").Substring(1), host.Location);
-				Answer(host, "ConfirmaTodos", "S");
+				Answer(host, "E'SI'.");
 				Assert.Equal("CO", State(host, 10));
 				Assert.Equal("CO", State(host, 11));
 				// Not supervised: not listed, not confirmed.
