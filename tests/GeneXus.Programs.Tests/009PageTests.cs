@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Xunit;
 
 namespace GeneXus.Programs.Tests
@@ -64,6 +65,24 @@ namespace GeneXus.Programs.Tests
 				host.Submit("E'COPIAR'.0002");
 				host.Submit("E'PEGAR'.0003");
 				Assert.Equal(new object[] { "2024-05-08 00:00:00", 3L, 9m, 13m }, Normal(host.Db.Rows("SELECT CroFecha, HMId, CroHIng1, CroHSal1 FROM Cronogra WHERE CroFecha = '2024-05-08 00:00:00'")[0]));
+			}
+		}
+
+		[Fact]
+		public void EliminaJornadaAsksOnTheConfirmPageAndItsSiDeletesTheShift()
+		{
+			using (var host = Host())
+			{
+				host.Get(Url(host, "G1"));
+				host.Submit("E'ELIMINAJORNADA'.0002");
+				host.Get("/" + host.Location);
+				Assert.Contains("Esta seguro que desea eliminar la jornada 1 del día 07/05/24?", System.Net.WebUtility.HtmlDecode(host.Html));
+				Assert.Equal(3L, host.Db.Scalar("SELECT COUNT(*) FROM Cronogra"));
+				host.Submit("E'SI'.");
+				host.Get(host.Location);
+				Assert.Equal(200, host.Status);
+				// The days of the range that had no shift were saved when the page was shown; the 7th's is gone.
+				Assert.Equal(new[] { "2024-05-06 00:00:00", "2024-05-08 00:00:00" }, host.Db.Rows("SELECT CroFecha FROM Cronogra ORDER BY CroFecha").Select(r => System.Convert.ToDateTime(r[0]).ToString("yyyy-MM-dd HH:mm:ss")).ToArray());
 			}
 		}
 

@@ -238,7 +238,7 @@ namespace GeneXus.Programs.Tests
 				Assert.Equal("  /  /  ", Field(host, "CTLPLIFECINICIO_0002"));
 				// A year after the enabled one.
 				host.Db.Exec("UPDATE Parametr SET ParValorNu = 2022 WHERE ParParamet = 'ANIOHABIL'");
-				host.Submit("ERFR.");
+				host.Get(Url);
 				Assert.Contains("Se indicó un año posterior al Año habilitado", Text(host));
 				Assert.Equal("", Names(host));
 			}

@@ -17,7 +17,7 @@ namespace GeneXus.Http
 	{
 		const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
-		// The posted event as the map names it ('COPIAR', VGHID.ISVALID), with its row suffix ("" for none);
+		// The posted event as the map names it ('COPIAR', VGHID.ISVALID, RFR as REFRESH), with its row suffix ("" for none);
 		// null for an event the map does not name.
 		string PostedEvent(out string suffix)
 		{
@@ -27,11 +27,12 @@ namespace GeneXus.Http
 			if (s.Length < 2 || s[0] != 'E' || dot < 0)
 				return null;
 			suffix = s.Substring(dot + 1);
-			s = s.Substring(1, dot - 1);
+			s = s.Substring(1, dot - 1) == "RFR" ? "REFRESH" : s.Substring(1, dot - 1);
 			return ((GxContext)context).WebState.EventMetadata.ContainsKey(s) ? s : null;
 		}
 
-		// Whether the page's own code (outside its event map) compares the posted event with this name.
+		// Whether the page's own code (outside its event map) compares the posted event with this name (the
+		// refresh's: RFR).
 		bool Dispatches(string evt)
 		{
 			foreach (MethodInfo m in GetType().GetMethods(Members | BindingFlags.DeclaredOnly))
@@ -39,7 +40,7 @@ namespace GeneXus.Http
 				MethodBody body = m.Name == "InitializeDynEvents" ? null : m.GetMethodBody();
 				byte[] il = body == null ? new byte[0] : body.GetILAsByteArray();
 				for (int i = 0; i + 4 < il.Length; i++)
-					if (il[i] == 0x72 && il[i + 4] == 0x70 && Literal(m.Module, BitConverter.ToInt32(il, i + 1)) == evt)
+					if (il[i] == 0x72 && il[i + 4] == 0x70 && Literal(m.Module, BitConverter.ToInt32(il, i + 1)) == (evt == "REFRESH" ? "RFR" : evt))
 						return true;
 			}
 			return false;
