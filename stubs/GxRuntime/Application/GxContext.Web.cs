@@ -268,7 +268,7 @@ namespace GeneXus.Application
 
 		public void NewWindow(GXWindow window)
 		{
-			PopUp(window.Url, null);
+			PopUp(window.Url, window.ReturnParms);
 		}
 
 		// The values a page opened as a popup returns to its opener, in the order of the opener's names.
@@ -424,9 +424,12 @@ namespace GeneXus.Application
 		public int Width;
 		public int Height;
 		public int Autoresize;
+		// The opener's variables that the page's returned values go to.
+		public object[] ReturnParms;
 
 		public void SetReturnParms(object[] names)
 		{
+			ReturnParms = names;
 		}
 	}
 }

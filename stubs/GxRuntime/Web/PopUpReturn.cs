@@ -12,7 +12,8 @@ namespace GeneXus.Http
 {
 	internal static class PopUpReturn
 	{
-		// A page that opened a popup: its URL, its form's fields as a browser posts them, the variables the popup's values go to.
+		// A page that opened a popup: its URL, its form's fields as a browser posts them, the variables the popup's
+		// values go to.
 		class Opener
 		{
 			public string Url;
@@ -56,7 +57,8 @@ namespace GeneXus.Http
 			return null;
 		}
 
-		// The form a popup's return posts again, for the browser's next request to the opener's URL only (used once); else null.
+		// The form a popup's return posts again, for the browser's next request to the opener's URL only (used once);
+		// else null.
 		public static NameValueCollection Replay(HttpContext http)
 		{
 			if (!http.Items.Contains(typeof(Opener)))
