@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
    // Pieces of the page marcasunfunold (025) that none of its files holds: the start of a request,
    // the page writer and the tables of its layout (title, filters, marks grid, buttons, the hidden
    // state table and the schedule's fields), style and script sources, the grid's per-row control
-   // names and the validation handlers that its event map names.
+   // names and the validation handlers and the copy event ('COPIAR') that its event map names.
    public partial class marcasunfunold : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       protected void START0U2( )
@@ -680,6 +680,21 @@ namespace GeneXus.Programs {
          /*  Sending validation outputs */
          AssignAttri("", false, "AV85par", AV85par);
          AssignAttri("", false, "GXV9", StringUtil.Str( (decimal)(AV32SDTCronograma.gxTpr_Hmhsextcumplio), 1, 0));
+      }
+
+      protected void E260U2( )
+      {
+         /* 'Copiar' Routine */
+         returnInSub = false;
+         // The row's four marks are kept in the ...Ant fields, which 'PEGAR' writes to another row.
+         AV77MarHIng1Ant = AV20MarHIng1;
+         AssignAttri("", false, "AV77MarHIng1Ant", StringUtil.LTrimStr( AV77MarHIng1Ant, 5, 2));
+         AV79MarHSal1Ant = AV22MarHSal1;
+         AssignAttri("", false, "AV79MarHSal1Ant", StringUtil.LTrimStr( AV79MarHSal1Ant, 5, 2));
+         AV78MarHIng2Ant = AV21MarHIng2;
+         AssignAttri("", false, "AV78MarHIng2Ant", StringUtil.LTrimStr( AV78MarHIng2Ant, 5, 2));
+         AV80MarHSal2Ant = AV23MarHSal2;
+         AssignAttri("", false, "AV80MarHSal2Ant", StringUtil.LTrimStr( AV80MarHSal2Ant, 5, 2));
       }
 
       private bool wbLoad ;

@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace GeneXus.Programs.Tests
@@ -36,6 +38,12 @@ namespace GeneXus.Programs.Tests
 		static string Field(PageHost host, string name)
 		{
 			return PageHost.FormFields(host.Html).Where(f => f.Key == name).Select(f => f.Value).FirstOrDefault();
+		}
+
+		// The event that the shown control of this id posts.
+		static string Button(PageHost host, string id)
+		{
+			return WebUtility.HtmlDecode(Regex.Match(host.Html, "<button [^>]*value=\"([^\"]*)\" id=\"" + id + "\"(?![^>]*(display:none|disabled))").Groups[1].Value);
 		}
 
 		[Fact]
@@ -99,17 +107,19 @@ namespace GeneXus.Programs.Tests
 		{
 			using (var host = Host())
 			{
-				string url = Url(host, 10);
-				host.Get(url);
-				var copied = new Dictionary<string, string> { { "vMARHING1ANT", "7,30" }, { "vMARHSAL1ANT", "11,30" }, { "vMARHING2ANT", "0,00" }, { "vMARHSAL2ANT", "0,00" } };
-				host.Post(url, "E'PEGAR'.0001", copied);
-				Assert.Equal("7.3 11.3", string.Join(" ", host.Db.Rows("SELECT MarHIng1, MarHSal1 FROM Marcas WHERE FunId = 10 AND MarFecha LIKE '2024-03-04%'")[0]));
-				Assert.Equal("07:30", Field(host, "vMARHING1STR_0001"));
-				host.Db.Exec("UPDATE Parametr SET ParValorFe = '2024-03-05 00:00:00' WHERE ParParamet = 'FCIERRE'");
-				host.Get(url);
-				host.Post(url, "E'PEGAR'.0002", copied);
-				Assert.Contains("No puede modificar el registro de fecha 05/03/2024, porque es anterior a la fecha de cierre.", host.Html);
-				Assert.Equal("9.3 13", string.Join(" ", host.Db.Rows("SELECT MarHIng1, MarHSal1 FROM Marcas WHERE FunId = 10 AND MarFecha LIKE '2024-03-05%'")[0]));
+				host.Db.Exec("UPDATE Parametr SET ParValorFe = '2024-03-04 00:00:00' WHERE ParParamet = 'FCIERRE'");
+				host.Get(Url(host, 10));
+				// The 5th's marks pasted on the 4th, the closing date: refused.
+				host.Submit(Button(host, "vBTNCOPIAR_0002"));
+				Assert.Equal("9,30", Field(host, "vMARHING1ANT"));
+				host.Submit(Button(host, "vBTNPEGAR_0001"));
+				Assert.Contains("No puede modificar el registro de fecha 04/03/2024, porque es anterior a la fecha de cierre.", host.Html);
+				Assert.Equal("8 12", string.Join(" ", host.Db.Rows("SELECT MarHIng1, MarHSal1 FROM Marcas WHERE FunId = 10 AND MarFecha LIKE '2024-03-04%'")[0]));
+				// The 4th's marks pasted on the 5th.
+				host.Submit(Button(host, "vBTNCOPIAR_0001"));
+				host.Submit(Button(host, "vBTNPEGAR_0002"));
+				Assert.Equal("8 12", string.Join(" ", host.Db.Rows("SELECT MarHIng1, MarHSal1 FROM Marcas WHERE FunId = 10 AND MarFecha LIKE '2024-03-05%'")[0]));
+				Assert.Equal("08:00", Field(host, "vMARHING1STR_0002"));
 			}
 		}
 

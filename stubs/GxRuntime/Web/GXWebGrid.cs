@@ -148,11 +148,16 @@ namespace GeneXus.WebControls
 
 		// A control's row event (its map names the grid's current row, GridCurrRow) that its call names without
 		// the row, as the client framework adds it: with the row's suffix, of a nested grid's row the outer
-		// row's (its last four digits), which the page's dispatch reads.
+		// row's (its last four digits), which the page's dispatch reads. A client handler's call (e260u2_client),
+		// which the framework runs in the row clicked, posts the event whose map names that handler (E260U2).
 		object[] RowEvent(object[] props, int call)
 		{
 			string evt = GxWebStd.EventOf(props[call] as string), meta;
-			if (Suffix == null || !evt.StartsWith("E") || !evt.EndsWith(".") || !((GxContext)context).WebState.EventMetadata.TryGetValue(evt.Substring(1, evt.Length - 2), out meta) || !meta.Contains("GridCurrRow"))
+			string handler = evt.EndsWith("_client") ? "handler:'" + evt.Substring(0, evt.Length - 7).ToUpperInvariant() + "'" : null;
+			foreach (KeyValuePair<string, string> e in ((GxContext)context).WebState.EventMetadata)
+				if (handler != null && e.Value.Contains(handler))
+					evt = "E" + e.Key + ".";
+			if (Suffix == null || !evt.StartsWith("E") || !evt.EndsWith(".") || !((GxContext)context).WebState.EventMetadata.TryGetValue(evt.Substring(1, evt.Length - 2), out meta) || !(handler != null || meta.Contains("GridCurrRow")))
 				return props;
 			props = (object[])props.Clone();
 			props[call] = "'" + (evt + Suffix.Substring(Suffix.Length - 4)).Replace("\\", "\\\\").Replace("'", "\\'") + "'";
