@@ -46,7 +46,7 @@ namespace GeneXus.Programs.Tests
 				fields.Add(new KeyValuePair<string, string>(name, value));
 			}
 			Match pressed = Regex.Match(page, "<button [^>]*id=\"" + button + "\"[^>]*>");
-			Assert.True(pressed.Success, "no button " + button);
+			Assert.True(pressed.Success && !pressed.Value.Contains("display:none"), "no button shown " + button);
 			fields.Add(new KeyValuePair<string, string>(Attr(pressed.Value, "name"), Attr(pressed.Value, "value")));
 			return client.PostAsync(Attr(Regex.Match(page, "<form [^>]*>").Value, "action"), new FormUrlEncodedContent(fields));
 		}
@@ -132,9 +132,9 @@ namespace GeneXus.Programs.Tests
 			}
 		}
 
-		// The login page's forgot-password link (hidden until a wrong password, gente.ini
-		// recuperacontrasiemprevisible=N, but in the form; its event is E'NUEVACONTRASENIA') leads to
-		// enviacontrasenia.aspx, where the address on record gets a new password by mail.
+		// The login page's forgot-password link (shown, gente.ini recuperacontrasiemprevisible=S; its event
+		// is E'NUEVACONTRASENIA') leads to enviacontrasenia.aspx, where the address on record gets a new
+		// password by mail.
 		async Task<string> ForgotPasswordPage(HttpClient client, string company)
 		{
 			string page = await Text(client.GetAsync("fennovan.aspx"));
