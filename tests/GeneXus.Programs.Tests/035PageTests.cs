@@ -159,7 +159,7 @@ namespace GeneXus.Programs.Tests
 				host.Get(Url(host, "UPD"));
 				Assert.Equal("Propone mejoras", Value(host, "CTLCOCGDES_00010002"));
 				host.Submit("EHELPESCALACONDUCTA.CLICK.0002");
-				Assert.Contains("conductas</strong><div>&lt;B&gt;Excelente&lt;/B&gt;:Propone siempre (5)&lt;BR&gt;</div>", host.Html);
+				Assert.Contains("conductas</strong><div><B>Excelente</B>:Propone siempre (5)<BR></div>", host.Html);
 				host.Submit("EHELPESCALACONDUCTA.CLICK.0001");
 				Assert.Contains("conductas</strong><div></div>", host.Html);
 			}

@@ -44,12 +44,13 @@ namespace GeneXus.WebControls
 				}
 				context.WriteHtmlText("</dialog>");
 			}
-			// A message (title, text) shown beside the page: here in place, once.
+			// A message (title, text) shown beside the page: here in place, once; its text is markup (the pages
+			// build it with <B>, <BR>).
 			object[] msg;
 			if (((GxContext)context).WebState.ControlMethodParms.TryGetValue(containerName + ".ShowMessage", out msg) && msg != null && msg.Length > 1)
 			{
 				context.WriteHtmlText("<div class=\"" + HttpUtility.HtmlAttributeEncode(Prop("Type")) + "\"><strong>" + HttpUtility.HtmlEncode(Convert.ToString(msg[0])) + "</strong>");
-				context.WriteHtmlText("<div>" + HttpUtility.HtmlEncode(Convert.ToString(msg[1])) + "</div></div>");
+				context.WriteHtmlText("<div>" + Convert.ToString(msg[1]) + "</div></div>");
 			}
 			context.WriteHtmlText("</div>");
 		}
