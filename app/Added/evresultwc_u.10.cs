@@ -100,9 +100,18 @@ namespace GeneXus.Programs {
          }
       }
 
+      /// <summary>
+      /// The start, then the posted event as the client framework sends it (its input values first,
+      /// DispatchPostedEvents), as the master page does for a page.
+      /// </summary>
       protected void WS1D2( )
       {
          START1D2( ) ;
+         DispatchPostedEvents( ) ;
+      }
+
+      public override void DispatchEvents( )
+      {
          EVT1D2( ) ;
       }
 

@@ -6,7 +6,7 @@ namespace GeneXus.Programs.Tests
 {
 	/// Part 015, evresultwc_u.aspx (web component, served standalone at its URL): the people evaluated in
 	/// one evaluation by the signed-in evaluator, with the score text, the counters (cuentaevaluados), the
-	/// filters, the order and the pages of ten.
+	/// filters, the order, the pages of ten and deleting an evaluee through confirm.aspx.
 	[Collection("db")]
 	public class Tests015Page
 	{
@@ -174,6 +174,28 @@ namespace GeneXus.Programs.Tests
 				host.Get(Url(host));
 				host.Submit("E'AGREGAR'.");
 				Assert.Equal(host.EncryptedUrl("selevaluados.aspx", 1).Substring(1), host.Location);
+			}
+		}
+
+		// Perez's delete control asks on the confirm page; No leaves the row, Sí deletes it.
+		[Fact]
+		public void DeleteAsksOnTheConfirmPageAndItsSiDeletesTheRowsResult()
+		{
+			using (var host = Host("H"))
+			{
+				host.Get(Url(host));
+				host.Submit("E'ELIMINAR'.0002");
+				Assert.Equal(host.EncryptedUrl("confirm.aspx", "", "¿Elimina el evaluado Perez, Ana del evaluador Rey, Marta?", "").Substring(1), host.Location);
+				host.Get("/" + host.Location);
+				host.Submit("E'NO'.");
+				host.Get(host.Location);
+				Assert.Equal("Sosa, Juan|Perez, Ana|Gomez, Luis Incompleta|Diaz, Eva 12,50 (85%)", Rows(host));
+				host.Submit("E'ELIMINAR'.0002");
+				host.Get("/" + host.Location);
+				host.Submit("E'SI'.");
+				host.Get(host.Location);
+				Assert.Equal("Sosa, Juan|Gomez, Luis Incompleta|Diaz, Eva 12,50 (85%)", Rows(host));
+				Assert.Equal("0 1 1 2", Counters(host));
 			}
 		}
 	}
