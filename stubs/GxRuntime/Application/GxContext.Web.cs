@@ -397,9 +397,8 @@ namespace GeneXus.Application
 		public Dictionary<object, int> MessagesShown = new Dictionary<object, int>();
 		// The paging buttons of the paged grid whose last row was written, for after its table's end.
 		public string PendingPager;
-		// The events the page maps (its event metadata).
-		public HashSet<string> Events = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-		// Each event's metadata (its handler, input and output values), as the page gives it.
+		// The events the page maps, each with its metadata (its handler, input and output values), as the page
+		// gives it.
 		public Dictionary<string, string> EventMetadata = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
 		// Whether the HTML written so far ends with an opened table cell (a grid row's <td ...>).

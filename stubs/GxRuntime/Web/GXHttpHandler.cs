@@ -377,7 +377,6 @@ namespace GeneXus.Http
 		protected void setEventMetadata(string eventName, string metadata)
 		{
 			GxWebState st = ((GxContext)context).WebState;
-			st.Events.Add(eventName);
 			string known;
 			st.EventMetadata[eventName] = st.EventMetadata.TryGetValue(eventName, out known) ? known + metadata : metadata;
 		}

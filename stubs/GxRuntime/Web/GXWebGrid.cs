@@ -56,7 +56,7 @@ namespace GeneXus.WebControls
 		{
 			RowCount++;
 			string name = (string)properties["GridName"];
-			if (!string.IsNullOrEmpty(name) && row.Suffix != null && ((GxContext)context).WebState.Events.Contains(name + ".ONLINEACTIVATE"))
+			if (!string.IsNullOrEmpty(name) && row.Suffix != null && ((GxContext)context).WebState.EventMetadata.ContainsKey(name + ".ONLINEACTIVATE"))
 				context.WriteHtmlText("<td>" + GxWebStd.EventButton((string)properties["CmpContext"] + "E" + name.ToUpperInvariant() + ".ONLINEACTIVATE." + row.Suffix, "", "&#10003;") + "</td>");
 			context.WriteHtmlText("</tr>");
 			if (PageSize > 0 && !string.IsNullOrEmpty(name))
@@ -154,9 +154,10 @@ namespace GeneXus.WebControls
 		{
 			string evt = GxWebStd.EventOf(props[call] as string), meta;
 			string handler = evt.EndsWith("_client") ? "handler:'" + evt.Substring(0, evt.Length - 7).ToUpperInvariant() + "'" : null;
-			foreach (KeyValuePair<string, string> e in ((GxContext)context).WebState.EventMetadata)
-				if (handler != null && e.Value.Contains(handler))
-					evt = "E" + e.Key + ".";
+			if (handler != null)
+				foreach (KeyValuePair<string, string> e in ((GxContext)context).WebState.EventMetadata)
+					if (e.Value.Contains(handler))
+						evt = "E" + e.Key + ".";
 			if (Suffix == null || !evt.StartsWith("E") || !evt.EndsWith(".") || !((GxContext)context).WebState.EventMetadata.TryGetValue(evt.Substring(1, evt.Length - 2), out meta) || !(handler != null || meta.Contains("GridCurrRow")))
 				return props;
 			props = (object[])props.Clone();

@@ -167,7 +167,7 @@ namespace GeneXus.Utils
 			// the edit (<ID>.ISVALID), has a button of its own, as a combo box's.
 			evt = EventOf(eventCall);
 			if (!evt.EndsWith(".CONTROLVALUECHANGED.", StringComparison.Ordinal))
-				evt = ((GxContext)context).WebState.Events.Contains(id + ".ISVALID") ? "E" + id.ToUpperInvariant() + ".ISVALID." : "";
+				evt = ((GxContext)context).WebState.EventMetadata.ContainsKey(id + ".ISVALID") ? "E" + id.ToUpperInvariant() + ".ISVALID." : "";
 			if (evt.Length > 0 && enabled != 0 && visible != 0)
 				context.WriteHtmlText(EventButton(evt, "", "Ok"));
 		}
@@ -232,7 +232,7 @@ namespace GeneXus.Utils
 			if (S(p[2]).Length > 0)
 				context.WriteHtmlText("<label for=\"" + Enc(id) + "\">" + HttpUtility.HtmlEncode(S(p[2])) + "</label>");
 			foreach (string evt in new[] { ".ISVALID", ".CLICK" })
-				if (enabled && ((GxContext)context).WebState.Events.Contains(id + evt))
+				if (enabled && ((GxContext)context).WebState.EventMetadata.ContainsKey(id + evt))
 					context.WriteHtmlText(EventButton("E" + id.ToUpperInvariant() + evt + ".", "", "Ok"));
 		}
 
