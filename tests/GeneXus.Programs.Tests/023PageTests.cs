@@ -92,12 +92,13 @@ namespace GeneXus.Programs.Tests
 			}
 		}
 
+		// 25 employees: GOMEZ, PEREZ and TORRES 20 to 42; the second and last page holds TORRES 33 to 42.
 		[Fact]
-		public void TheNextPageShowsTheStaffBeyondTheFirstFifteen()
+		public void TheNextAndLastPagesShowTheStaffBeyondTheFirstFifteen()
 		{
 			using (var host = Host())
 			{
-				for (int id = 20; id < 34; id++)
+				for (int id = 20; id < 43; id++)
 				{
 					host.Db.Exec("INSERT INTO Funciona (FunId, FunApeNom, GHId, FunSModMar) VALUES (@p0, @p1, 'T1', 0)", id, "TORRES " + id);
 					host.Db.Exec("INSERT INTO FunAtrVa (FunId, FunAL, FunAId, FunAValor) VALUES (@p0, 0, 3, 'VENTAS')", id);
@@ -109,7 +110,16 @@ namespace GeneXus.Programs.Tests
 				string first = Field(host, "vFUNAPENOM_0001");
 				host.Submit("EGRDMARCAS_NEXTPAGE.");
 				Assert.Equal("TORRES 33", Field(host, "vFUNAPENOM_0001"));
-				Assert.Null(Field(host, "vFUNAPENOM_0002"));
+				Assert.Equal("TORRES 42", Field(host, "vFUNAPENOM_0010"));
+				Assert.Null(Field(host, "vFUNAPENOM_0011"));
+				host.Submit("EGRDMARCAS_PREVPAGE.");
+				Assert.Equal(first, Field(host, "vFUNAPENOM_0001"));
+				// The pager's last-page button: only the last page's own rows, each under its own suffix.
+				Assert.Contains("value=\"EGRDMARCAS_LASTPAGE.\"", host.Html);
+				host.Submit("EGRDMARCAS_LASTPAGE.");
+				var names = PageHost.FormFields(host.Html).Where(f => f.Key.StartsWith("vFUNAPENOM_")).ToList();
+				Assert.Equal(Enumerable.Range(1, 10).Select(i => "vFUNAPENOM_" + i.ToString("0000")), names.Select(f => f.Key));
+				Assert.Equal(Enumerable.Range(33, 10).Select(i => "TORRES " + i), names.Select(f => f.Value));
 				host.Submit("EGRDMARCAS_PREVPAGE.");
 				Assert.Equal(first, Field(host, "vFUNAPENOM_0001"));
 			}

@@ -60,12 +60,15 @@ namespace GeneXus.Programs.Tests
 		}
 
 		// The confirm page the last click opened, answered with its button (E'SI'. or E'NO'.), and its return to
-		// this page followed.
+		// this page followed, and the form refresh this page asks for after a confirmation (served once).
 		static void Answer(PageHost host, string button)
 		{
 			host.Get("/" + host.Location);
 			host.Submit(button);
 			host.Get(host.Location);
+			if (host.Status == 302)
+				host.Get(host.Location);
+			Assert.Equal(200, host.Status);
 		}
 
 		[Fact]
@@ -129,7 +132,6 @@ namespace GeneXus.Programs.Tests
 				host.Submit("E'CONFIRMADA'.0002");
 				Answer(host, "E'SI'.");
 				Assert.Equal("CO", State(host, 10));
-				host.Get(Url);
 				Assert.Equal("CO", Field(host, "CTLPLIESTADO_0002"));
 			}
 		}
@@ -167,6 +169,8 @@ namespace GeneXus.Programs.Tests
 				Answer(host, "E'SI'.");
 				Assert.Equal("CO", State(host, 10));
 				Assert.Equal("CO", State(host, 11));
+				Assert.Equal("CO", Field(host, "CTLPLIESTADO_0001"));
+				Assert.Equal("CO", Field(host, "CTLPLIESTADO_0002"));
 				// Not supervised: not listed, not confirmed.
 				Assert.Equal("SO", State(host, 12));
 			}

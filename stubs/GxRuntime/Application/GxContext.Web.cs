@@ -311,8 +311,11 @@ namespace GeneXus.Application
 		{
 		}
 
+		// The form is refreshed once the page is drawn: unless the browser goes elsewhere, it comes back to the
+		// page, served as the drawn form posted again with the refresh (PopUpReturn).
 		public void DoAjaxRefreshForm()
 		{
+			WebState.RefreshForm = true;
 		}
 
 		public void DoAjaxRefreshCmp(string prefix)
@@ -337,7 +340,7 @@ namespace GeneXus.Application
 		}
 
 		// Sends what the request wrote: the pending redirect (a page's return goes back to its opener, a popup
-		// is gone to once its opener is drawn), else the HTML.
+		// is gone to once its opener is drawn, a form refresh comes back to the page), else the HTML.
 		internal void FlushOutput()
 		{
 			GxWebState st = WebState;
@@ -348,6 +351,8 @@ namespace GeneXus.Application
 				st.RedirectUrl = PopUpReturn.Return(HttpContext, st.ReturnValues);
 			if (st.RedirectUrl == null && st.PopUpUrl != null)
 				st.RedirectUrl = PopUpReturn.Open(HttpContext, st.Html.ToString(), st.PopUpUrl, st.PopUpReturnParms);
+			if (st.RedirectUrl == null && st.nUserReturn != 1 && st.RefreshForm)
+				st.RedirectUrl = PopUpReturn.Refresh(HttpContext, st.Html.ToString());
 			if (st.RedirectUrl != null)
 			{
 				if (!st.Redirected)
@@ -379,6 +384,8 @@ namespace GeneXus.Application
 		// A popup was opened: the browser goes there, and the opener's own navigation waits for its return.
 		public string PopUpUrl;
 		public object[] PopUpReturnParms;
+		// The page asked for its form to be refreshed (DoAjaxRefreshForm).
+		public bool RefreshForm;
 		// The values this page returns to the page that opened it.
 		public object[] ReturnValues;
 		public short wjLocDisableFrm;
@@ -397,6 +404,8 @@ namespace GeneXus.Application
 		public Dictionary<object, int> MessagesShown = new Dictionary<object, int>();
 		// The paging buttons of the paged grid whose last row was written, for after its table's end.
 		public string PendingPager;
+		// How often the output was cut back (what a posted event drew, what came before the document's start).
+		public int Cuts;
 		// The events the page maps, each with its metadata (its handler, input and output values), as the page
 		// gives it.
 		public Dictionary<string, string> EventMetadata = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);

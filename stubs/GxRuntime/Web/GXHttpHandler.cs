@@ -411,6 +411,7 @@ namespace GeneXus.Http
 			if (st.Html.Length > drawn)
 			{
 				st.Html.Length = drawn;
+				st.Cuts++;
 				st.MessagesShown = shown;
 				foreach (System.Reflection.FieldInfo f in GetType().GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance))
 				{

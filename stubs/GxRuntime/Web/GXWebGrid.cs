@@ -3,6 +3,8 @@
 // controls where the page stands (through GxWebStd) and closes the cell and the row. Grid and column
 // properties, which only the client framework reads, are kept and given back as JSON. A paged grid gets its
 // paging buttons (first, previous, next, last page: submits posting <GRID>_FIRSTPAGE ...) after its table.
+// The grid holds one page: a row that comes in again under the first row's suffix (the page's row index wraps
+// back to 1, as on the last page) starts the page over, and the rows drawn before it are dropped.
 using System;
 using System.Collections.Generic;
 using GeneXus.Application;
@@ -17,6 +19,9 @@ namespace GeneXus.WebControls
 		readonly JObject properties = new JObject();
 		readonly JArray columns = new JArray();
 		internal int RowCount;
+		// Where the page's first row drawn stands in the output (while the output is not cut back), and its suffix.
+		int firstRowAt, firstCuts;
+		string firstSuffix;
 
 		public GXWebGrid(IGxContext context)
 		{
@@ -55,12 +60,24 @@ namespace GeneXus.WebControls
 		public void AddRow(GXWebRow row)
 		{
 			RowCount++;
+			GxWebState st = ((GxContext)context).WebState;
+			if (firstSuffix == null || firstCuts != st.Cuts)
+			{
+				firstSuffix = row.Suffix;
+				firstRowAt = row.Start;
+				firstCuts = st.Cuts;
+			}
+			else if (row.Suffix == firstSuffix)
+			{
+				st.Html.Remove(firstRowAt, row.Start - firstRowAt);
+				RowCount = 1;
+			}
 			string name = (string)properties["GridName"];
-			if (!string.IsNullOrEmpty(name) && row.Suffix != null && ((GxContext)context).WebState.EventMetadata.ContainsKey(name + ".ONLINEACTIVATE"))
+			if (!string.IsNullOrEmpty(name) && row.Suffix != null && st.EventMetadata.ContainsKey(name + ".ONLINEACTIVATE"))
 				context.WriteHtmlText("<td>" + GxWebStd.EventButton((string)properties["CmpContext"] + "E" + name.ToUpperInvariant() + ".ONLINEACTIVATE." + row.Suffix, "", "&#10003;") + "</td>");
 			context.WriteHtmlText("</tr>");
 			if (PageSize > 0 && !string.IsNullOrEmpty(name))
-				((GxContext)context).WebState.PendingPager = Pager((string)properties["CmpContext"] + "E" + name.ToUpperInvariant());
+				st.PendingPager = Pager((string)properties["CmpContext"] + "E" + name.ToUpperInvariant());
 		}
 
 		static string Pager(string evt)
@@ -75,6 +92,7 @@ namespace GeneXus.WebControls
 		public void ClearRows()
 		{
 			RowCount = 0;
+			firstSuffix = null;
 		}
 
 		public void Clear()
@@ -117,8 +135,9 @@ namespace GeneXus.WebControls
 	public class GXWebRow
 	{
 		readonly IGxContext context;
-		// The row's suffix, which ends its controls' names (CTL_0001).
+		// The row's suffix, which ends its controls' names (CTL_0001), and where the row starts in the output.
 		internal string Suffix;
+		internal int Start;
 
 		public GXWebRow()
 		{
@@ -127,6 +146,7 @@ namespace GeneXus.WebControls
 		GXWebRow(IGxContext context, GXWebGrid grid)
 		{
 			this.context = context;
+			Start = ((GxContext)context).WebState.Html.Length;
 		}
 
 		// A new row: the previous one was not the last.

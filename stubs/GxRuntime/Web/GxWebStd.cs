@@ -67,7 +67,10 @@ namespace GeneXus.Utils
 		{
 			GxContext gx = context as GxContext;
 			if (gx != null)
+			{
 				gx.WebState.Html.Length = 0;
+				gx.WebState.Cuts++;
+			}
 			context.WriteHtmlTextNl("<!DOCTYPE html>");
 			context.WriteHtmlTextNl("<html>");
 			context.WriteHtmlTextNl("<head>");

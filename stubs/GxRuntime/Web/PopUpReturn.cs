@@ -1,6 +1,7 @@
 // Stand-in for the client framework's popup return: the opener's form, as drawn when it opened a popup, is kept
 // for the session; the popup's return sends the browser back to the opener, and that request is served as the
-// form posted again with the opener's refresh (ERFR.), the values returned in the variables PopUp named.
+// form posted again with the opener's refresh (ERFR.), the values returned in the variables PopUp named. A form
+// refresh (DoAjaxRefreshForm) is served the same way: the page's drawn form posted again with its refresh.
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -50,11 +51,24 @@ namespace GeneXus.Http
 					continue;
 				for (int i = 0; values != null && i < values.Length && i < o.Names.Length; i++)
 					o.Fields["v" + Regex.Replace(Convert.ToString(o.Names[i]), "^AV[0-9]+", "").ToUpperInvariant()] = Convert.ToString(values[i], CultureInfo.InvariantCulture);
-				o.Fields["_EventName"] = "ERFR.";
-				http.Session["GxPopUpReturn"] = o;
-				return o.Url;
+				return Replayed(http, o);
 			}
 			return null;
+		}
+
+		// A page that asked for its form's refresh (DoAjaxRefreshForm): its drawn form is kept to be posted again.
+		// Gives its URL.
+		public static string Refresh(HttpContext http, string html)
+		{
+			return Replayed(http, new Opener { Url = http.Request.RawUrl, Fields = FormFields(html) });
+		}
+
+		// The form, with the refresh as its event, is posted again on the browser's next request to its page.
+		static string Replayed(HttpContext http, Opener o)
+		{
+			o.Fields["_EventName"] = "ERFR.";
+			http.Session["GxPopUpReturn"] = o;
+			return o.Url;
 		}
 
 		// The form a popup's return posts again, for the browser's next request to the opener's URL only (used once);
