@@ -352,10 +352,10 @@ namespace QueryViewer.Services.data.recordset {
                     {
                         GXt_boolean1 = AV16FinAux;
                         // A struct item first tries to advance its current child struct. The
-                        // item's own index moves only when that child reports it has not finished.
+                        // item's own index moves only when that child reports it has wrapped.
                         new QueryViewer.Services.data.recordset.gxpl_movecurrentitem(context).execute( ((Sdtgxpl_SDTStruct)AV13SDTItem.gxTpr_Structcol.Item(AV13SDTItem.gxTpr_Curentitem)), out  GXt_boolean1) ;
                         AV16FinAux = GXt_boolean1;
-                        if (!AV16FinAux)
+                        if (AV16FinAux)
                         {
                             AV13SDTItem.gxTpr_Curentitem = AV13SDTItem.gxTpr_Curentitem + 1;
                         }
