@@ -228,7 +228,7 @@ namespace QueryViewer.Services.data
                {
                   AV18Value = AV15RollingCursor.gxTpr_Seriesvalues.GetNumeric(AV34GXV2);
                   AV16SubTotal = (decimal)(AV16SubTotal+AV18Value);
-                  AV15RollingCursor.gxTpr_Calculatedvalues.Add(AV16SubTotal/ (decimal)(AV17Total)*100, 0);
+                  AV15RollingCursor.gxTpr_Calculatedvalues.Add(((AV17Total==0) ? 0 : AV16SubTotal/ (decimal)(AV17Total)*100), 0);
                   AV34GXV2 = (int)(AV34GXV2+1);
                }
             }
