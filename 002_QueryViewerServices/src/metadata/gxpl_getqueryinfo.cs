@@ -168,7 +168,7 @@ namespace QueryViewer.Services.metadata
          returnInSub = false;
          // Built once per matched query as a zero-padded ISO date, for example 2024-03-05, from
          // Gx_date, which initialize sets to today's date in the context.
-         AV44TodayStr = StringUtil.PadL( StringUtil.Str( (decimal)(DateTimeUtil.Year( Gx_date)), 10, 0), 4, "0") + "-" + StringUtil.PadL( StringUtil.Str( (decimal)(DateTimeUtil.Month( Gx_date)), 10, 0), 2, "0") + "-" + StringUtil.PadL( StringUtil.Str( (decimal)(DateTimeUtil.Day( Gx_date)), 10, 0), 2, "0");
+         AV44TodayStr = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( Gx_date)), 10, 0)), 4, "0") + "-" + StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( Gx_date)), 10, 0)), 2, "0") + "-" + StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( Gx_date)), 10, 0)), 2, "0");
          AV16QueryInfo.gxTpr_Name = AV19XMLReader.GetAttributeByName("name");
          AV16QueryInfo.gxTpr_Textfornullvalues = AV19XMLReader.GetAttributeByName("textForNullValues");
          AV16QueryInfo.gxTpr_Errdsc = "";

@@ -138,11 +138,11 @@ namespace QueryViewer.Services.data.recordset
                {
                   // This gives a date in the current year and month, with the row number as the
                   // day. Example: row 3 gives yyyy-mm-03.
-                  AV14Value.gxTpr_Value = StringUtil.PadL( StringUtil.Str( (decimal)(DateTimeUtil.Year( Gx_date)), 10, 0), 4, "0")+"-"+StringUtil.PadL( StringUtil.Str( (decimal)(DateTimeUtil.Month( Gx_date)), 10, 0), 2, "0")+"-"+StringUtil.PadL( StringUtil.Str( (decimal)(AV16i), 8, 0), 2, "0");
+                  AV14Value.gxTpr_Value = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( Gx_date)), 10, 0)), 4, "0")+"-"+StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( Gx_date)), 10, 0)), 2, "0")+"-"+StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV16i), 8, 0)), 2, "0");
                }
                else if ( StringUtil.StrCmp(AV8Field.gxTpr_Gxtype, "T") == 0 )
                {
-                  AV14Value.gxTpr_Value = StringUtil.PadL( StringUtil.Str( (decimal)(DateTimeUtil.Year( Gx_date)), 10, 0), 4, "0")+"-"+StringUtil.PadL( StringUtil.Str( (decimal)(DateTimeUtil.Month( Gx_date)), 10, 0), 2, "0")+"-"+StringUtil.PadL( StringUtil.Str( (decimal)(AV16i), 8, 0), 2, "0")+" 00:00:00";
+                  AV14Value.gxTpr_Value = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( Gx_date)), 10, 0)), 4, "0")+"-"+StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( Gx_date)), 10, 0)), 2, "0")+"-"+StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV16i), 8, 0)), 2, "0")+" 00:00:00";
                }
                else if ( StringUtil.StrCmp(AV8Field.gxTpr_Gxtype, "G") == 0 )
                {
