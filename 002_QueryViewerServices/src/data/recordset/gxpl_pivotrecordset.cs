@@ -259,7 +259,7 @@ namespace QueryViewer.Services.data.recordset
 						// insertion point that keeps the list sorted.
 						new gxpl_searchvalueposition(context ).execute(  AV47SourceNotNullValues,  AV48SourceValue.gxTpr_Value,  AV45SourceField.gxTpr_Gxtype, out  AV60ValuePosition, out  AV59ValueAlreadyExists) ;
 					}
-					if ( ! AV59ValueAlreadyExists )
+					if ( ! AV48SourceValue.gxTpr_Isnull && ! AV59ValueAlreadyExists )
 					{
 						AV47SourceNotNullValues.Add(AV48SourceValue.gxTpr_Value, AV60ValuePosition);
 					}
@@ -308,7 +308,7 @@ namespace QueryViewer.Services.data.recordset
 							{
 								AV33NewValue.gxTpr_Isnull = true;
 							}
-							AV40Row.gxTpr_Columns.Add(AV33NewValue, AV52TargetColumnIndex+AV37Offset+AV30j);
+							AV40Row.gxTpr_Columns.Add(AV33NewValue, AV52TargetColumnIndex+AV30j);
 							AV30j = (int)(AV30j+1);
 						}
 						AV40Row.gxTpr_Columns.RemoveItem(AV52TargetColumnIndex);
