@@ -100,9 +100,8 @@ namespace QueryViewer.Services
          AV8XML = AV8XML + "<Result OK=\"" + (AV9AnyError ? "False" : "True") + "\">" ;
          if ( AV9AnyError )
          {
-            // The message is concatenated without escaping. Any markup characters in it go into
-            // the XML as they are.
-            AV8XML = AV8XML + "<Dsc>" + Gx_emsg + "</Dsc>" ;
+            // The message's markup characters (&, <, >) are escaped, so that they are kept as text in the XML.
+            AV8XML = AV8XML + "<Dsc>" + StringUtil.StringReplace( StringUtil.StringReplace( StringUtil.StringReplace( Gx_emsg, "&", "&amp;"), "<", "&lt;"), ">", "&gt;") + "</Dsc>" ;
          }
          AV8XML = AV8XML + "</Result>" ;
          cleanup();
