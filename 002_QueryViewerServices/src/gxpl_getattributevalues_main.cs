@@ -326,8 +326,8 @@ namespace QueryViewer.Services
 						AV17i = (int)(AV17i+1);
 					}
 					AV28Response.gxTpr_Pagenumber = AV47PageNumberAux;
-					// The null entry counts as one value when working out the number of pages.
-					AV28Response.gxTpr_Valuescount = (int)(((AV21NullValueExist) ? AV33TotalAvailableValues+1 : AV33TotalAvailableValues));
+					// When there is no filter, the null entry counts as one value when working out the number of pages.
+					AV28Response.gxTpr_Valuescount = (int)(((AV21NullValueExist&&StringUtil.StrCmp(AV15Filter, "")==0) ? AV33TotalAvailableValues+1 : AV33TotalAvailableValues));
 					GXt_int5 = 0;
 					new gxpl_getpagestotal(context ).execute( AV28Response.gxTpr_Valuescount, AV25PageSize, out  GXt_int5) ;
 					AV28Response.gxTpr_Pagescount = (int)(GXt_int5);
