@@ -89,10 +89,10 @@ namespace QueryViewer.Services.metadata
 
       void executePrivate( )
       {
-         AV9Fin = false;
+         // An empty Properties element has no end tag to wait for.
+         AV9Fin = (AV17XMLReader.IsSimple == 1);
          AV14Properties.Clear();
-         // Reads until the closing Properties element; if that end tag never appears the loop
-         // keeps calling Read with no exit.
+         // Reads until the closing Properties element.
          while ( ! AV9Fin )
          {
             AV11nReturn = (int)(AV17XMLReader.Read());
