@@ -50,6 +50,7 @@ namespace QueryViewer.Services.metadata
                                                          GXBaseCollection<Sdtgxpl_AxisInfo> aP1_AxesInfo ,
                                                          GXBaseCollection<Sdtgxpl_DatumInfo> aP2_DataInfo )
       {
+         aP3_Fields = new GXBaseCollection<Sdtgxpl_Field>( context, "gxpl_Field", "QueryViewerServices");
          execute(aP0_OutputType, aP1_AxesInfo, aP2_DataInfo, ref aP3_Fields);
          return AV11Fields ;
       }
