@@ -94,6 +94,13 @@ namespace EntraIDMS
             WriteLog(logEntry);
             try
             {
+                HttpCookie storedState = HttpContext.Current.Request.Cookies["auth_state"];
+                if (storedState == null || string.IsNullOrEmpty(state) || !string.Equals(storedState.Value, state, StringComparison.Ordinal))
+                {
+                    WriteLog("Estado no válido en el callback\n");
+                    return;
+                }
+
                 HttpContext.Current.Session["idtoken"] = idToken;
 
                 // Variables para almacenar valores del token

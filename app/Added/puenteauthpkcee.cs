@@ -90,6 +90,12 @@ namespace GeneXus.Programs
          AV8code = AV11httpRequest.GetValue("code");
          AV9state = AV11httpRequest.GetValue("state");
          AV10error_description = AV11httpRequest.GetValue("error_description");
+         // A code comes back only with the state that this browser's sign-in began with (the
+         // auth_state cookie); with any other state it is not kept.
+         if ( StringUtil.StrCmp(AV9state, context.GetCookie( "auth_state")) != 0 )
+         {
+            AV8code = "";
+         }
          AV12Fecha = DateTimeUtil.TAdd( DateTimeUtil.Now( context), 300);
          new guardarcookie(context ).execute(  "auth_code",  AV8code,  AV12Fecha,  false) ;
          new guardarcookie(context ).execute(  "auth_state",  AV9state,  AV12Fecha,  false) ;
