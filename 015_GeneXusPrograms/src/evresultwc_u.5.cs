@@ -340,9 +340,9 @@ namespace GeneXus.Programs
             }
             else
             {
-               // Upper threshold lowers the required percentage by the given percent, clamped at
-               // zero and rounded. For example, required 80% with 10% gives 80 - 8 = 72.
-               AV18califSobre = (decimal)(AV16califReqRel-(AV16califReqRel*AV14califReqPorcSobre/ (decimal)(100)));
+               // Upper threshold raises the required percentage by the given percent, clamped at
+               // zero and rounded. For example, required 80% with 10% gives 80 + 8 = 88.
+               AV18califSobre = (decimal)(AV16califReqRel+(AV16califReqRel*AV14califReqPorcSobre/ (decimal)(100)));
                if ( AV18califSobre < Convert.ToDecimal(0) )
                {
                   AV18califSobre = 0;
@@ -358,11 +358,10 @@ namespace GeneXus.Programs
             }
             else
             {
-               // Lower threshold raises the required percentage by the given percent and rounds
-               // it, with no upper clamp. For example, required 80% with 10% gives 80 + 8 = 88, so
-               // a score of 85 is red. With these settings the lower band sits above the upper
-               // one, so red is tested first and wins.
-               AV19califSub = (decimal)(AV16califReqRel+(AV16califReqRel*AV15califReqPorcSub/ (decimal)(100)));
+               // Lower threshold lowers the required percentage by the given percent and rounds
+               // it. For example, required 80% with 10% gives 80 - 8 = 72, so a score of 70 is
+               // red.
+               AV19califSub = (decimal)(AV16califReqRel-(AV16califReqRel*AV15califReqPorcSub/ (decimal)(100)));
                AV19califSub = NumberUtil.Round( AV19califSub, 0);
             }
             // Colour rule: red when the relative score is below the lower band, green when above
