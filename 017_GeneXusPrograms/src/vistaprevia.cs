@@ -229,7 +229,7 @@ namespace GeneXus.Programs
 			AV31columna = (long)(AV31columna+1);
 			AV33ExcelDocument.get_Cells((int)(AV36fila), (int)(AV31columna), 1, 1).Bold = 1;
 			AV33ExcelDocument.get_Cells((int)(AV36fila), (int)(AV31columna), 1, 1).Text = "Sal 1";
-			if ( AV66hayMarcasPartidas == 1 )
+			if ( AV65hayHorarioPartido == 1 )
 			{
 				AV31columna = (long)(AV31columna+1);
 				AV33ExcelDocument.get_Cells((int)(AV36fila), (int)(AV31columna), 1, 1).Bold = 1;
@@ -515,8 +515,7 @@ namespace GeneXus.Programs
 				AV33ExcelDocument.get_Cells((int)(AV36fila), (int)(AV31columna), 1, 1).Number = (double)(AV26SDTCronograma.gxTpr_Hmhsal1);
 			}
 			// The schedule uses two extra columns only when some split schedule exists in the
-			// range. This matches the header, which depends on split marks, only when both flags
-			// agree.
+			// range, as its header does.
 			if ( AV65hayHorarioPartido == 1 )
 			{
 				AV31columna = (long)(AV31columna+1);
