@@ -106,7 +106,7 @@ public ICursor[] getCursors( )
     /// Column order and buffer index must match what fennovan.initialize passes. Cursor 2 reads
     /// 10-character strings, so longer values come back cut to 10.
     /// </summary>
-    public bool getResults( int cursor ,
+    public void getResults( int cursor ,
                             IFieldGetter rslt ,
                             Object[] buf )
     {
@@ -118,11 +118,11 @@ public ICursor[] getCursors( )
                 ((bool[]) buf[2])[0] = rslt.wasNull(2);
                 ((string[]) buf[3])[0] = rslt.getVarchar(3);
                 ((bool[]) buf[4])[0] = rslt.wasNull(3);
-                return true;
+                return;
              case 1 :
                 ((int[]) buf[0])[0] = rslt.getInt(1);
                 ((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
-                return true;
+                return;
              case 2 :
                 ((string[]) buf[0])[0] = rslt.getString(1, 10);
                 ((bool[]) buf[1])[0] = rslt.wasNull(1);
@@ -133,9 +133,9 @@ public ICursor[] getCursors( )
                 ((short[]) buf[6])[0] = rslt.getShort(4);
                 ((bool[]) buf[7])[0] = rslt.wasNull(4);
                 ((int[]) buf[8])[0] = rslt.getInt(5);
-                return true;
+                return;
        }
-       return false;
+       return;
     }
 
  }
