@@ -308,7 +308,7 @@ namespace GeneXus.Programs
 					 new CursorDef("P00712", "INSERT INTO [Mensaje]([MenFecH], [TMCod], [MenPregunt], [FunId], [MenFecHLei], [MenRespues], [UsuNombre], [MenFecHRes]) VALUES(@MenFecH, @TMCod, @MenPregunt, @FunId, convert( DATETIME, '17530101', 112 ), '', '', convert( DATETIME, '17530101', 112 )); SELECT SCOPE_IDENTITY()", GxErrorMask.GX_NOMASK,new Object[] {
 					 new ParDef("@MenFecH",GXType.DateTime,8,5) ,new ParDef("@TMCod",GXType.NVarChar,7,0) ,new ParDef("@MenPregunt",GXType.NVarChar,400,0){Nullable=true} ,new ParDef("@FunId",GXType.Int32,9,0){Nullable=true}
 					 })
-					,new CursorDef("P00713", "UPDATE [Mensaje] SET [MenFecHLei]=GETUTCDATE()  WHERE ([MenId] = @AV12MenId) AND (([MenFecHLei] = convert( DATETIME, '17530101', 112 )))", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,new Object[] {
+					,new CursorDef("P00713", "UPDATE [Mensaje] SET [MenFecHLei]=GETDATE()  WHERE ([MenId] = @AV12MenId) AND (([MenFecHLei] = convert( DATETIME, '17530101', 112 )))", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,new Object[] {
 					 new ParDef("@AV12MenId",GXType.Decimal,10,0)
 					 })
 					,new CursorDef("P00714", "SELECT [MenId], [MenFecHLei], [MenFecHRes], [MenRespues] FROM [Mensaje] WITH (UPDLOCK) WHERE [MenId] = @AV12MenId ORDER BY [MenId] ", true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new Object[] {
