@@ -241,8 +241,8 @@ public partial class crogrupo : GXDataArea, System.Web.SessionState.IRequiresSes
    }
 
    /// <summary>
-   /// Enter runs the insert subroutine. If it sets returnInSub, the page stays open; otherwise it
-   /// goes to liscrogrupo and the form is disabled.
+   /// Enter runs the insert subroutine. If it sets returnInSub or a value was out of range, the
+   /// page stays open; otherwise it goes to liscrogrupo and the form is disabled.
    /// </summary>
    protected void E120N2( )
    {
@@ -251,8 +251,11 @@ public partial class crogrupo : GXDataArea, System.Web.SessionState.IRequiresSes
       /* Execute user subroutine: 'DO INSERT' */
       S172 ();
       if (returnInSub) return;
-      CallWebObject(formatLink("liscrogrupo.aspx") );
-      context.wjLocDisableFrm = 1;
+      if ( ! wbErr )
+      {
+         CallWebObject(formatLink("liscrogrupo.aspx") );
+         context.wjLocDisableFrm = 1;
+      }
    }
 
    /// <summary>

@@ -82,9 +82,8 @@ namespace GeneXus.Programs
             SubsflControlProps_fel_392( ) ;
             AV24CroFechaStr = cgiGet( edtavCrofechastr_Internalname);
             AV21CroDiaSemanaCorta = cgiGet( edtavCrodiasemanacorta_Internalname);
-            // An out-of-range pattern id is reported against vHMID and taken as 0. A zero id,
-            // together with an empty cost centre, sends the row down the clear branch below. For
-            // example, a typed 12000 with no cost centre clears that day.
+            // An out-of-range pattern id is reported against vHMID and taken as 0. Once a value
+            // was out of range, the row and the rows after it are neither saved nor cleared below.
             if ( ( context.localUtil.CToN( cgiGet( edtavHmid_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtavHmid_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "vHMID");
@@ -176,6 +175,10 @@ namespace GeneXus.Programs
             // The shift id is upper-cased before use. Any comparison with a stored id therefore
             // relies on the stored ids being upper-case too.
             A383CroGHId = StringUtil.Upper( cgiGet( edtCroGHId_Internalname));
+            if ( wbErr )
+            {
+               continue;
+            }
             // A day with either a pattern id or a cost centre is saved with action "G". A day with
             // neither is sent with "B", which clears that day and its shift number.
             if ( AV55HMId != 0 || StringUtil.StrCmp(AV19CroCCId, "") != 0 )

@@ -20,7 +20,8 @@ namespace GeneXus.Programs
 	{
 		/// <summary>
 		/// Confirm handler. It walks every posted grid row, reads and range-checks its fields, then
-		/// saves or removes that row's schedule entry. Afterwards it leaves for the daily list.
+		/// saves or removes that row's schedule entry while no field was invalid. Afterwards, if no
+		/// field was invalid, it leaves for the daily list.
 		/// </summary>
 		protected void E11542( )
 		{
@@ -40,8 +41,8 @@ namespace GeneXus.Programs
 				sGXsfl_32_fel_idx = GeneXus.Utils.StringUtil.PadL( GeneXus.Utils.StringUtil.LTrimStr( (decimal)(nGXsfl_32_fel_idx), 4, 0), 4, "0") ;
 				SubsflControlProps_fel_322( ) ;
 				// Every numeric field follows the same pattern. An out-of-range value queues a
-				// "bad number" message, moves focus to the field, sets wbErr and stores 0. The
-				// loop does not stop, so the row is still processed below with 0 in that field.
+				// "bad number" message, moves focus to the field, sets wbErr and stores 0. Once
+				// wbErr is set, the row and the rows after it are not saved or removed below.
 				if ( ( context.localUtil.CToN( cgiGet( edtavFunid_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtavFunid_Internalname), ",", ".") > Convert.ToDecimal( 999999999 )) )
 				{
 					 GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "vFUNID");
@@ -331,6 +332,10 @@ namespace GeneXus.Programs
 				{
 					AV37CroHsExtrasC = context.localUtil.CToN( cgiGet( edtavCrohsextrasc_Internalname), ",", ".") ;
 				}
+				if ( wbErr )
+				{
+					continue;
+				}
 				// && binds tighter than ||. A different schedule id therefore counts as a change
 				// only when the new id is non-zero. Any difference in the four hours, overtime or
 				// cost centre counts on its own. Example: HMId 0 against HMIdC 5, with everything
@@ -387,9 +392,12 @@ namespace GeneXus.Programs
 			}
 			// The walk index is reset so that a later pass starts from the first row again.
 			nGXsfl_32_fel_idx = 1 ;
-			// After all rows are handled, the page returns to the daily list.
-			CallWebObject(formatLink("lismardia.aspx"));
-			context.wjLocDisableFrm = 1;
+			// After all rows are handled, the page returns to the daily list unless a value was invalid.
+			if ( ! wbErr )
+			{
+				CallWebObject(formatLink("lismardia.aspx"));
+				context.wjLocDisableFrm = 1;
+			}
 		}
 
 		/// <summary>

@@ -32,7 +32,7 @@ namespace GeneXus.Programs
                 AV87MarDiaSemanaCorta = cgiGet( edtavMardiasemanacorta_Internalname);
                 // Each numeric field is bounded by its edit picture, from 0 to 99.99 for hours. A
                 // value out of range shows an error on that field, moves focus there, sets wbErr
-                // and is taken as 0, so the row is still saved with 0.
+                // and is taken as 0. Once wbErr is set, the row and the rows after it are not saved.
                 if ( ( context.localUtil.CToN( cgiGet( edtavMarhing1_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtavMarhing1_Internalname), ",", ".") > Convert.ToDecimal( 99.99 ) ) )
                 {
                     GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "vMARHING1");
@@ -317,6 +317,10 @@ namespace GeneXus.Programs
                 {
                     AV80HMIdC = (short)(context.localUtil.CToN( cgiGet( edtavHmidc_Internalname), ",", "."));
                 }
+                if ( wbErr )
+                {
+                    continue;
+                }
                 // Only a changed row is saved with mode "G"; an unchanged row goes to the same
                 // procedure with mode "B". A changed HMId counts only when nonzero, so clearing
                 // the schedule id alone does not mark the row as changed, but any difference in
@@ -379,9 +383,13 @@ namespace GeneXus.Programs
             // The target page name goes into the checksummed text along with its parameter.
             // Changing the page name or the parameter order breaks the link the target checks.
             GXEncryptionTmp = "lismarunfun.aspx" + UrlEncode(StringUtil.RTrim(AV53EsSupervisor));
-            CallWebObject(formatLink("lismarunfun.aspx") + "?" + UriEncrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp,6), GXKey));
-            // Further posts from this form are blocked while the page moves back to the list.
-            context.wjLocDisableFrm = 1;
+            // The page goes back to the list unless a value was invalid.
+            if ( ! wbErr )
+            {
+                CallWebObject(formatLink("lismarunfun.aspx") + "?" + UriEncrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp,6), GXKey));
+                // Further posts from this form are blocked while the page moves back to the list.
+                context.wjLocDisableFrm = 1;
+            }
         }
 
         /// <summary>
