@@ -99,17 +99,16 @@ namespace GeneXus.Programs {
             // is zero or negative.
             AV12entero = (long)(NumberUtil.Int( (long)(AV14cociente)));
             AV13decimal = AV14cociente-AV12entero;
-            // Fractions under 0.0001 count as exact multiples. Any negative fraction also lands
-            // here, so negative amounts are only ever truncated toward zero.
-            if ( AV13decimal < Convert.ToDecimal( new decimal(.0001) ) )
+            // Fractions under 0.0001 in size count as exact multiples.
+            if ( Math.Abs( AV13decimal) < Convert.ToDecimal( new decimal(.0001) ) )
             {
                AV13decimal = 0;
             }
             // Example: amount 127, base 5, mode 5 gives quotient 25.4, so it stays 25 and yields
             // 125; with mode 9 it becomes 26 and yields 130.
-            if ( ( AV11redondeo == 5 ) && ( AV13decimal >= Convert.ToDecimal( new decimal(.5) ) ) || ( AV11redondeo == 9 ) && ( AV13decimal != Convert.ToDecimal( 0) ) )
+            if ( ( AV11redondeo == 5 ) && ( Math.Abs( AV13decimal) >= Convert.ToDecimal( new decimal(.5) ) ) || ( AV11redondeo == 9 ) && ( AV13decimal != Convert.ToDecimal( 0) ) )
             {
-               if ( AV8importe >= Convert.ToDecimal( 0) )
+               if ( AV14cociente >= Convert.ToDecimal( 0) )
                {
                   AV12entero = (long)(AV12entero+1);
                }
