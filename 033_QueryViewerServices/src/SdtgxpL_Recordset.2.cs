@@ -732,9 +732,8 @@ gxTv_Sdtgxpl_Recordset_Currentcalculations = new Sdtgxpl_Calculations ();
 			}
 
 			set { 
-				// Reading back from XML uses CToD2, so any time of day in the incoming text may be
-				// lost on a round trip.
-				gxTv_Sdtgxpl_Recordset_Lastaccessed = DateTimeUtil.CToD2(value);
+				// Reading back from XML uses CToT2, so the time of day in the incoming text is kept.
+				gxTv_Sdtgxpl_Recordset_Lastaccessed = DateTimeUtil.CToT2(value);
 			}
 		}
 
