@@ -258,7 +258,7 @@ namespace QueryViewer.Services
 			}
 
 			set { 
-				gxTv_Sdtgxpl_RecordsetCache_Lastcleantime = DateTimeUtil.CToD2(value);
+				gxTv_Sdtgxpl_RecordsetCache_Lastcleantime = DateTimeUtil.CToT2(value);
 			}
 		}
 
