@@ -481,7 +481,7 @@ namespace QueryViewer.Services
          set {
             // Incoming XML text is parsed here. This setter does not call SetDirty, unlike the
             // DateTime setter, so values loaded from XML are not marked as changed.
-            gxTv_Sdtgxpl_Recordset_Lastaccessed = DateTimeUtil.CToD2(value);
+            gxTv_Sdtgxpl_Recordset_Lastaccessed = DateTimeUtil.CToT2(value);
          }
       }
 
