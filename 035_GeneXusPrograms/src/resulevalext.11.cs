@@ -301,6 +301,7 @@ namespace GeneXus.Programs {
 			if ( GrdescalasContainer.GetWrapped() == 1 )
 			{
 				context.WriteHtmlText( "</table>") ;
+				context.WriteHtmlText( "</div>") ;
 			}
 			else
 			{
