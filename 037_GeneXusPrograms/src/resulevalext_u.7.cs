@@ -121,7 +121,7 @@ namespace GeneXus.Programs
 			// formatted with "ZZZZZZZ9" for display. For example, 42 becomes "42" in both after
 			// LTrim. The focus and blur handlers are attached only when the field is both enabled
 			// and visible. Otherwise TempTags holds just spaces.
-			GrdcompetenciasRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavCtlcocid_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(((SdtSDTResEvalExt_Competencias)AV47SDTResEval.Item(AV115GXV1)).gxTpr_Cocid), 8, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(((SdtSDTResEvalExt_Competencias)AV47SDTResEval.Item(AV115GXV1)).gxTpr_Cocid), "ZZZZZZZ9"))," inputmode=\"numeric\" pattern=\"[0-9]*\""+TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+((edtavCtlcocid_Enabled!=0)&&(edtavCtlcocid_Visible!=0) ? " onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,111);\"" : " "),"'',false,''","","","","",edtavCtlcocid_Jsonclick,(short)0,"Attribute","",ROClassString,"","",edtavCtlcocid_Visible,(short)1,(short)0,"text","1",(short)8,"chr",(short)1,"row",(short)8,(short)0,(short)0,(short)103,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false,""});
+			GrdcompetenciasRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavCtlcocid_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(((SdtSDTResEvalExt_Competencias)AV47SDTResEval.Item(AV115GXV1)).gxTpr_Cocid), 8, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(((SdtSDTResEvalExt_Competencias)AV47SDTResEval.Item(AV115GXV1)).gxTpr_Cocid), "ZZZZZZZ9"))," inputmode=\"numeric\" pattern=\"[0-9]*\""+TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+((edtavCtlcocid_Enabled!=0)&&(edtavCtlcocid_Visible!=0) ? " onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,111);\"" : " "),"'',false,''","","","","",edtavCtlcocid_Jsonclick,(short)0,"Attribute","",ROClassString,"","",edtavCtlcocid_Visible,edtavCtlcocid_Enabled,(short)0,"text","1",(short)8,"chr",(short)1,"row",(short)8,(short)0,(short)0,(short)103,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false,""});
 			/* Div Control */
 			GrdcompetenciasRow.AddColumnProperties("div_end", -1, isAjaxCallMode( ), new Object[] {"left","top","div"});
 			/* Div Control */
@@ -323,6 +323,7 @@ namespace GeneXus.Programs
 			if ( GrdescalasContainer.GetWrapped() == 1 )
 			{
 				context.WriteHtmlText( "</table>") ;
+				context.WriteHtmlText( "</div>") ;
 			}
 			else
 			{
