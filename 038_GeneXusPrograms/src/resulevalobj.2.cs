@@ -237,12 +237,18 @@ namespace GeneXus.Programs {
          AV95modoSeguimiento = AV47modo;
          AssignAttri("", false, "AV95modoSeguimiento", AV95modoSeguimiento);
          GxWebStd.gx_hidden_field( context, "gxhash_vMODOSEGUIMIENTO", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV95modoSeguimiento, "")), context));
-         // deshabilitaTodo is reset here on every refresh and then recomputed only from the page
-         // mode and the panel modes. The role-based lock set in the start event does not survive
-         // this reset.
+         // deshabilitaTodo is reset here on every refresh and then recomputed from the role, the
+         // page mode and the panel modes. The role-based lock from the start event is reapplied
+         // after this reset.
          AV91deshabilitaTodo = false;
          AssignAttri("", false, "AV91deshabilitaTodo", AV91deshabilitaTodo);
          GxWebStd.gx_hidden_field( context, "gxhash_vDESHABILITATODO", GetSecureSignedToken( "", AV91deshabilitaTodo, context));
+         if ( ( ( AV30SdtGlobal.gxTpr_Funid == AV26EvRFunId ) && ( StringUtil.StrCmp(AV73EvPermEdicion, "C") == 0 ) ) || ( ( AV30SdtGlobal.gxTpr_Funid != AV26EvRFunId ) && ( AV30SdtGlobal.gxTpr_Funid == AV72EvCFunId ) && ( StringUtil.StrCmp(AV73EvPermEdicion, "E") == 0 ) ) )
+         {
+            AV91deshabilitaTodo = true;
+            AssignAttri("", false, "AV91deshabilitaTodo", AV91deshabilitaTodo);
+            GxWebStd.gx_hidden_field( context, "gxhash_vDESHABILITATODO", GetSecureSignedToken( "", AV91deshabilitaTodo, context));
+         }
          // Display mode ("DSP") locks all fields.
          if ( StringUtil.StrCmp(AV47modo, "DSP") == 0 )
          {
