@@ -166,13 +166,17 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Loads the list of candidate staff into the collection, but only when it is empty. A filled
-      /// collection is kept as it is, together with its ticks. Tick-all starts disabled and is
-      /// enabled only once at least one row is added, so it stays greyed out on an empty list.
+      /// collection is kept as it is, together with its ticks. Tick-all is disabled while the list
+      /// is empty and enabled once it holds at least one row, so it stays greyed out on an empty list.
       /// </summary>
       protected void S112( )
       {
          returnInSub = false;
          chkavMarcartodos.Enabled = 0;
+         if ( AV41SDTEvResult.Count != 0 )
+         {
+            chkavMarcartodos.Enabled = 1;
+         }
          AssignProp("", false, chkavMarcartodos_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(chkavMarcartodos.Enabled), 5, 0), true);
          if ( AV41SDTEvResult.Count == 0 )
          {
