@@ -68,5 +68,48 @@ namespace GeneXus.Programs.Tests
 				Assert.Null(cell(12, 2));
 			}
 		}
+
+		[Fact]
+		public void PreviewHeaderFollowsASplitScheduleWhenTheMarksAreNotSplit()
+		{
+			using (ProcDb db = new ProcDb("EMPRESA"))
+			{
+				SdtsdtGlobal global = new SdtsdtGlobal(db.Context);
+				global.gxTpr_Base = "EMPRESA";
+				global.gxTpr_Funid = 100;
+				new set_sdtglobal(db.Context).execute(ref global);
+				db.Exec("INSERT INTO Supervi (SupFunId, SupFunAId, SupA) VALUES (100, 1, 'T1')");
+				db.Exec("INSERT INTO Funcionario (FunId, FunAL, GHId, FunApeNom, FunFecBaja, TraId) VALUES (7, 1, 'T1', 'Pérez, Ana', '1753-01-01 00:00:00', 2)");
+				db.Exec("INSERT INTO Funciona (FunId, GHId) VALUES (7, 'T1')");
+				db.Exec("INSERT INTO GruposHo (GHId, GHDesc) VALUES ('T1', 'Turno mañana')");
+				db.Exec("INSERT INTO Concept (ConId, ConDesc) VALUES (10, 'Horas comunes')");
+				// Split schedule 08:00-12:00 and 14:00-18:00, but a single pair of marks.
+				db.Exec("INSERT INTO HorMarca (HMId, HMDesc, HMHIng1, HMHSal1, HMHIng2, HMHSal2) VALUES (1, 'Partido', 8, 12, 14, 18)");
+				db.Exec("INSERT INTO HorMarcas (HMId, HMFormula, HMConHNor) VALUES (1, 1, 10)");
+				db.Exec("INSERT INTO Cronogra (CroFecha, CroGHId, CroFunId, CroNroJorn, HMId, CroHIng1, CroHSal1, CroHIng2, CroHSal2) VALUES ('2024-03-04 00:00:00', 'T1', 0, 1, 1, 8, 12, 14, 18)");
+				db.Exec("INSERT INTO Marca (FunId, MarFecha, MarNroJorn, MarHIng1, MarHSal1, MMarcas, MarMovGenerado) VALUES (7, '2024-03-04 00:00:00', 1, 8, 12, '08:00 12:00', 'N')");
+				Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "tmp"));
+
+				string archivo;
+				new vistaprevia(db.Context).execute(new DateTime(2024, 3, 4), new DateTime(2024, 3, 4), "", "", 0, 0, new short[] { 10, 0 }, 2, 0, 1, out archivo);
+
+				string file = archivo.Replace('\\', Path.DirectorySeparatorChar);
+				IWorkbook book;
+				using (FileStream s = File.OpenRead(file))
+					book = new XSSFWorkbook(s);
+				File.Delete(file);
+				ISheet sheet = book.GetSheetAt(0);
+				Func<int, int, ICell> cell = (r, c) => sheet.GetRow(r - 1)?.GetCell(c - 1);
+				// Marks take columns 7-9, the timetable 10, its times 11-14, then H.E. and the concept.
+				Assert.Equal("Marcas", cell(5, 9).StringCellValue);
+				Assert.Equal("Ent 2", cell(5, 13).StringCellValue);
+				Assert.Equal("Sal 2", cell(5, 14).StringCellValue);
+				Assert.Equal("H.E.", cell(5, 15).StringCellValue);
+				Assert.Equal("Horas comunes", cell(5, 16).StringCellValue.Trim());
+				Assert.Equal(14, cell(6, 13).NumericCellValue);
+				Assert.Equal(18, cell(6, 14).NumericCellValue);
+				Assert.Equal(4, cell(6, 16).NumericCellValue);
+			}
+		}
 	}
 }

@@ -100,6 +100,9 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal(130m, Redondeo(126m, 5m, 9));    // up
 			Assert.Equal(125m, Redondeo(129m, 5m, 1));    // truncate
 			Assert.Equal(129m, Redondeo(129m, 0m, 5));    // base 0: unchanged
+			Assert.Equal(-130m, Redondeo(-128m, 5m, 5));  // negatives round away from zero: -25.6 goes to -26
+			Assert.Equal(-125m, Redondeo(-127m, 5m, 5));  // -25.4 stays -25
+			Assert.Equal(-130m, Redondeo(-126m, 5m, 9));  // up, away from zero
 		}
 	}
 }
