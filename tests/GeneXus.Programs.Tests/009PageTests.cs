@@ -55,6 +55,22 @@ namespace GeneXus.Programs.Tests
 			}
 		}
 
+		// A pattern id typed out of range (12000) with no cost centre is reported: the day is not cleared
+		// and the page stays.
+		[Fact]
+		public void EnterWithAPatternIdOutOfRangeKeepsTheDayAndStays()
+		{
+			using (var host = Host())
+			{
+				string url = Url(host, "G1");
+				host.Get(url);
+				host.Post(url, "EENTER.", new Dictionary<string, string> { { "vHMID_0002", "12000" } });
+				Assert.NotEqual("liscrogrupo.aspx", host.Location);
+				Assert.Contains("Número inválido", System.Net.WebUtility.HtmlDecode(host.Html));
+				Assert.Equal(new object[] { "2024-05-07 00:00:00", 3L, 9m, 13m }, Normal(Assert.Single(host.Db.Rows("SELECT CroFecha, HMId, CroHIng1, CroHSal1 FROM Cronogra WHERE CroFecha = '2024-05-07 00:00:00'"))));
+			}
+		}
+
 		[Fact]
 		public void CopiesALineAndPastesItOnAnotherDay()
 		{

@@ -92,6 +92,25 @@ namespace GeneXus.Programs.Tests
 			}
 		}
 
+		// An hour typed out of range (123) is reported and nothing is saved or removed: the page stays.
+		[Fact]
+		public void EnterWithAnHourOutOfRangeSavesNothingAndStays()
+		{
+			using (var host = Host())
+			{
+				host.Db.Exec("INSERT INTO Cronogra (CroFecha, CroGHId, CroFunId, CroNroJorn, HMId) VALUES ('2024-03-05 00:00:00', '', 11, 1, 5)");
+				const string schedules = "SELECT CroFunId, HMId, CroHIng1, CroHSal1 FROM Cronogra ORDER BY CroFunId, CroGHId";
+				string before = string.Join(";", host.Db.Rows(schedules).Select(r => string.Join(" ", r)));
+				string url = Day(host);
+				host.Get(url);
+				host.Post(url, "EENTER.", new System.Collections.Generic.Dictionary<string, string> { { "vHMHING1_0001", "123" } });
+				Assert.NotEqual("lismardia.aspx", host.Location);
+				Assert.Contains("Número inválido", System.Net.WebUtility.HtmlDecode(host.Html));
+				// Neither employee 10's row is written with 0 as its entry time nor employee 11's removed.
+				Assert.Equal(before, string.Join(";", host.Db.Rows(schedules).Select(r => string.Join(" ", r))));
+			}
+		}
+
 		// 25 employees: GOMEZ, PEREZ and TORRES 20 to 42; the second and last page holds TORRES 33 to 42.
 		[Fact]
 		public void TheNextAndLastPagesShowTheStaffBeyondTheFirstFifteen()
