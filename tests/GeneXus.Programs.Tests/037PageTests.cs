@@ -180,5 +180,19 @@ namespace GeneXus.Programs.Tests
 				Assert.Equal(403, host.Status);
 			}
 		}
+
+		// Each competency's scale list (a grid drawn inside its row) closes the div it opens right
+		// after its table, before the row's cell closes: what follows is not drawn inside it.
+		[Fact]
+		public void EachScaleListClosesTheDivItOpens()
+		{
+			using (var host = Host())
+			{
+				host.Get(Url(host, "UPD"));
+				var ends = Regex.Matches(host.Html, "<div id=\"GrdescalasContainerDivS\"[^>]*><table [^>]*>(?:(?!<table).)*?</table>([^\n]*)", RegexOptions.Singleline).Cast<Match>().Select(m => m.Groups[1].Value).ToList();
+				Assert.NotEmpty(ends);
+				Assert.All(ends, end => Assert.Equal("</div></div>", end));
+			}
+		}
 	}
 }

@@ -158,5 +158,22 @@ namespace GeneXus.Programs.Tests
 				Assert.True(Shown(host, "TBLBOTONES"));
 			}
 		}
+
+		// The role's lock (the evaluator under the co-evaluator's permission "C", the co-evaluator
+		// under the evaluator's "E") holds when the form is opened for editing too.
+		[Theory]
+		[InlineData(200, "C")]
+		[InlineData(300, "E")]
+		public void TheRolesLockHoldsInEditMode(int funId, string permEdic)
+		{
+			using (var host = Host(funId, permEdic))
+			{
+				Form(host, "UPD");
+				Assert.Equal(200, host.Status);
+				Assert.False(Editable(host, "vEVFEC"));
+				Assert.False(Editable(host, "vEVROBS"));
+				Assert.False(Editable(host, "CTLEVOBCUMP_0001"));
+			}
+		}
 	}
 }

@@ -113,5 +113,19 @@ namespace GeneXus.Programs.Tests
 				Assert.Equal("", Evaluees(host));
 			}
 		}
+
+		// Tick-all stays usable on the page Confirm redraws with its rows when it refuses (no tick).
+		[Fact]
+		public void TickAllStaysEnabledWhenConfirmIsRefused()
+		{
+			using (var host = Host())
+			{
+				Assert.DoesNotMatch("<input [^>]*name=\"vMARCARTODOS\"[^>]* disabled", host.Html);
+				host.Submit("EENTER.");
+				Assert.Equal("No hay funcionarios para evaluar", Messages(host.Html));
+				Assert.Equal("11,10", Listed(host.Html));
+				Assert.DoesNotMatch("<input [^>]*name=\"vMARCARTODOS\"[^>]* disabled", host.Html);
+			}
+		}
 	}
 }
