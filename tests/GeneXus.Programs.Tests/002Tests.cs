@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
 using System.Xml.Linq;
+using GeneXus.Application;
+using GeneXus.Utils;
+using QueryViewer.Services;
 using Xunit;
 
 namespace GeneXus.Programs.Tests
@@ -133,6 +136,65 @@ namespace GeneXus.Programs.Tests
 			string filter = ",\"PageNumber\":1,\"PageSize\":10,\"Filters\":[{\"DataField\":\"MovTipo\",\"NullIncluded\":false,\"NotNullValues\":{\"Included\":[\"%42\"],\"Excluded\":[],\"DefaultAction\":\"Exclude\"}}]";
 			Assert.Equal("50 20", Amounts(Post("pagedatafortable", Query(filter))));
 			Assert.Equal("100 30", Amounts(Post("pagedatafortable", Query(filter.Replace("Included\":[\"%42\"],\"Excluded\":[]", "Included\":[],\"Excluded\":[\"%42\"]").Replace("\"Exclude\"", "\"Include\"")))));
+		}
+
+		// With a filter the null entry is not shown, and not counted either: one value, one page of 1.
+		[Fact]
+		public void AttributeValuesWithAFilterDoNotCountTheNullEntry()
+		{
+			TestDb.Execute(server.DataFolder, "DEMO", "INSERT INTO Movimien (MovId, MovTipo, MovFunId, MovImp, MovFch) VALUES (6, NULL, 40, 10, '2024-03-02')");
+			Assert.Equal("{\"ValuesCount\":1,\"PagesCount\":1,\"PageNumber\":1,\"Null\":false,\"NotNullValues\":[\"A\"]}",
+				Post("attributevalues", Query(",\"DataField\":\"MovTipo\",\"PageNumber\":1,\"PageSize\":1,\"Filter\":\"a\"")));
+		}
+
+		// Sample data: a date field gets this month's day of the row, zero-padded (row 3: yyyy-MM-03).
+		[Fact]
+		public void SampleDataDatesAreZeroPadded()
+		{
+			string month = DateTime.Today.ToString("yyyy-MM-");
+			Assert.Equal(new[] { "01", "02", "03", "04", "05" }.Select(d => month + d),
+				XDocument.Parse(Post("data", Query(",\"ReturnSampleData\":true"))).Descendants("MovFch").Select(e => e.Value));
+		}
+
+		// A ForEach field pivoted on a source with a null and "A": two new columns, the null one
+		// first, each row's value under its own column and the field after them in place.
+		[Fact]
+		public void PivotOnASourceWithANullMakesOneColumnPerValue()
+		{
+			IGxContext ctx = new GxContext();
+			var fields = new GXBaseCollection<Sdtgxpl_Field>(ctx, "gxpl_Field", "QueryViewerServices");
+			var rs = new Sdtgxpl_Recordset(ctx);
+			foreach (string name in new[] { "Src", "Tgt", "After" })
+			{
+				fields.Add(new Sdtgxpl_Field(ctx) { gxTpr_Name = name, gxTpr_Datafield = name, gxTpr_Gxtype = "C", gxTpr_Foreachdatafield = name == "Tgt" ? "Src" : "" }, 0);
+				rs.gxTpr_Allfieldnames.Add(name, 0);
+			}
+			foreach (string[] cells in new[] { new[] { null, "10", "x" }, new[] { "A", "20", "y" } })
+			{
+				var row = new Sdtgxpl_Row(ctx);
+				foreach (string c in cells)
+					row.gxTpr_Columns.Add(new Sdtgxpl_Value(ctx) { gxTpr_Isnull = c == null, gxTpr_Value = c ?? "" }, 0);
+				rs.gxTpr_Rows.Add(row, 0);
+			}
+			var special = new Sdtgxpl_SpecialFieldsInfo(ctx);
+			new QueryViewer.Services.data.recordset.gxpl_pivotrecordset(ctx).execute(ref rs, ref fields, ref special, "(ninguno)");
+			Assert.Equal(new[] { "Tgt_(ninguno)", "Tgt_A", "After" }, fields.Select(f => f.gxTpr_Name));
+			Assert.Equal(new[] { "10,-,x", "-,20,y" }, rs.gxTpr_Rows.Select(r => string.Join(",", r.gxTpr_Columns.Select(v => v.gxTpr_Isnull ? "-" : v.gxTpr_Value))));
+		}
+
+		// A running total as percentage of a series that sums to zero gives 0s, not a division by zero.
+		[Fact]
+		public void RunningTotalPercentageOfASeriesSummingToZeroIsZero()
+		{
+			IGxContext ctx = new GxContext();
+			var field = new Sdtgxpl_Field(ctx);
+			field.gxTpr_Analytics.gxTpr_Showvaluesas = "RunningTotal";
+			field.gxTpr_Analytics.gxTpr_Showaspercentage = "Yes";
+			var cursor = new Sdtgxpl_RollingCursor(ctx) { gxTpr_Totlaps = 2, gxTpr_Lapnumber = 1 };
+			cursor.gxTpr_Seriesvalues.Add(5m, 0);
+			cursor.gxTpr_Seriesvalues.Add(-5m, 0);
+			new QueryViewer.Services.data.gxpl_calculationsafterfirstlap(ctx).execute(field, ref cursor);
+			Assert.Equal(new[] { 0m, 0m }, cursor.gxTpr_Calculatedvalues);
 		}
 	}
 }
