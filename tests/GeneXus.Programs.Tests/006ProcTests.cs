@@ -5,7 +5,7 @@ using Xunit;
 
 namespace GeneXus.Programs.Tests
 {
-	/// Issue 6: the procedures that the clock-mark and schedule screens (009, 023, 024, 025, 042)
+	/// The procedures that the clock-mark and schedule screens (009, 023, 024, 025, 042)
 	/// share: schedule and mark writes, the next shift of a day, the supervisor's staff, the audit
 	/// entry, the concept list, the last payroll run and the hour text.
 	[Collection("db")]

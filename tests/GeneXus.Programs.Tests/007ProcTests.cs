@@ -8,7 +8,7 @@ using Xunit;
 
 namespace GeneXus.Programs.Tests
 {
-	/// Issue 7: the procedures that the leave-plan screens (027, 029, 030) share: the annual leave's
+	/// The procedures that the leave-plan screens (027, 029, 030) share: the annual leave's
 	/// days, who may see and change what, the confirm step and the two workbook exports.
 	[Collection("db")]
 	public class Issue007ProcTests

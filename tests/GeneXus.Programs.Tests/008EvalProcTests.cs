@@ -5,7 +5,7 @@ using Xunit;
 
 namespace GeneXus.Programs.Tests
 {
-	/// Issue 8: the evaluation procedures the evaluation screens share (app/Added): an evaluee's row,
+	/// The evaluation procedures the evaluation screens share (app/Added): an evaluee's row,
 	/// the scores of a competencies and of an objectives evaluation, the nominations quota and the
 	/// counters of the result lists.
 	[Collection("db")]
