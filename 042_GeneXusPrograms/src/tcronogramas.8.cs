@@ -414,7 +414,7 @@ namespace GeneXus.Programs {
 			AddString( "[[")  ;
 			// Text is right-trimmed and JS-encoded, so quotes or line breaks in a description
 			// cannot break the reply.
-			AddString( "\""+GXutil.EncodeJSConstant( StringUtil.RTrim( AV44HMDesc))+"\"")  ;
+			AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( AV44HMDesc))+"\"")  ;
 			AddString( "]")  ;
 			AddString( ","+"101"+"]")  ;
 		}
@@ -432,7 +432,7 @@ namespace GeneXus.Programs {
 			AssignAttri("", false, "AV23CroCCDesc", AV23CroCCDesc);
 			GxWebStd.set_html_headers( context, 0, "", "");
 			AddString( "[[")  ;
-			AddString( "\""+GXutil.EncodeJSConstant( StringUtil.RTrim( AV23CroCCDesc))+"\"")  ;
+			AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( AV23CroCCDesc))+"\"")  ;
 			AddString( "]")  ;
 			AddString( ","+"101"+"]")  ;
 		}
@@ -468,7 +468,7 @@ namespace GeneXus.Programs {
 			// NToC uses "." as the decimal separator whatever the locale, so the client always
 			// parses "8.50" and never "8,50". The hour fields keep widths 5 and 2, the same as in
 			// the link.
-			AddString( "\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(AV71HMIdOUT), 4, 0, ".", "")))+"\",\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( AV66CroHIng1OUT, 5, 2, ".", "")))+"\",\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( AV68CroHSal1OUT, 5, 2, ".", "")))+"\",\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( AV67CroHIng2OUT, 5, 2, ".", "")))+"\",\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( AV69CroHSal2OUT, 5, 2, ".", "")))+"\",\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( AV70CroHsExtrasOUT, 5, 2, ".", "")))+"\",\""+GXutil.EncodeJSConstant( StringUtil.RTrim( AV73CroObservacionesOUT))+"\",\""+GXutil.EncodeJSConstant( StringUtil.RTrim( AV77TipoObsCodOUT))+"\",\""+GXutil.EncodeJSConstant( StringUtil.RTrim( AV65CroCCIdOUT))+"\"")  ;
+			AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(AV71HMIdOUT), 4, 0, ".", "")))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( AV66CroHIng1OUT, 5, 2, ".", "")))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( AV68CroHSal1OUT, 5, 2, ".", "")))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( AV67CroHIng2OUT, 5, 2, ".", "")))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( AV69CroHSal2OUT, 5, 2, ".", "")))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( AV70CroHsExtrasOUT, 5, 2, ".", "")))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( AV73CroObservacionesOUT))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( AV77TipoObsCodOUT))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( AV65CroCCIdOUT))+"\"")  ;
 			AddString( "]")  ;
 			AddString( ","+"101"+"]")  ;
 		}
@@ -497,7 +497,7 @@ namespace GeneXus.Programs {
 			AddString( "[[")  ;
 			// The message collection is serialised to XML, string-encoded and then JS-encoded. It
 			// travels as one quoted element in position six of the reply.
-			AddString( "\""+GXutil.EncodeJSConstant( context.localUtil.Format(A378CroFecha, "99/99/99"))+"\",\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A388CroHIng1, 5, 2, ".", "")))+"\",\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A389CroHSal1, 5, 2, ".", "")))+"\",\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A390CroHIng2, 5, 2, ".", "")))+"\",\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A391CroHSal2, 5, 2, ".", "")))+"\",\""+GXutil.EncodeJSConstant( StringUtil.EncodeString(((GxUserType)AV20SdtMensajes).ToXml(false, true, "", "")))+"\",\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(AV59retN), 2, 0, ".", "")))+"\"")  ;
+			AddString( "\""+GXUtil.EncodeJSConstant( context.localUtil.Format(A378CroFecha, "99/99/99"))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A388CroHIng1, 5, 2, ".", "")))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A389CroHSal1, 5, 2, ".", "")))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A390CroHIng2, 5, 2, ".", "")))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A391CroHSal2, 5, 2, ".", "")))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.EncodeString(((GxUserType)AV20SdtMensajes).ToXml(false, true, "", "")))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(AV59retN), 2, 0, ".", "")))+"\"")  ;
 			AddString( "]")  ;
 			AddString( ","+"101"+"]")  ;
 		}
@@ -524,7 +524,7 @@ namespace GeneXus.Programs {
 			AddString( "[[")  ;
 			// Gx_msg is right-trimmed before encoding, so trailing padding from a fixed-length
 			// text does not reach the client.
-			AddString( "\""+GXutil.EncodeJSConstant( StringUtil.RTrim( Gx_msg))+"\",\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(AV60retN2), 2, 0, ".", "")))+"\"")  ;
+			AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( Gx_msg))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(AV60retN2), 2, 0, ".", "")))+"\"")  ;
 			AddString( "]")  ;
 			AddString( ","+"101"+"]")  ;
 		}

@@ -1,4 +1,4 @@
-// Stand-in for the runtime's general helpers (GeneXus.Utils.GXUtil / GXutil): logging, colours,
+// Stand-in for the runtime's general helpers (GeneXus.Utils.GXUtil): logging, colours,
 // hashes of hidden values, script constants, the terminal id, sleeping.
 using System;
 using System.Diagnostics;
@@ -82,11 +82,6 @@ namespace GeneXus.Utils
 			if (seconds > 0) System.Threading.Thread.Sleep(seconds * 1000);
 			return 0;
 		}
-	}
-
-	public static class GXutil
-	{
-		public static string EncodeJSConstant(string s) { return GXUtil.EncodeJSConstant(s); }
 	}
 }
 
