@@ -73,8 +73,8 @@ using System.Xml.Serialization;
 			objgxpl_nextlinesetrollingterm.context.SetSubmitInitialConfig(context);
 			objgxpl_nextlinesetrollingterm.initialize();
 			System.Threading.ThreadPool.QueueUserWorkItem( GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), (Object)(objgxpl_nextlinesetrollingterm));
-			// The queued copy owns the cursor, so this returns the caller's own, unchanged cursor
-			// rather than the stepped one.
+			// The queued copy owns the cursor, so the ref argument gets this instance's own field,
+			// not the stepped cursor.
 			aP0_RollingCursor=this.AV15RollingCursor;
 		}
 
