@@ -577,9 +577,8 @@ namespace GeneXus.Programs
 					if ( A629HMFormula == 1 )
 					{
 						AV63x = 1;
-						// This loop visits only the first i-1 entries of VecConHorMarcas, while
-						// the header loop covers all i. A concept found at position i gets a
-						// header but no value here.
+						// i is the next free slot of VecConHorMarcas (concepts + 1), so this loop
+						// visits every concept; the header loop also covers the empty slot i.
 						while ( AV63x <= AV45i-1 )
 						{
 							AV32Encontro = 0;

@@ -101,9 +101,9 @@ namespace GeneXus.Programs {
                if ( A629HMFormula == 1 )
                {
                   AV145x = 1;
-                  // AV145x is 1-based and the vector is read at AV145x-1. The loop stops at
-                  // AV146xConceptos - 1, so the last slot in that count is never examined. For
-                  // example, with AV146xConceptos = 5, slots 0 to 3 are checked and slot 4 is not.
+                  // AV145x is 1-based and the vector is read at AV145x-1. AV146xConceptos is the
+                  // next free slot (concepts + 1), so the loop stops at AV146xConceptos - 1. For
+                  // example, with 4 concepts AV146xConceptos is 5 and slots 0 to 3 are checked.
                   while ( AV145x <= AV146xConceptos - 1 )
                   {
                      // The empty then-branch is the "skip" case. This is the normal-hours concept,
