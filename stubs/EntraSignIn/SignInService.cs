@@ -1,5 +1,5 @@
 // Stand-in for the Entra ID sign-in service (the authorize and token endpoints,
-// {Instance}{TenantId}/oauth2/v2.0/authorize and /token) that 011_EntraIDMSConPKCEE's EntraIdAuthWrapper
+// {Instance}{TenantId}/oauth2/v2.0/authorize and /token) that EntraIDMSConPKCEE's EntraIdAuthWrapper
 // sends the browser to and posts the code to. It listens on 127.0.0.1 and signs in the one user it was
 // started with: authorize answers with a new code for that user (redirect to redirect_uri with code and
 // state); token takes a code that it gave, once, with the code_verifier of its code_challenge, and answers

@@ -1,4 +1,4 @@
-// Stand-in for Microsoft.Owin.Security(.Cookies/.OpenIdConnect): the options and notifications 010_EntraIDMS's Startup sets.
+// Stand-in for Microsoft.Owin.Security(.Cookies/.OpenIdConnect): the options and notifications EntraIDMS's Startup sets.
 using System;
 using System.Security.Claims;
 using System.Threading.Tasks;

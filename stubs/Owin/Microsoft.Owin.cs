@@ -1,4 +1,4 @@
-// Stand-in for Microsoft.Owin's response (IOwinResponse.Redirect) as 010_EntraIDMS's sign-in notifications use it,
+// Stand-in for Microsoft.Owin's response (IOwinResponse.Redirect) as EntraIDMS's sign-in notifications use it,
 // and its app builder (what the host hands to Startup.Configuration): it records the middleware it is given.
 using System.Collections.Generic;
 using Owin;

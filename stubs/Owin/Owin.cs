@@ -1,4 +1,4 @@
-// Stand-in for the Owin package's IAppBuilder and the Katana "Use..." extensions that 010_EntraIDMS calls.
+// Stand-in for the Owin package's IAppBuilder and the Katana "Use..." extensions that EntraIDMS (part 010) calls.
 using System;
 using System.Collections.Generic;
 using Microsoft.Owin.Security.Cookies;

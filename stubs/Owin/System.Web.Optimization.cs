@@ -1,4 +1,4 @@
-// Stand-in for System.Web.Optimization bundling (BundleTable, BundleCollection, ScriptBundle, StyleBundle) that 010_EntraIDMS registers.
+// Stand-in for System.Web.Optimization bundling (BundleTable, BundleCollection, ScriptBundle, StyleBundle) that EntraIDMS (part 010) registers.
 using System.Collections.Generic;
 
 namespace System.Web.Optimization
