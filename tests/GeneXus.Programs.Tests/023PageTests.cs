@@ -99,15 +99,15 @@ namespace GeneXus.Programs.Tests
 			using (var host = Host())
 			{
 				host.Db.Exec("INSERT INTO Cronogra (CroFecha, CroGHId, CroFunId, CroNroJorn, HMId) VALUES ('2024-03-05 00:00:00', '', 11, 1, 5)");
-				const string schedules = "SELECT CroFunId, HMId, CroHIng1, CroHSal1 FROM Cronogra ORDER BY CroFunId, CroGHId";
-				string before = string.Join(";", host.Db.Rows(schedules).Select(r => string.Join(" ", r)));
+				System.Func<string> schedules = () => string.Join(";", host.Db.Rows("SELECT CroFunId, HMId, CroHIng1, CroHSal1 FROM Cronogra ORDER BY CroFunId, CroGHId").Select(r => string.Join(" ", r)));
+				string before = schedules();
 				string url = Day(host);
 				host.Get(url);
 				host.Post(url, "EENTER.", new System.Collections.Generic.Dictionary<string, string> { { "vHMHING1_0001", "123" } });
 				Assert.NotEqual("lismardia.aspx", host.Location);
 				Assert.Contains("Número inválido", System.Net.WebUtility.HtmlDecode(host.Html));
 				// Neither employee 10's row is written with 0 as its entry time nor employee 11's removed.
-				Assert.Equal(before, string.Join(";", host.Db.Rows(schedules).Select(r => string.Join(" ", r))));
+				Assert.Equal(before, schedules());
 			}
 		}
 
