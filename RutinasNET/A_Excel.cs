@@ -288,15 +288,16 @@ namespace RutinasNET
 
             int totCols = 0;
             int camTot = 0;
+            int[] colGrid = new int[grid.Columns.Count];
             foreach (DataGridViewColumn col in grid.Columns)
             {
                 // Columns whose header is "ID", in any case, are left out. totCols counts only the
-                // columns that are written.
-                if (grid.Columns[totCols].HeaderText.ToUpper() != "ID")
+                // columns that are written, and colGrid keeps the grid column of each.
+                if (col.HeaderText.ToUpper() != "ID")
                 {
-                    if (grid.Columns[totCols].HeaderText == "*")
+                    if (col.HeaderText == "*")
                     {
-                        camTot = totCols;
+                        camTot = col.Index;
                     }
                     // The header row is created only once, when the first written column is
                     // reached.
@@ -305,8 +306,9 @@ namespace RutinasNET
                         sh.CreateRow(fila);
                     }
                     sh.GetRow(fila).CreateCell(totCols);
-                    sh.GetRow(fila).GetCell(totCols).SetCellValue(grid.Columns[totCols].HeaderText);
+                    sh.GetRow(fila).GetCell(totCols).SetCellValue(col.HeaderText);
                     sh.GetRow(fila).GetCell(totCols).CellStyle = styleEncabezado;
+                    colGrid[totCols] = col.Index;
                     totCols++;
                 }
             }
@@ -320,7 +322,7 @@ namespace RutinasNET
                 Boolean linTot = false;
                 // camTot stays 0 when no header is exactly "*". In that case the first column
                 // decides which rows are total rows.
-                string strLin = grid[camTot, f].Value.ToString().Trim();
+                string strLin = Convert.ToString(grid[camTot, f].Value).Trim();
                 // A row counts as a total row when its marker column starts with "*" after
                 // trimming. An empty marker never marks a total.
                 if (strLin.Length > 0 && strLin.Substring(0, 1) == "*")
@@ -340,19 +342,19 @@ namespace RutinasNET
                     }
                     // Null grid values leave an empty cell, which still carries the total style on
                     // total rows.
-                    if (grid[i, f].Value != null)
+                    if (grid[colGrid[i], f].Value != null)
                     {
                         // "C" writes trimmed text and "N" writes a number. Any other code is
                         // treated as a date.
-                        if (camTipo[i] == "C")
+                        if (camTipo[colGrid[i]] == "C")
                         {
-                            sh.GetRow(fila).GetCell(i).SetCellValue(grid[i, f].Value.ToString().Trim());
+                            sh.GetRow(fila).GetCell(i).SetCellValue(grid[colGrid[i], f].Value.ToString().Trim());
                         }
-                        else if (camTipo[i] == "N")
+                        else if (camTipo[colGrid[i]] == "N")
                         {
                             try
                             {
-                                double valA = Convert.ToDouble(grid[i, f].Value);
+                                double valA = Convert.ToDouble(grid[colGrid[i], f].Value);
                                 sh.GetRow(fila).GetCell(i).SetCellValue(valA);
                                 // In total rows the fill and number format come from styleTotal,
                                 // so whole numbers there still show decimals.
@@ -379,7 +381,7 @@ namespace RutinasNET
                         {
                             try
                             {
-                                DateTime fA = Convert.ToDateTime(grid[i, f].Value);
+                                DateTime fA = Convert.ToDateTime(grid[colGrid[i], f].Value);
                                 sh.GetRow(fila).GetCell(i).SetCellValue(fA);
                                 // A time of exactly midnight is shown as a date only. Any other
                                 // time of day, down to the second, gets the date-and-time style.
@@ -579,17 +581,19 @@ namespace RutinasNET
 
             int totCols = 0;
             int camTot = 0;
+            int[] colGrid = new int[grid.Columns.Count];
             XLS_Fila(archivoExcel, formato, "ini", "");
             foreach (DataGridViewColumn col in grid.Columns)
             {
-                if (grid.Columns[totCols].HeaderText.ToUpper() != "ID")
+                if (col.HeaderText.ToUpper() != "ID")
                 {
-                    if (grid.Columns[totCols].HeaderText == "*")
+                    if (col.HeaderText == "*")
                     {
-                        camTot = totCols;
+                        camTot = col.Index;
                     }
                     // The header becomes bold through a "<B> " prefix placed inside the cell text.
-                    XLS_Char(archivoExcel, formato, "", "<B> " + grid.Columns[totCols].HeaderText);
+                    XLS_Char(archivoExcel, formato, "", "<B> " + col.HeaderText);
+                    colGrid[totCols] = col.Index;
                     totCols++;
                 }
             }
@@ -600,7 +604,7 @@ namespace RutinasNET
                 for (f = 0; f < grid.RowCount; f++)
                 {
                     Boolean linTot = false;
-                    string strLin = grid[camTot, f].Value.ToString().Trim();
+                    string strLin = Convert.ToString(grid[camTot, f].Value).Trim();
                     if (strLin.Length > 0 && strLin.Substring(0, 1) == "*")
                     {
                         linTot = true;
@@ -609,11 +613,11 @@ namespace RutinasNET
                     int i;
                     for (i = 0; i < totCols; i++)
                     {
-                        if (grid[i, f].Value != null)
+                        if (grid[colGrid[i], f].Value != null)
                         {
-                            if (camTipo[i] == "C")
+                            if (camTipo[colGrid[i]] == "C")
                             {
-                                strLin = grid[i, f].Value.ToString().Trim();
+                                strLin = grid[colGrid[i], f].Value.ToString().Trim();
                                 if (linTot == true)
                                 {
                                     // Total rows are marked by a background color on each cell.
@@ -626,11 +630,11 @@ namespace RutinasNET
                                     XLS_Char(archivoExcel, formato, "", strLin);
                                 }
                             }
-                            else if (camTipo[i] == "N")
+                            else if (camTipo[colGrid[i]] == "N")
                             {
                                 try
                                 {
-                                    double valA = Convert.ToDouble(grid[i, f].Value);
+                                    double valA = Convert.ToDouble(grid[colGrid[i], f].Value);
                                     if (linTot == true)
                                     {
                                         XLS_Impo(archivoExcel, formato, "bgcolor=\"#CCFFFF\"", valA);
@@ -651,7 +655,7 @@ namespace RutinasNET
                             {
                                 try
                                 {
-                                    DateTime fA = Convert.ToDateTime(grid[i, f].Value);
+                                    DateTime fA = Convert.ToDateTime(grid[colGrid[i], f].Value);
                                     if (linTot == true)
                                     {
                                         XLS_Fecha(archivoExcel, formato, "bgcolor=\"#CCFFFF\"", fA);
@@ -666,6 +670,12 @@ namespace RutinasNET
                                     XLS_Char(archivoExcel, formato, "", "");
                                 }
                             }
+                        }
+                        else
+                        {
+                            // A null value also gives an empty cell, so the later cells stay under
+                            // their headers.
+                            XLS_Char(archivoExcel, formato, "", "");
                         }
                     }
                 XLS_Fila(archivoExcel, formato, "fin", "");
@@ -707,21 +717,23 @@ namespace RutinasNET
 
             int totCols = 0;
             int camTot = 0;
+            int[] colGrid = new int[grid.Columns.Count];
             foreach (DataGridViewColumn col in grid.Columns)
             {
-                if (grid.Columns[totCols].HeaderText.ToUpper() != "ID")
+                if (col.HeaderText.ToUpper() != "ID")
                 {
-                    if (grid.Columns[totCols].HeaderText == "*")
+                    if (col.HeaderText == "*")
                     {
-                        camTot = totCols;
+                        camTot = col.Index;
                     }
                     if (hoja.GetRow(fila) == null)
                     {
                         hoja.CreateRow(fila);
                     }
                     hoja.GetRow(fila).CreateCell(totCols);
-                    hoja.GetRow(fila).GetCell(totCols).SetCellValue(grid.Columns[totCols].HeaderText);
+                    hoja.GetRow(fila).GetCell(totCols).SetCellValue(col.HeaderText);
                     hoja.GetRow(fila).GetCell(totCols).CellStyle = styleEncabezado;
+                    colGrid[totCols] = col.Index;
                     totCols++;
                 }
             }
@@ -733,7 +745,7 @@ namespace RutinasNET
                 fila++;
                 hoja.CreateRow(fila);
                 Boolean linTot = false;
-                string strLin = grid[camTot, f].Value.ToString().Trim();
+                string strLin = Convert.ToString(grid[camTot, f].Value).Trim();
                 if (strLin.Length > 0 && strLin.Substring(0, 1) == "*")
                 {
                     linTot = true;
@@ -746,17 +758,17 @@ namespace RutinasNET
                     {
                         hoja.GetRow(fila).GetCell(i).CellStyle = styleTotal;
                     }
-                    if (grid[i, f].Value != null)
+                    if (grid[colGrid[i], f].Value != null)
                     {
-                        if (camTipo[i] == "C")
+                        if (camTipo[colGrid[i]] == "C")
                         {
-                            hoja.GetRow(fila).GetCell(i).SetCellValue(grid[i, f].Value.ToString().Trim());
+                            hoja.GetRow(fila).GetCell(i).SetCellValue(grid[colGrid[i], f].Value.ToString().Trim());
                         }
-                        else if (camTipo[i] == "N")
+                        else if (camTipo[colGrid[i]] == "N")
                         {
                             try
                             {
-                                double valA = Convert.ToDouble(grid[i, f].Value);
+                                double valA = Convert.ToDouble(grid[colGrid[i], f].Value);
                                 hoja.GetRow(fila).GetCell(i).SetCellValue(valA);
                                 if (linTot == false)
                                 {
@@ -779,7 +791,7 @@ namespace RutinasNET
                         {
                             try
                             {
-                                DateTime fA = Convert.ToDateTime(grid[i, f].Value);
+                                DateTime fA = Convert.ToDateTime(grid[colGrid[i], f].Value);
                                 hoja.GetRow(fila).GetCell(i).SetCellValue(fA);
                                 // A time of exactly midnight is shown as a date only.
                                 if (fA.Hour == 0 && fA.Minute == 0 && fA.Second == 0)

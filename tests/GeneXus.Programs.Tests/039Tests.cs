@@ -10,10 +10,37 @@ using Xunit;
 
 namespace GeneXus.Programs.Tests
 {
-	/// Part 039, A_Excel: a workbook written cell by cell, and a grid exported to .xls and .xlsx.
+	/// Part 039, A_Excel: a workbook written cell by cell, and a grid exported to .xls, .xlsx and HTML.
 	/// The grid is a WinForms DataGridView, which needs an X display under Mono: Xvfb when none is set.
-	public class Tests039
+	public class Tests039 : IClassFixture<Tests039.Display>
 	{
+		/// Starts Xvfb on :39 for the class when DISPLAY is unset, and stops it after the class's tests:
+		/// WinForms opens the display once per process.
+		public class Display : IDisposable
+		{
+			readonly string display = Environment.GetEnvironmentVariable("DISPLAY");
+			readonly Process xvfb;
+
+			public Display()
+			{
+				if (string.IsNullOrEmpty(display))
+				{
+					xvfb = Process.Start(new ProcessStartInfo("Xvfb", ":39 -nolisten tcp") { UseShellExecute = false });
+					System.Threading.Thread.Sleep(1500);
+					Environment.SetEnvironmentVariable("DISPLAY", ":39");
+				}
+			}
+
+			public void Dispose()
+			{
+				if (xvfb != null)
+				{
+					xvfb.Kill();
+					Environment.SetEnvironmentVariable("DISPLAY", display);
+				}
+			}
+		}
+
 		static readonly string Folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "gx-039-" + Guid.NewGuid().ToString("N"))).FullName;
 
 		static ICell Cell(IWorkbook book, int row, int col) { return book.GetSheetAt(0).GetRow(row).GetCell(col); }
@@ -44,51 +71,64 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void GridExportsKeepTextNumberAndDateCells()
 		{
-			string display = Environment.GetEnvironmentVariable("DISPLAY");
-			Process xvfb = null;
-			if (string.IsNullOrEmpty(display))
+			DataGridView grid = new DataGridView { AllowUserToAddRows = false };
+			grid.Columns.Add("nom", "Nombre");
+			grid.Columns.Add("imp", "Importe");
+			grid.Columns.Add("fec", "Fecha");
+			grid.Rows.Add("Ana", 1234.5, new DateTime(2026, 12, 13));
+			grid.Rows.Add("*Total", 1234.5, new DateTime(2026, 12, 13, 8, 30, 0));
+			string[] tipos = { "C", "N", "F" };
+			A_Excel excel = new A_Excel();
+			// The .xls export first: the .xlsx export must not take its styles.
+			excel.ExportarInforme("Informe", "", "Enero", tipos, grid, Path.Combine(Folder, "grid.xls"));
+			excel.ExportarInformeXLSX("Informe", "", "Enero", tipos, grid, Path.Combine(Folder, "grid.xlsx"));
+			IWorkbook xls, xlsx;
+			using (FileStream s = File.OpenRead(Path.Combine(Folder, "grid.xls"))) xls = new HSSFWorkbook(s);
+			using (FileStream s = File.OpenRead(Path.Combine(Folder, "grid.xlsx"))) xlsx = new XSSFWorkbook(s);
+			foreach (IWorkbook book in new[] { xls, xlsx })
 			{
-				xvfb = Process.Start(new ProcessStartInfo("Xvfb", ":39 -nolisten tcp") { UseShellExecute = false });
-				System.Threading.Thread.Sleep(1500);
-				Environment.SetEnvironmentVariable("DISPLAY", ":39");
+				Assert.Equal("Informe", Cell(book, 0, 0).StringCellValue);
+				Assert.Equal("Enero", Cell(book, 1, 0).StringCellValue);
+				Assert.Equal("Importe", Cell(book, 2, 1).StringCellValue);
+				Assert.Equal("Ana", Cell(book, 3, 0).StringCellValue);
+				Assert.Equal(1234.5, Cell(book, 3, 1).NumericCellValue);
+				Assert.Equal("###,###,###,##0.00##", Cell(book, 3, 1).CellStyle.GetDataFormatString());
+				Assert.Equal(new DateTime(2026, 12, 13), Cell(book, 3, 2).DateCellValue);
+				Assert.Equal("dd/MM/yyyy", Cell(book, 3, 2).CellStyle.GetDataFormatString());
+				Assert.Equal("dd/MM/yyyy HH:mm:ss", Cell(book, 4, 2).CellStyle.GetDataFormatString());
 			}
-			try
+		}
+
+		[Fact]
+		public void GridExportsLeaveOutIdColumnAndKeepEmptyCells()
+		{
+			// The marker column is the ID column, empty in the blank new row; the second row has no name.
+			DataGridView grid = new DataGridView { AllowUserToAddRows = true };
+			grid.Columns.Add("id", "ID");
+			grid.Columns.Add("nom", "Nombre");
+			grid.Columns.Add("imp", "Importe");
+			grid.Rows.Add(7, "Ana", 1234.5);
+			grid.Rows.Add(8, null, 7);
+			string[] tipos = { "N", "C", "N" };
+			A_Excel excel = new A_Excel();
+			excel.ExportarInforme("Informe", "", "Enero", tipos, grid, Path.Combine(Folder, "id.xls"));
+			excel.ExportarInformeXLSX("Informe", "", "Enero", tipos, grid, Path.Combine(Folder, "id.xlsx"));
+			excel.ExportarInformeHTML("Informe", "", "Enero", tipos, grid, Path.Combine(Folder, "id.html"));
+			IWorkbook xls, xlsx;
+			using (FileStream s = File.OpenRead(Path.Combine(Folder, "id.xls"))) xls = new HSSFWorkbook(s);
+			using (FileStream s = File.OpenRead(Path.Combine(Folder, "id.xlsx"))) xlsx = new XSSFWorkbook(s);
+			foreach (IWorkbook book in new[] { xls, xlsx })
 			{
-				DataGridView grid = new DataGridView { AllowUserToAddRows = false };
-				grid.Columns.Add("nom", "Nombre");
-				grid.Columns.Add("imp", "Importe");
-				grid.Columns.Add("fec", "Fecha");
-				grid.Rows.Add("Ana", 1234.5, new DateTime(2026, 12, 13));
-				grid.Rows.Add("*Total", 1234.5, new DateTime(2026, 12, 13, 8, 30, 0));
-				string[] tipos = { "C", "N", "F" };
-				A_Excel excel = new A_Excel();
-				// The .xls export first: the .xlsx export must not take its styles.
-				excel.ExportarInforme("Informe", "", "Enero", tipos, grid, Path.Combine(Folder, "grid.xls"));
-				excel.ExportarInformeXLSX("Informe", "", "Enero", tipos, grid, Path.Combine(Folder, "grid.xlsx"));
-				IWorkbook xls, xlsx;
-				using (FileStream s = File.OpenRead(Path.Combine(Folder, "grid.xls"))) xls = new HSSFWorkbook(s);
-				using (FileStream s = File.OpenRead(Path.Combine(Folder, "grid.xlsx"))) xlsx = new XSSFWorkbook(s);
-				foreach (IWorkbook book in new[] { xls, xlsx })
-				{
-					Assert.Equal("Informe", Cell(book, 0, 0).StringCellValue);
-					Assert.Equal("Enero", Cell(book, 1, 0).StringCellValue);
-					Assert.Equal("Importe", Cell(book, 2, 1).StringCellValue);
-					Assert.Equal("Ana", Cell(book, 3, 0).StringCellValue);
-					Assert.Equal(1234.5, Cell(book, 3, 1).NumericCellValue);
-					Assert.Equal("###,###,###,##0.00##", Cell(book, 3, 1).CellStyle.GetDataFormatString());
-					Assert.Equal(new DateTime(2026, 12, 13), Cell(book, 3, 2).DateCellValue);
-					Assert.Equal("dd/MM/yyyy", Cell(book, 3, 2).CellStyle.GetDataFormatString());
-					Assert.Equal("dd/MM/yyyy HH:mm:ss", Cell(book, 4, 2).CellStyle.GetDataFormatString());
-				}
+				Assert.Equal("Nombre", Cell(book, 2, 0).StringCellValue);
+				Assert.Equal("Importe", Cell(book, 2, 1).StringCellValue);
+				Assert.Equal("Ana", Cell(book, 3, 0).StringCellValue);
+				Assert.Equal(1234.5, Cell(book, 3, 1).NumericCellValue);
+				Assert.Equal(7, Cell(book, 4, 1).NumericCellValue);
 			}
-			finally
-			{
-				if (xvfb != null)
-				{
-					xvfb.Kill();
-					Environment.SetEnvironmentVariable("DISPLAY", display);
-				}
-			}
+			string html = File.ReadAllText(Path.Combine(Folder, "id.html"));
+			Assert.Contains("<TR ><TD ><B> Nombre</TD><TD ><B> Importe</TD></TR>", html);
+			Assert.Contains("<TR ><TD >Ana</TD><TD >1234", html);
+			Assert.Contains("<TR ><TD ></TD><TD >7", html);
 		}
 	}
 }
