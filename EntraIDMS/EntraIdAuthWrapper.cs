@@ -101,6 +101,13 @@ namespace EntraIDMS
                     return;
                 }
 
+                // El token debe ser el de este inicio de sesión (nonce) y de esta aplicación (aud), vigente y de Microsoft
+                if (!EntraIDMSConPKCEE.EntraIdAuthWrapper.ValidateIdToken(idToken, HttpContext.Current.Request.Cookies["auth_nonce"]?.Value, AzureAdConfig.LoadFromJson().ClientId))
+                {
+                    WriteLog("Token ID no válido en el callback\n");
+                    return;
+                }
+
                 HttpContext.Current.Session["idtoken"] = idToken;
 
                 // Variables para almacenar valores del token

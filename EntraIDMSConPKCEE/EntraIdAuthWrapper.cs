@@ -663,7 +663,7 @@ namespace EntraIDMSConPKCEE
         }
 
 
-        private static bool ValidateIdToken(string idToken, string nonce, string clientId)
+        public static bool ValidateIdToken(string idToken, string nonce, string clientId)
         {
             try
             {

@@ -2,10 +2,13 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Threading.Tasks;
+using System.Web;
 using System.Web.Mvc;
 using System.Web.Optimization;
 using System.Web.Routing;
+using System.Web.SessionState;
 using EntraIDMS;
 using Microsoft.IdentityModel.Protocols.OpenIdConnect;
 using Microsoft.Owin.Builder;
@@ -66,6 +69,37 @@ namespace GeneXus.Programs.Tests
 			await oidc.Notifications.AuthenticationFailed(failed);
 			Assert.True(failed.Handled);
 			Assert.Equal("/Home/Error?message=token+vencido", failed.Response.Headers["Location"]);
+		}
+
+		// The sign-in's callback (ProcessCallback) with the state of this browser's sign-in: a session
+		// cookie for the token's e-mail only when the token was issued for this sign-in (its nonce) and
+		// this application (its audience, the settings' ClientId).
+		[Theory]
+		[InlineData("nonce-1", "cliente-1", true)]
+		[InlineData("nonce-2", "cliente-1", false)]
+		[InlineData("nonce-1", "cliente-2", false)]
+		public void CallbackSignsInOnlyWithATokenForThisSignIn(string nonce, string aud, bool signedIn)
+		{
+			// The application's folder, where System.Web reads web.config, as the page tests set it.
+			System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(PageHost).TypeHandle);
+			HttpContext.Current = new HttpContext(new System.Web.Hosting.SimpleWorkerRequest("puenteauth.aspx", "", TextWriter.Null));
+			SessionStateUtility.AddHttpSessionStateToContext(HttpContext.Current, new HttpSessionStateContainer("s", new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
+			HttpContext.Current.Request.Cookies.Add(new HttpCookie("auth_state", "sesion-1"));
+			HttpContext.Current.Request.Cookies.Add(new HttpCookie("auth_nonce", "nonce-1"));
+			string settings = HttpContext.Current.Server.MapPath("~/AzureAdSettings.json");
+			File.WriteAllText(settings, "{\"ClientId\":\"cliente-1\",\"TenantId\":\"tenant-1\",\"RedirectUri\":\"http://127.0.0.1/\",\"Instance\":\"https://login.microsoftonline.com/\"}");
+			try
+			{
+				long exp = DateTimeOffset.UtcNow.AddHours(1).ToUnixTimeSeconds();
+				string payload = Convert.ToBase64String(Encoding.UTF8.GetBytes("{\"aud\":\"" + aud + "\",\"iss\":\"https://login.microsoftonline.com/tenant-1/v2.0\",\"exp\":" + exp + ",\"nonce\":\"" + nonce + "\",\"email\":\"ana@empresa.uy\"}")).TrimEnd('=').Replace('+', '-').Replace('/', '_');
+				EntraIdAuthWrapper.ProcessCallback("eyJhbGciOiJub25lIn0." + payload + ".", "sesion-1");
+				Assert.Equal(signedIn, HttpContext.Current.Response.Cookies.AllKeys.Contains("session_token"));
+			}
+			finally
+			{
+				HttpContext.Current = null;
+				File.Delete(settings);
+			}
 		}
 	}
 }

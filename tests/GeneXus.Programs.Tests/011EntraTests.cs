@@ -112,6 +112,16 @@ namespace GeneXus.Programs.Tests
 							Assert.Equal(new[] { server.BaseUrl + "process_tokenpkcee.aspx" }, path);
 							Assert.Contains("Usuario, contraseña o empresa incorrecta", WebUtility.HtmlDecode(await response.Content.ReadAsStringAsync()));
 						}
+						// A code that comes back with a state other than the one this browser's sign-in began
+						// with is not kept: the same refusal, and no session cookie.
+						using (HttpClient client = Browser(server))
+						{
+							HttpResponseMessage response = await client.GetAsync("fennovan.aspx");
+							response = await client.GetAsync(response.Headers.Location);
+							response = await Browse(client, Regex.Replace(response.Headers.Location.ToString(), "state=[^&]*", "state=otro"), new List<string>());
+							Assert.Contains("Usuario, contraseña o empresa incorrecta", WebUtility.HtmlDecode(await response.Content.ReadAsStringAsync()));
+							Assert.DoesNotContain("SAICOAGEIDCK_ST", string.Join(";", response.Headers.TryGetValues("Set-Cookie", out IEnumerable<string> set) ? set : new string[0]));
+						}
 					}
 				}
 				finally
