@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net.Http;
+using System.Web;
 using System.Xml.Linq;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -182,6 +184,33 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal(new[] { "10,-,x", "-,20,y" }, rs.gxTpr_Rows.Select(r => string.Join(",", r.gxTpr_Columns.Select(v => v.gxTpr_Isnull ? "-" : v.gxTpr_Value))));
 		}
 
+		// Three date columns A, B, C grouped by year, the fields listed B, A, C: each row gets
+		// each date's year under that date's year name, right before the date.
+		[Fact]
+		public void YearsOfSeveralDateFieldsStandUnderTheirOwnNames()
+		{
+			IGxContext ctx = new GxContext();
+			var designtime = new GXBaseCollection<Sdtgxpl_Field>(ctx, "gxpl_Field", "QueryViewerServices");
+			var fields = new GXBaseCollection<Sdtgxpl_Field>(ctx, "gxpl_Field", "QueryViewerServices");
+			var rs = new Sdtgxpl_Recordset(ctx);
+			var row = new Sdtgxpl_Row(ctx);
+			foreach (string name in new[] { "A", "B", "C" })
+			{
+				var field = new Sdtgxpl_Field(ctx) { gxTpr_Name = name, gxTpr_Datafield = name, gxTpr_Gxtype = "D", gxTpr_Type = "Axis", gxTpr_Axis = "Rows" };
+				field.gxTpr_Grouping.gxTpr_Groupbyyear = true;
+				designtime.Add(field, 0);
+				fields.Add((Sdtgxpl_Field)field.Clone(), name == "B" ? 1 : 0);
+				rs.gxTpr_Realfieldnames.Add(name, 0);
+				row.gxTpr_Columns.Add(new Sdtgxpl_Value(ctx) { gxTpr_Value = (2020 + rs.gxTpr_Realfieldnames.Count) + "-05-01" }, 0);
+			}
+			Sdtgxpl_SpecialFieldsInfo special;
+			new gxpl_getspecialfieldsinfo(ctx).execute(fields, designtime, new GXBaseCollection<Sdtgxpl_DatumInfo>(ctx, "gxpl_DatumInfo", "QueryViewerServices"), "Table", out special);
+			new gxpl_addspecialfields(ctx).execute(ref fields, ref rs, ref special, "Table", "None");
+			new gxpl_fillspecialfields(ctx).execute(ref row, fields, rs.gxTpr_Allfieldnames, special);
+			Assert.Equal("A_1=2021 A=2021-05-01 B_1=2022 B=2022-05-01 C_1=2023 C=2023-05-01",
+				string.Join(" ", rs.gxTpr_Allfieldnames.Select((n, i) => n + "=" + ((Sdtgxpl_Value)row.gxTpr_Columns.Item(i + 1)).gxTpr_Value)));
+		}
+
 		// A running total as percentage of a series that sums to zero gives 0s, not a division by zero.
 		[Fact]
 		public void RunningTotalPercentageOfASeriesSummingToZeroIsZero()
@@ -195,6 +224,97 @@ namespace GeneXus.Programs.Tests
 			cursor.gxTpr_Seriesvalues.Add(-5m, 0);
 			new QueryViewer.Services.data.gxpl_calculationsafterfirstlap(ctx).execute(field, ref cursor);
 			Assert.Equal(new[] { 0m, 0m }, cursor.gxTpr_Calculatedvalues);
+		}
+
+		// executeUdp works on the rolling cursor it is given and hands it back.
+		[Fact]
+		public void RollingCursorProceduresThroughExecuteUdpWorkOnTheCursorGiven()
+		{
+			IGxContext ctx = new GxContext();
+			var field = new Sdtgxpl_Field(ctx);
+			field.gxTpr_Analytics.gxTpr_Showvaluesas = "RunningTotal";
+			field.gxTpr_Analytics.gxTpr_Showaspercentage = "Yes";
+			var cursor = new Sdtgxpl_RollingCursor(ctx) { gxTpr_Totlaps = 2, gxTpr_Lapnumber = 1 };
+			cursor.gxTpr_Seriesvalues.Add(1m, 0);
+			cursor.gxTpr_Seriesvalues.Add(3m, 0);
+			cursor.gxTpr_Indexes.Add(7, 0);
+			cursor = new QueryViewer.Services.data.gxpl_calculationsafterfirstlap(ctx).executeUdp(field, cursor);
+			Assert.Equal(new[] { 25m, 100m }, cursor.gxTpr_Calculatedvalues);
+			cursor = new QueryViewer.Services.data.lineset.gxpl_restartrollingcursor(ctx).executeUdp(cursor);
+			Assert.Equal(new[] { 2, 7 }, new[] { cursor.gxTpr_Lapnumber, cursor.gxTpr_Currentindex });
+			Assert.Empty(cursor.gxTpr_Seriesvalues);
+		}
+
+		// An add to the shared recordset cache waits until a reader of the cache lets it go.
+		[Fact]
+		public void RecordsetCacheAddWaitsForTheCachesReaders()
+		{
+			IGxContext ctx = new GxContext();
+			var info = new Sdtgxpl_RecordsetCacheInfo(ctx) { gxTpr_Minutestokeep = 10, gxTpr_Maximumsize = 10 };
+			var cache = new Sdtgxpl_StaticRecordsetCache(ctx);
+			string key = "Tests002 " + Guid.NewGuid();
+			cache.enternonexclusivelock();
+			var add = new System.Threading.Thread(() => new QueryViewer.Services.data.recordset.gxpl_staticrecordsetcacheadd(new GxContext()).execute(info, key, new Sdtgxpl_Recordset(ctx)));
+			add.Start();
+			bool addedWhileRead = add.Join(500);
+			cache.exitnonexclusivelock();
+			Assert.False(addedWhileRead);
+			add.Join();
+			Assert.Contains(cache.gxTpr_Recordsetcache.gxTpr_Entries, e => e.gxTpr_Key == key);
+		}
+
+		// An answer saved to disk is read back from the file that the save wrote, named after its
+		// object (Movimientos_Pagedata.xml): each object gets its own answer back.
+		[Fact]
+		public void AnswersSavedToDiskAreReadBackUnderTheirObjectsName()
+		{
+			string folder = Path.Combine(Path.GetTempPath(), "qv" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+			Directory.CreateDirectory(folder);
+			var services = new Dictionary<string, Action<IGxContext, string>> {
+				{ "gxpl_GetMetadata", (ctx, json) => new gxpl_getmetadata(ctx).execute(folder, "", json, true, false) },
+				{ "gxpl_GetData", (ctx, json) => new gxpl_getdata(ctx).execute(folder, "", json, true, false) },
+				{ "gxpl_GetPageDataForTable", (ctx, json) => new gxpl_getpagedatafortable(ctx).execute(folder, "", json, true, false) },
+				{ "gxpl_GetPageDataForPivotTable", (ctx, json) => new gxpl_getpagedataforpivottable(ctx).execute(folder, "", json, true, false) },
+				{ "gxpl_GetAttributeValues", (ctx, json) => new gxpl_getattributevalues(ctx).execute(folder, "", json, true, false) } };
+			try
+			{
+				foreach (var service in services)
+				{
+					foreach (string name in new[] { "Movimientos", "Otra" })
+						InResponse(ctx => new gxpl_sendresponse(ctx).execute(service.Key + " " + name, true, folder, name, "MovTipo", service.Key));
+					foreach (string name in new[] { "Movimientos", "Otra" })
+						Assert.Equal(service.Key + " " + name, InResponse(ctx => service.Value(ctx, "{\"ObjectName\":\"" + name + "\",\"DataField\":\"MovTipo\"}")));
+				}
+			}
+			finally
+			{
+				Directory.Delete(folder, true);
+			}
+		}
+
+		// What a service run in the test's own process writes to its response.
+		static string InResponse(Action<IGxContext> service)
+		{
+			var output = new StringWriter();
+			HttpContext.Current = new HttpContext(new Worker(output));
+			try
+			{
+				service(new GxContext());
+				HttpContext.Current.Response.Flush();
+			}
+			finally
+			{
+				HttpContext.Current = null;
+			}
+			return output.ToString();
+		}
+
+		// A request whose answer, text and files alike, goes to output.
+		class Worker : System.Web.Hosting.SimpleWorkerRequest
+		{
+			readonly TextWriter output;
+			public Worker(TextWriter output) : base("agxpl_get.aspx", "", output) { this.output = output; }
+			public override void SendResponseFromFile(string filename, long offset, long length) { output.Write(File.ReadAllText(filename)); }
 		}
 	}
 }

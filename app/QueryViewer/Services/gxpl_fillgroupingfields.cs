@@ -90,7 +90,7 @@ namespace QueryViewer.Services
 
 		/// <summary>
 		/// Walks every grouping field and inserts one derived column per enabled grouping flag
-		/// right after the source date column. Values are read as "yyyy-mm-dd..." text, so year is
+		/// right before the source date column. Values are read as "yyyy-mm-dd..." text, so year is
 		/// characters 1-4, month 6-7 and day 9-10.
 		/// </summary>
 		void executePrivate( )
@@ -102,6 +102,17 @@ namespace QueryViewer.Services
 				AV23GroupingFieldInfo = ((Sdtgxpl_GroupingFieldInfo)AV24GroupingFieldsInfo.Item(AV27GXV1));
 				AV14Offset = 0;
 				AV15OldColumnIndex = AV23GroupingFieldInfo.gxTpr_Oldfieldnameindex;
+				// The columns added for each field handled before this one move this field's
+				// column along when their own source column comes before it.
+				AV28i = 1;
+				while ( AV28i < AV27GXV1 )
+				{
+					if ( ((Sdtgxpl_GroupingFieldInfo)AV24GroupingFieldsInfo.Item(AV28i)).gxTpr_Oldfieldnameindex < AV23GroupingFieldInfo.gxTpr_Oldfieldnameindex )
+					{
+						AV15OldColumnIndex = (int)(AV15OldColumnIndex+AV29AddedColumns.GetNumeric(AV28i));
+					}
+					AV28i = (int)(AV28i+1);
+				}
 				GXt_Sdtgxpl_Field1 = AV9Field;
 				new gxpl_getfield(context ).execute(  AV10Fields,  AV23GroupingFieldInfo.gxTpr_Datafield, out  GXt_Sdtgxpl_Field1) ;
 				AV9Field = GXt_Sdtgxpl_Field1;
@@ -278,8 +289,9 @@ namespace QueryViewer.Services
 					}
 					AV16Row.gxTpr_Columns.Add(AV12NewValue, AV15OldColumnIndex+AV14Offset+0-1);
 				}
-				// Grouping fields are handled in list order. Each one inserts columns, so any
-				// later OldColumnIndex must already allow for the columns added before it.
+				// Grouping fields are handled in list order. Each one inserts columns, and their
+				// number is kept so that any later OldColumnIndex allows for them.
+				AV29AddedColumns.Add(AV14Offset, 0);
 				AV27GXV1 = (int)(AV27GXV1+1);
 			}
 			cleanup();
@@ -306,6 +318,7 @@ namespace QueryViewer.Services
 			GXt_Sdtgxpl_Field1 = new Sdtgxpl_Field(context);
 			AV17Value = new Sdtgxpl_Value(context);
 			AV12NewValue = new Sdtgxpl_Value(context);
+			AV29AddedColumns = new GxSimpleCollection<int>();
 			context.Gx_err = 0;
 		}
 
@@ -313,8 +326,10 @@ namespace QueryViewer.Services
 		private int AV14Offset ;
 		private int AV15OldColumnIndex ;
 		private int AV13NewValueInt ;
+		private int AV28i ;
 		private Sdtgxpl_Row aP3_Row ;
 		private GxSimpleCollection<string> AV22RecordsetFieldNames ;
+		private GxSimpleCollection<int> AV29AddedColumns ;
 		private GXBaseCollection<Sdtgxpl_Field> AV10Fields ;
 		private GXBaseCollection<Sdtgxpl_GroupingFieldInfo> AV24GroupingFieldsInfo ;
 		private Sdtgxpl_Field AV9Field ;

@@ -81,10 +81,10 @@ namespace QueryViewer.Services {
          new gxpl_decodeattributevaluespostinfo(context ).execute( ref  AV14PostInfo) ;
          if ( AV23ReadFromDisk )
          {
-            // The data field is spliced into a file name, e.g. a field of Sales gives
-            // AttributeValues_Sales.json. The result is then checked before it is joined to the
-            // static folder path.
-            string fileName = StringUtil.Format( "AttributeValues_%1.json", AV14PostInfo.gxTpr_Datafield, "", "", "", "", "", "", "", "");
+            // The object and the data field are spliced into a file name as gxpl_sendresponse
+            // saves it, e.g. field Region of Sales gives Sales_AttributeValues_Region.json. The
+            // result is then checked before it is joined to the static folder path.
+            string fileName = AV14PostInfo.gxTpr_Objectname + "_" + StringUtil.Format( "AttributeValues_%1.json", AV14PostInfo.gxTpr_Datafield, "", "", "", "", "", "", "", "");
             // Any name containing a character that Path.GetInvalidFileNameChars reports, such as a
             // path separator, is rejected. In that case nothing is sent and no error response is
             // produced.

@@ -15,8 +15,8 @@ using QueryViewer.Services.Common;
 namespace QueryViewer.Services
 {
    /// <summary>
-   /// Entry procedure that returns the query result as XML. It either sends a saved Data.xml file
-   /// or computes the result and sends it, converting errors to XML.
+   /// Entry procedure that returns the query result as XML. It either sends the object's saved data
+   /// file or computes the result and sends it, converting errors to XML.
    /// </summary>
    public class gxpl_getdata : GXProcedure
    {
@@ -93,11 +93,12 @@ namespace QueryViewer.Services
          // Both branches therefore see the decoded object.
          AV17PostInfo.FromJSonString(AV20PostInfoJSON, null);
          new gxpl_decodedatapostinfo(context ).execute( ref  AV17PostInfo) ;
-         // When reading from disk, the file under the static folder is sent as it is, and no
-         // computation or error conversion happens.
+         // When reading from disk, the object's file under the static folder, named as
+         // gxpl_sendresponse saves it (Sales_Data.xml), is sent as it is, and no computation or
+         // error conversion happens.
          if ( AV30ReadFromDisk )
          {
-            new gxpl_sendfile(context ).execute( AV29StaticFolder+"Data.xml") ;
+            new gxpl_sendfile(context ).execute( AV29StaticFolder+System.IO.Path.GetFileName( AV17PostInfo.gxTpr_Objectname+"_Data.xml")) ;
          }
          else
          {

@@ -90,9 +90,10 @@ namespace QueryViewer.Services
          new gxpl_decodemetadatapostinfo(context ).execute( ref  AV18PostInfo) ;
          if ( AV31ReadFromDisk )
          {
-            // The file name is joined to the static folder with no separator, so the folder value
-            // must already end with one. No content type is added on this path.
-            new gxpl_sendfile(context ).execute( AV30StaticFolder+"Metadata.xml") ;
+            // The file is named after the object as gxpl_sendresponse saves it (Sales_Metadata.xml)
+            // and joined to the static folder with no separator, so the folder value must already
+            // end with one. No content type is added on this path.
+            new gxpl_sendfile(context ).execute( AV30StaticFolder+System.IO.Path.GetFileName( AV18PostInfo.gxTpr_Objectname+"_Metadata.xml")) ;
          }
          else
          {

@@ -81,9 +81,10 @@ using System.Xml.Serialization;
 			new QueryViewer.Services.gxpl_decodepivottablepagedatapostinfo(context ).execute( ref  AV14PostInfo) ;
 			if ( AV23ReadFromDisk )
 			{
-				// Reading from disk sends Pagedata.xml straight from the static folder, with no
+				// Reading from disk sends the object's page data file, named as gxpl_sendresponse
+				// saves it (Sales_Pagedata.xml), straight from the static folder, with no
 				// computation and no error conversion.
-				new QueryViewer.Services.gxpl_sendfile(context ).execute( AV22StaticFolder+"Pagedata.xml") ;
+				new QueryViewer.Services.gxpl_sendfile(context ).execute( AV22StaticFolder+System.IO.Path.GetFileName( AV14PostInfo.gxTpr_Objectname+"_Pagedata.xml")) ;
 			}
 			else
 			{

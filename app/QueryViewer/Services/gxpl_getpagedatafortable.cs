@@ -90,9 +90,10 @@ namespace QueryViewer.Services
          new gxpl_decodetablepagedatapostinfo(context ).execute( ref  AV14PostInfo) ;
          if ( AV23ReadFromDisk )
          {
-            // The file name is appended to the static folder with no separator, so the folder
-            // value must already end with one. No content type is added on this path.
-            new gxpl_sendfile(context ).execute( AV22StaticFolder+"Pagedata.xml") ;
+            // The file is named after the object as gxpl_sendresponse saves it (Sales_Pagedata.xml)
+            // and appended to the static folder with no separator, so the folder value must
+            // already end with one. No content type is added on this path.
+            new gxpl_sendfile(context ).execute( AV22StaticFolder+System.IO.Path.GetFileName( AV14PostInfo.gxTpr_Objectname+"_Pagedata.xml")) ;
          }
          else
          {

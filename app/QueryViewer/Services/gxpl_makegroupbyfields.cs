@@ -8,7 +8,7 @@ using GeneXus.Utils;
 namespace QueryViewer.Services{
    /// <summary>
    /// Procedure that, for each date field listed in the grouping info, inserts one derived grouping
-   /// field per enabled option (year, semester, quarter, month, weekday) right after the source
+   /// field per enabled option (year, semester, quarter, month, weekday) right before the source
    /// field, in both the field list and the list of all field names.
    /// </summary>
    public class gxpl_makegroupbyfields : GXProcedure{

@@ -56,7 +56,8 @@ namespace QueryViewer.Services.data
          aP1_RollingCursor=this.AV15RollingCursor;
       }
 
-      public Sdtgxpl_RollingCursor executeUdp( Sdtgxpl_Field aP0_Field )
+      public Sdtgxpl_RollingCursor executeUdp( Sdtgxpl_Field aP0_Field ,
+                                               Sdtgxpl_RollingCursor aP1_RollingCursor )
       {
          execute(aP0_Field, ref aP1_RollingCursor);
          return AV15RollingCursor ;

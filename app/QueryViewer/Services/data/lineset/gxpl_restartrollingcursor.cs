@@ -45,7 +45,7 @@ namespace QueryViewer.Services.data.lineset
          aP0_RollingCursor=this.AV8RollingCursor;
       }
 
-      public Sdtgxpl_RollingCursor executeUdp( )
+      public Sdtgxpl_RollingCursor executeUdp( Sdtgxpl_RollingCursor aP0_RollingCursor )
       {
          execute(ref aP0_RollingCursor);
          return AV8RollingCursor ;

@@ -184,8 +184,8 @@ namespace QueryViewer.Services.data.recordset
 				// column position, not a position in the field list.
 				AV42SourceColumnIndex = AV39Recordset.gxTpr_Allfieldnames.IndexOf(AV43SourceDataField);
 				GXt_objcol_char3 = AV54TargetDataFields;
-				// Target data fields are what remains of all field names after subtracting the
-				// field info's Targetdatafields.
+				// Target data fields are the field info's Targetdatafields that are among all field
+				// names, kept in the order of all field names.
 				new gxpl_subtract(context ).execute(  AV39Recordset.gxTpr_Allfieldnames,  AV24ForEachFieldInfo.gxTpr_Targetdatafields, out  GXt_objcol_char3) ;
 				AV54TargetDataFields = GXt_objcol_char3;
 				// Reset for each pivot field. S111 sets it when any pivoted target field has an

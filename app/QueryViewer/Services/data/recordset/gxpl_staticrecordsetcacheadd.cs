@@ -77,9 +77,9 @@ namespace QueryViewer.Services.data.recordset
 				{
 					try
 					{
-						// The entry is added under the cache's non-exclusive lock, and the finally
+						// The entry is added under the cache's exclusive lock, and the finally
 						// block always releases it.
-						AV10StaticRecordsetCache.enternonexclusivelock();
+						AV10StaticRecordsetCache.enterexclusivelock();
 						AV11CacheEntry = new Sdtgxpl_RecordsetCacheEntry(context);
 						AV11CacheEntry.gxTpr_Key = AV8Key;
 						AV11CacheEntry.gxTpr_Recordset = AV9Recordset;
@@ -93,7 +93,7 @@ namespace QueryViewer.Services.data.recordset
 					}
 					finally
 					{
-						AV10StaticRecordsetCache.exitnonexclusivelock();
+						AV10StaticRecordsetCache.exitexclusivelock();
 					}
 				}
 			}
