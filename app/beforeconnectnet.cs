@@ -273,9 +273,8 @@ namespace GeneXus.Programs {
 			aP0_DBConnection=this.AV11DBConnection;
 		}
 
-		public GeneXus.Data.ADO.GxDataStore executeUdp( )
+		public GeneXus.Data.ADO.GxDataStore executeUdp( GeneXus.Data.ADO.GxDataStore aP0_DBConnection )
 		{
-			// Passes the aP0_DBConnection field, which starts null unless set elsewhere.
 			execute(ref aP0_DBConnection);
 			return AV11DBConnection ;
 		}

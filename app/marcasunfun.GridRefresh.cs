@@ -241,8 +241,8 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "gxhash_vHMHSAL2C_"+sGXsfl_58_idx, GetSecureSignedToken( sGXsfl_58_idx, context.localUtil.Format( AV78HMHSal2C, "ZZ.ZZ"), context));
          GxWebStd.gx_hidden_field( context, "gxhash_vCROHSEXTRASC_"+sGXsfl_58_idx, GetSecureSignedToken( sGXsfl_58_idx, context.localUtil.Format( AV47CroHsExtrasC, "ZZ.ZZ"), context));
          GxWebStd.gx_hidden_field( context, "vCROCCIDC", StringUtil.RTrim( AV46CroCCIdC));
-         // The value field is only right-trimmed, while the token signs the text produced by the
-         // twelve-digit numeric picture, so the two strings need not be identical.
+         // The token signs the text through the field's picture, as the posted value is checked;
+         // a numeric picture leaves text as it is, so it signs the same trimmed value.
          GxWebStd.gx_hidden_field( context, "gxhash_vCROCCIDC", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV46CroCCIdC, "ZZZZZZZZZZZ9")), context));
          if ( context.isAjaxRequest( ) )
          {

@@ -75,9 +75,8 @@ namespace GeneXus.Programs {
          AV73EvPermEdicion = "E";
          AssignAttri("", false, "AV73EvPermEdicion", AV73EvPermEdicion);
          GXt_char1 = "";
-         // GXt_char1 is only a scratch slot in this call. It is overwritten just below, before the
-         // name lookups.
          new lgeevaluado(context ).execute(  "L",  AV12EvId,  AV23EvOFunId,  AV21EvOCarId,  AV26EvRFunId, ref  AV72EvCFunId, ref  AV9EvFec, ref  AV27EvRObs, ref  AV24EvOObs, ref  AV38EvPuntFuertes, ref  AV37EvPuntDebiles, ref  AV39EvRecomendaciones, ref  GXt_char1, ref  AV7EvCalifREval, ref  AV6EvCalifAEval, ref  AV60EvPostulado, ref  AV61EvPostFund, ref  AV59EEGId1, ref  AV65EvUltFecModEvaluado, ref  AV71EvJuiGlobal, ref  AV74EvFunPublicar, ref  AV73EvPermEdicion, ref  AV80EvFeedback, ref  AV97EvObsPostulado) ;
+         AV90EvFundExc = GXt_char1;
          AssignAttri("", false, "AV72EvCFunId", StringUtil.LTrimStr( (decimal)(AV72EvCFunId), 9, 0));
          AssignAttri("", false, "AV9EvFec", context.localUtil.Format(AV9EvFec, "99/99/99"));
          AssignAttri("", false, "AV27EvRObs", AV27EvRObs);

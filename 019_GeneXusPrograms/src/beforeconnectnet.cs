@@ -34,7 +34,7 @@ namespace GeneXus.Programs {
 			aP0_DBConnection=this.AV11DBConnection;
 		}
 
-		public GeneXus.Data.ADO.GxDataStore executeUdp( )
+		public GeneXus.Data.ADO.GxDataStore executeUdp( GeneXus.Data.ADO.GxDataStore aP0_DBConnection )
 		{
 			execute(ref aP0_DBConnection);
 			return AV11DBConnection ;

@@ -27,6 +27,18 @@ namespace GeneXus.Programs.Tests
 			}
 		}
 
+		// The function form fills the data store it is given and returns it.
+		[Fact]
+		public void TheFunctionFormFillsTheGivenDataStore()
+		{
+			using (ProcDb db = new ProcDb("EMPRESA"))
+			{
+				GxDataStore ds = new GxDataStore(db.Context, "Default");
+				Assert.Same(ds, new beforeconnectnet(db.Context).executeUdp(ds));
+				Assert.Equal("Database=EMPRESA;Server=localhost;", ds.Connection.Data);
+			}
+		}
+
 		[Fact]
 		public void EmployeeNameOrEmpty()
 		{
