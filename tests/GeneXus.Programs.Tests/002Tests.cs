@@ -211,17 +211,25 @@ namespace GeneXus.Programs.Tests
 				string.Join(" ", rs.gxTpr_Allfieldnames.Select((n, i) => n + "=" + ((Sdtgxpl_Value)row.gxTpr_Columns.Item(i + 1)).gxTpr_Value)));
 		}
 
+		// A field shown as a running total in percent, and a cursor after its first lap over the series.
+		static Sdtgxpl_Field RunningTotalPercentage(IGxContext ctx, out Sdtgxpl_RollingCursor cursor, params decimal[] series)
+		{
+			var field = new Sdtgxpl_Field(ctx);
+			field.gxTpr_Analytics.gxTpr_Showvaluesas = "RunningTotal";
+			field.gxTpr_Analytics.gxTpr_Showaspercentage = "Yes";
+			cursor = new Sdtgxpl_RollingCursor(ctx) { gxTpr_Totlaps = 2, gxTpr_Lapnumber = 1 };
+			foreach (decimal value in series)
+				cursor.gxTpr_Seriesvalues.Add(value, 0);
+			return field;
+		}
+
 		// A running total as percentage of a series that sums to zero gives 0s, not a division by zero.
 		[Fact]
 		public void RunningTotalPercentageOfASeriesSummingToZeroIsZero()
 		{
 			IGxContext ctx = new GxContext();
-			var field = new Sdtgxpl_Field(ctx);
-			field.gxTpr_Analytics.gxTpr_Showvaluesas = "RunningTotal";
-			field.gxTpr_Analytics.gxTpr_Showaspercentage = "Yes";
-			var cursor = new Sdtgxpl_RollingCursor(ctx) { gxTpr_Totlaps = 2, gxTpr_Lapnumber = 1 };
-			cursor.gxTpr_Seriesvalues.Add(5m, 0);
-			cursor.gxTpr_Seriesvalues.Add(-5m, 0);
+			Sdtgxpl_RollingCursor cursor;
+			Sdtgxpl_Field field = RunningTotalPercentage(ctx, out cursor, 5m, -5m);
 			new QueryViewer.Services.data.gxpl_calculationsafterfirstlap(ctx).execute(field, ref cursor);
 			Assert.Equal(new[] { 0m, 0m }, cursor.gxTpr_Calculatedvalues);
 		}
@@ -231,12 +239,8 @@ namespace GeneXus.Programs.Tests
 		public void RollingCursorProceduresThroughExecuteUdpWorkOnTheCursorGiven()
 		{
 			IGxContext ctx = new GxContext();
-			var field = new Sdtgxpl_Field(ctx);
-			field.gxTpr_Analytics.gxTpr_Showvaluesas = "RunningTotal";
-			field.gxTpr_Analytics.gxTpr_Showaspercentage = "Yes";
-			var cursor = new Sdtgxpl_RollingCursor(ctx) { gxTpr_Totlaps = 2, gxTpr_Lapnumber = 1 };
-			cursor.gxTpr_Seriesvalues.Add(1m, 0);
-			cursor.gxTpr_Seriesvalues.Add(3m, 0);
+			Sdtgxpl_RollingCursor cursor;
+			Sdtgxpl_Field field = RunningTotalPercentage(ctx, out cursor, 1m, 3m);
 			cursor.gxTpr_Indexes.Add(7, 0);
 			cursor = new QueryViewer.Services.data.gxpl_calculationsafterfirstlap(ctx).executeUdp(field, cursor);
 			Assert.Equal(new[] { 25m, 100m }, cursor.gxTpr_Calculatedvalues);

@@ -45,6 +45,16 @@ namespace GeneXus.Programs.Tests
 
 		static ICell Cell(IWorkbook book, int row, int col) { return book.GetSheetAt(0).GetRow(row).GetCell(col); }
 
+		/// The grid exported titled "Informe", filter "Enero", to name.xls and then name.xlsx, both read back.
+		static IWorkbook[] Workbooks(A_Excel excel, string[] tipos, DataGridView grid, string name)
+		{
+			excel.ExportarInforme("Informe", "", "Enero", tipos, grid, Path.Combine(Folder, name + ".xls"));
+			excel.ExportarInformeXLSX("Informe", "", "Enero", tipos, grid, Path.Combine(Folder, name + ".xlsx"));
+			using (FileStream xls = File.OpenRead(Path.Combine(Folder, name + ".xls")))
+			using (FileStream xlsx = File.OpenRead(Path.Combine(Folder, name + ".xlsx")))
+				return new IWorkbook[] { new HSSFWorkbook(xls), new XSSFWorkbook(xlsx) };
+		}
+
 		[Fact]
 		public void CellByCellKeepsNumberFormats()
 		{
@@ -78,14 +88,8 @@ namespace GeneXus.Programs.Tests
 			grid.Rows.Add("Ana", 1234.5, new DateTime(2026, 12, 13));
 			grid.Rows.Add("*Total", 1234.5, new DateTime(2026, 12, 13, 8, 30, 0));
 			string[] tipos = { "C", "N", "F" };
-			A_Excel excel = new A_Excel();
 			// The .xls export first: the .xlsx export must not take its styles.
-			excel.ExportarInforme("Informe", "", "Enero", tipos, grid, Path.Combine(Folder, "grid.xls"));
-			excel.ExportarInformeXLSX("Informe", "", "Enero", tipos, grid, Path.Combine(Folder, "grid.xlsx"));
-			IWorkbook xls, xlsx;
-			using (FileStream s = File.OpenRead(Path.Combine(Folder, "grid.xls"))) xls = new HSSFWorkbook(s);
-			using (FileStream s = File.OpenRead(Path.Combine(Folder, "grid.xlsx"))) xlsx = new XSSFWorkbook(s);
-			foreach (IWorkbook book in new[] { xls, xlsx })
+			foreach (IWorkbook book in Workbooks(new A_Excel(), tipos, grid, "grid"))
 			{
 				Assert.Equal("Informe", Cell(book, 0, 0).StringCellValue);
 				Assert.Equal("Enero", Cell(book, 1, 0).StringCellValue);
@@ -111,13 +115,8 @@ namespace GeneXus.Programs.Tests
 			grid.Rows.Add(8, null, 7);
 			string[] tipos = { "N", "C", "N" };
 			A_Excel excel = new A_Excel();
-			excel.ExportarInforme("Informe", "", "Enero", tipos, grid, Path.Combine(Folder, "id.xls"));
-			excel.ExportarInformeXLSX("Informe", "", "Enero", tipos, grid, Path.Combine(Folder, "id.xlsx"));
 			excel.ExportarInformeHTML("Informe", "", "Enero", tipos, grid, Path.Combine(Folder, "id.html"));
-			IWorkbook xls, xlsx;
-			using (FileStream s = File.OpenRead(Path.Combine(Folder, "id.xls"))) xls = new HSSFWorkbook(s);
-			using (FileStream s = File.OpenRead(Path.Combine(Folder, "id.xlsx"))) xlsx = new XSSFWorkbook(s);
-			foreach (IWorkbook book in new[] { xls, xlsx })
+			foreach (IWorkbook book in Workbooks(excel, tipos, grid, "id"))
 			{
 				Assert.Equal("Nombre", Cell(book, 2, 0).StringCellValue);
 				Assert.Equal("Importe", Cell(book, 2, 1).StringCellValue);
